@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace AlroLix
+{
+    public class DipSwitch
+    {
+        private DipSwitch()
+        {
+
+        }
+    }
+}

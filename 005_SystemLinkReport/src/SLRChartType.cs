@@ -1,0 +1,32 @@
+namespace SystemLinkReport
+{
+    internal enum SLRChartType
+    {
+        GainByPath, 
+        SNRByPath, 
+        NormVelocityVsPathLocation,
+        TraverseFlowVelocity,
+        NVbyPath,
+        PlaneBalanceVsAsymmetry,
+        PercentGoodVsTime,
+        VoSVsTime,
+        GainUpVsTime,
+        GainDownVsTime,
+        NVVsTime,
+        SNRUpVsTime,
+        SNRDownVsTime,
+        StDevVsTime,
+        FlowVsTime,
+        TempVsTime,
+        FlatnessRatioVsTime,
+        SwirlVsTime,
+        GainByPathUpx2,    
+        GainByPathDownx2,  
+        SNRByPathUpx2,     
+        SNRByPathDownx2,   
+        NVvsPathLocationx2,
+        StdDevbyPathx2,    
+        PlaneBalanceVsAsymmetryx2,
+        SwirlVsFlatnessRatiox2
+    }
+}

@@ -1,0 +1,9 @@
+namespace SystemLinkReport
+{
+    public enum SLRErrorCodes
+    {
+        NoError,
+        UnexpectedDataFormat,
+        SaveFileOpen
+    };
+}
