@@ -537,7 +537,7 @@ namespace CBMReport
                     chart.DataBind();
                     MemoryStream ms = new MemoryStream();
                     chart.SaveImage(ms, ChartImageFormat.Png);
-                    return PdfSharp.Drawing.XImage.FromGdiPlusImage(System.Drawing.Bitmap.FromStream(ms));
+                    return PdfSharp.Drawing.XImage.FromStream(ms);
 
             }
 

@@ -74,6 +74,7 @@ namespace SystemLinkReport
         Single4Path,
         Single8Path,
         Dual4Path,
+        Dual3Path,
         };
 
         public static MeterType meterType = MeterType.Single8Path;
@@ -2497,7 +2498,7 @@ namespace SystemLinkReport
 
             MemoryStream ms = new MemoryStream();
             myChart.SaveImage(ms, ChartImageFormat.Png);
-            return PdfSharp.Drawing.XImage.FromGdiPlusImage(System.Drawing.Image.FromStream(ms));
+            return PdfSharp.Drawing.XImage.FromStream(ms);
         }
 
         private static Series createSeries(string seriesName, System.Drawing.Color seriesColor, SeriesChartType seriesType)
