@@ -21,6 +21,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public enum GradientStyle { None }
     public enum TextOrientation { Auto, Rotated270 }
     public enum ChartColorPalette { None, Fire }
+    public enum ChartImageWrapMode { Tile, TileFlipX, TileFlipXY, TileFlipY, Unscaled, Scaled }
 
     public class ChartNamedElement
     {
@@ -98,7 +99,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public string Title { get; set; } = "";
         public TextOrientation TextOrientation { get; set; }
         public bool IsLabelAutoFit { get; set; } = true;
-        public int MaximumAutoSize { get; set; } = 75;
+        public float MaximumAutoSize { get; set; } = 75;
         public LabelStyle LabelStyle { get; set; } = new LabelStyle();
         public Grid MajorGrid { get; set; } = new Grid();
         public Grid MinorGrid { get; set; } = new Grid { Enabled = false };
@@ -127,6 +128,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         public DataPoint() { }
         public DataPoint(double x, double y) { XValue = x; YValues = new[] { y }; }
+        public DataPoint(double x, string yValues) { XValue = x; YValues = yValues.Split(',').Select(v => double.Parse(v, Globalization.CultureInfo.InvariantCulture)).ToArray(); }
+        public int MarkerSize { get; set; } = 5;
+        public int MarkerBorderWidth { get; set; } = 1;
+        public int LabelBorderWidth { get; set; } = 1;
+        public int BorderWidth { get; set; } = 1;
+        public GradientStyle BackGradientStyle { get; set; }
+        public string LegendText { get; set; } = "";
         public double XValue { get; set; }
         public double[] YValues { get; set; } = new double[1];
         public Color Color { get; set; } = Color.Empty;
@@ -151,10 +159,18 @@ namespace System.Windows.Forms.DataVisualization.Charting
             if (o == null || o is DBNull) return double.NaN;
             return Convert.ToDouble(o);
         }
+        internal bool XDates; // x values given as DateTime: the axis labels show them as dates
         public int AddXY(object xValue, params object[] yValue)
         {
+            if (xValue is DateTime) XDates = true;
             Add(new DataPoint { XValue = ToDouble(xValue), YValues = yValue.Select(ToDouble).ToArray() });
             return Count - 1;
+        }
+        public DataPoint Add(params double[] y)
+        {
+            DataPoint p = new DataPoint { XValue = Count + 1, YValues = y };
+            Add(p);
+            return p;
         }
         public int AddY(params object[] yValue)
         {
@@ -189,6 +205,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public int MarkerSize { get; set; } = 5;
         public Color MarkerColor { get; set; } = Color.Empty;
         public string MarkerImage { get; set; } = "";
+        public Color MarkerImageTransparentColor { get; set; }
+        public string CustomProperties { get; set; } = "";
+        public DataPoint EmptyPointStyle { get; set; } = new DataPoint();
         public string Label { get; set; } = "";
         public Color LabelForeColor { get; set; } = Color.Black;
         public Color BackSecondaryColor { get; set; }
@@ -205,6 +224,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public bool IsDockedInsideChartArea { get; set; }
         public Font Font { get; set; } = new Font("Tahoma", 8f);
         public Color BackColor { get; set; } = Color.Transparent;
+        public ElementPosition Position { get; set; } = new ElementPosition();
     }
 
     public class Title : ChartNamedElement
@@ -243,6 +263,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public TitleCollection Titles { get; } = new TitleCollection();
         public object DataSource { get; set; }
         public ChartColorPalette Palette { get; set; }
+        public ChartImageWrapMode BackImageWrapMode { get; set; }
         public Color BorderlineColor { get; set; } = Color.Empty;
         public ChartDashStyle BorderlineDashStyle { get; set; }
         public int BorderlineWidth { get; set; } = 1;
@@ -304,7 +325,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 r = new Rectangle(r.X, r.Y + (int)sz.Height, r.Width, r.Height - (int)sz.Height);
             }
             List<Series> shown = Series.Where(s => s.Enabled && s.IsVisibleInLegend).ToList();
-            if (Legends.Count > 0 && Legends[0].Enabled && shown.Count > 0)
+            bool legend = Legends.Count > 0 && Legends[0].Enabled && shown.Count > 0;
+            if (legend && !Legends[0].IsDockedInsideChartArea)
                 r = DrawLegend(g, r, Legends[0], shown);
             List<ChartArea> autoAreas = ChartAreas.Where(a => a.Position.Auto).ToList();
             for (int i = 0; i < ChartAreas.Count; i++)
@@ -321,6 +343,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                         bounds.Width * a.Position.Width / 100f, bounds.Height * a.Position.Height / 100f);
                 DrawArea(g, a, ar, Series.Where(s => s.Enabled && (s.ChartArea == a.Name || (i == 0 && ChartAreas.FindByName(s.ChartArea) == null))).ToList());
             }
+            if (legend && Legends[0].IsDockedInsideChartArea) // drawn over the chart area
+                DrawLegend(g, r, Legends[0], shown);
             if (BorderlineColor != Color.Empty)
                 using (Pen p = new Pen(BorderlineColor, BorderlineWidth)) g.DrawRectangle(p, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
         }
@@ -378,13 +402,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Func<double, float> py = y => horizontal ? (float)(pr.X + (y - ymin) / (ymax - ymin) * pr.Width) : (float)(pr.Bottom - (y - ymin) / (ymax - ymin) * pr.Height);
             Func<float, float, PointF> pt = (cx, cy) => horizontal ? new PointF(cy, cx) : new PointF(cx, cy);
             Font f = a.AxisY.LabelStyle.Font;
+            bool dates = series.Any(s => s.Points.XDates && !s.IsXValueIndexed);
             for (int k = 0; k <= 4; k++)
             {
                 double yv = ymin + (ymax - ymin) * k / 4, xv = xmin + (xmax - xmin) * k / 4;
                 PointF p1 = pt(px(xmin), py(yv)), p2 = pt(px(xmax), py(yv));
                 if (a.AxisY.MajorGrid.Enabled) using (Pen gp = new Pen(a.AxisY.MajorGrid.LineColor)) g.DrawLine(gp, p1, p2);
                 if (a.AxisY.LabelStyle.Enabled) g.DrawString(yv.ToString("0.##"), f, Brushes.Black, horizontal ? p1.X - 10 : pr.X - 48, horizontal ? pr.Bottom + 2 : p1.Y - 6);
-                if (a.AxisX.LabelStyle.Enabled && !columns) g.DrawString(xv.ToString("0.##"), f, Brushes.Black, horizontal ? pr.X - 48 : px(xv) - 10, horizontal ? px(xv) - 6 : pr.Bottom + 2);
+                if (a.AxisX.LabelStyle.Enabled && !columns) g.DrawString(dates ? DateTime.FromOADate(xv).ToString(a.AxisX.LabelStyle.Format == "" ? "g" : a.AxisX.LabelStyle.Format) : xv.ToString("0.##"), f, Brushes.Black, horizontal ? pr.X - 48 : px(xv) - 10, horizontal ? px(xv) - 6 : pr.Bottom + 2);
             }
             g.DrawRectangle(Pens.Black, pr.X, pr.Y, pr.Width, pr.Height);
             if (a.AxisY.Title != "") g.DrawString(a.AxisY.Title, f, Brushes.Black, ar.X, ar.Y);
