@@ -250,11 +250,24 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
     }
 
+    public class ChartGraphics
+    {
+        public ChartGraphics(Graphics graphics) { Graphics = graphics; }
+        public Graphics Graphics { get; }
+    }
+
+    public class ChartPaintEventArgs : EventArgs
+    {
+        public ChartPaintEventArgs(Chart chart, Graphics graphics) { Chart = chart; ChartGraphics = new ChartGraphics(graphics); }
+        public Chart Chart { get; }
+        public ChartGraphics ChartGraphics { get; }
+    }
+
     public class Chart : Control, ISupportInitialize
     {
         public Chart()
         {
-            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
+            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
             BackColor = Color.White;
         }
         public ChartAreaCollection ChartAreas { get; } = new ChartAreaCollection();
@@ -269,6 +282,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public int BorderlineWidth { get; set; } = 1;
         public void BeginInit() { }
         public void EndInit() { }
+        /// <summary>Raised on each on-screen paint once the chart is drawn, so a handler can draw over it.</summary>
+        public event EventHandler<ChartPaintEventArgs> PrePaint;
 
         static readonly Color[] palette = { Color.SteelBlue, Color.Chocolate, Color.YellowGreen, Color.Purple, Color.Teal, Color.Goldenrod, Color.Crimson, Color.Gray };
 
@@ -310,6 +325,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         protected override void OnPaint(PaintEventArgs e)
         {
             Draw(e.Graphics, ClientRectangle);
+            PrePaint?.Invoke(this, new ChartPaintEventArgs(this, e.Graphics));
         }
 
         void Draw(Graphics g, Rectangle bounds)

@@ -116,7 +116,7 @@ namespace G3Simulator
             string response_hdr="";
             string request_s = "";
             char[] delimiters = new char[] { ',',};
-            byte octetIn;
+            byte octet;
             string responseCRLF;
             char[] term = new char[2];
             term[0] = (char)13;
@@ -126,8 +126,8 @@ namespace G3Simulator
 
             foreach (byte i in request)    //Convert the received byte data to ASCII string
             {
-                octetIn = i;
-                request_s = request_s + (char)octetIn;
+                octet = i;
+                request_s = request_s + (char)octet;
             }
 
             requestArray = request_s.Split(delimiters);
@@ -164,7 +164,7 @@ namespace G3Simulator
                         break;
                 }
 
-                response_hdr = string.Format("{0},{1},{2},{3},{4}{5}{6}", funcString_s, txnum_s, statusString_s, count_s, exists_s, term[0], term[1]);
+                response_hdr = string.Format("{0},{1},{2},{3},{4},{5}{6}", funcString_s, txnum_s, statusString_s, count_s, exists_s, term[0], term[1]);
                 response = System.Text.Encoding.ASCII.GetBytes(response_hdr);
 
 

@@ -14,12 +14,6 @@ namespace AlroLix
 {
     public partial class Calibration : System.Windows.Forms.Form
     {
-        String[] TimeStrings;
-        String[] Comments;
-        private ComboBox comboBox2;
-        private TextBox txtComments;
-        private ComboBox comboBox4;
-
         private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
             txtComments.Text = Comments[comboBox2.SelectedIndex];

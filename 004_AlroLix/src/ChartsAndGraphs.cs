@@ -47,7 +47,7 @@ namespace AlroLix
             int space = 2;
             int space2 = 3;
 
-            Bitmap bitmap = new Bitmap(myMainScreen3G.AlroLixRootDir + "\\ChartPathLabelsBackground.bmp");
+            Bitmap bitmap = new Bitmap(Path.Combine(myMainScreen3G.AlroLixRootDir, "ChartPathLabelsBackground.bmp"));
             Graphics g = Graphics.FromImage(bitmap);
 
             if (myMainScreen3G.ReadPointByCBMNameNUM_METERS == 1)
@@ -205,7 +205,7 @@ namespace AlroLix
             ///////////////////////////////////
             /// Add Path Labels for the Chart Graphs
             ///////////////////////////////////////////
-            Bitmap bitmap2 = new Bitmap(myMainScreen3G.AlroLixRootDir + "\\ChartPathLabels2Background.bmp");
+            Bitmap bitmap2 = new Bitmap(Path.Combine(myMainScreen3G.AlroLixRootDir, "ChartPathLabels2Background.bmp"));
             Graphics g2 = Graphics.FromImage(bitmap2);
 
             if (myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS == 8)

@@ -275,7 +275,7 @@ namespace AlroLix
             this.btnRightArrow.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnRightArrow.Font = new System.Drawing.Font("Verdana", 20F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnRightArrow.ForeColor = System.Drawing.Color.Black;
-            this.btnRightArrow.Image = global::AlroLix.Properties.Resources.Velranex_Right_Arrows;
+            this.btnRightArrow.Image = global::AlroLix.Properties.Resources.Bally_Right_Arrows;
             this.btnRightArrow.Location = new System.Drawing.Point(-5, 105);
             this.btnRightArrow.Margin = new System.Windows.Forms.Padding(0);
             this.btnRightArrow.Name = "btnRightArrow";
@@ -294,7 +294,7 @@ namespace AlroLix
             this.btnLeftArrow.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnLeftArrow.Font = new System.Drawing.Font("Verdana", 20F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnLeftArrow.ForeColor = System.Drawing.Color.Black;
-            this.btnLeftArrow.Image = global::AlroLix.Properties.Resources.Velranex_Left_Arrows;
+            this.btnLeftArrow.Image = global::AlroLix.Properties.Resources.Bally_Left_Arrows;
             this.btnLeftArrow.Location = new System.Drawing.Point(-1, 15);
             this.btnLeftArrow.Margin = new System.Windows.Forms.Padding(0);
             this.btnLeftArrow.Name = "btnLeftArrow";

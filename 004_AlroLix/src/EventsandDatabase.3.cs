@@ -532,7 +532,7 @@ namespace AlroLix
                 DecodedEventArrayRaw[i] = "";
             }
 
-            EventLoad();
+            ProcessEventBinFileData();
 
             for (int i = 0; i < 11; i++)
             {

@@ -76,6 +76,14 @@ namespace AlroLix
             public float SwirlTest;  //   320  321        Meter 1 Normalized Vswirl from Test Set-Up --> Transducer Test: PFailEN=false: Fail message; PFailEN=true: Send Vswirl calc.
             public float AsymmetryRatioTest;  //   322  323        Meter 1 Asymmetry Ratio from Test Set-Up --> Transducer Test: PFailEN=false: Fail message; PFailEN=true: Send HOM calculated value.
             public float PlaneBalanceTest;  //   324  325        Meter 1 Plane Balance Ratio from Test Set-Up --> Transducer Test: PFailEN=false: Fail message; PFailEN=true: Send Plane Balance Ratio calculated value.
+            public float FlatnessRatioTest1;
+            public float SwirlTest1;
+            public float AsymmetryRatioTest1;
+            public float PlaneBalanceTest1;
+            public float FlatnessRatioTest2;
+            public float SwirlTest2;
+            public float AsymmetryRatioTest2;
+            public float PlaneBalanceTest2;
             public float METER_TEMPERATURE_UNITS;  //   326  327        Meter 1 Temperature Units: PFailEN=false: Fail message; PFailEN=true: Send configured value.
             public float METER_PRESSURE_UNITS;  //   328  329        Meter 1 Pressure Units: PFailEN=false: Fail message; PFailEN=true: Send configured value.
             public float METER_DENSITY_UNITS;  //   330  331        Meter 1 density units: ),UINT16, 0=kg/m3, 1=lbm/ft3.  Density value sent on EGM with those units.

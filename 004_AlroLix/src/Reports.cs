@@ -223,6 +223,7 @@ namespace AlroLix
         private DateTimePicker dateTimePicker1;
         private CheckBox checkBox2;
 
+#if false // second ObjectParameters; the one built is the struct in Reports.10.cs (the bodies use .Left/.Top/.Width/.Height)
         //Define Object Properties Class
         public class ObjectParameters
         {
@@ -241,5 +242,6 @@ namespace AlroLix
             public int UnitsOffsetY = 0;   //Y offset for Panel Context
             public int UnitsOffsetX = 0;   //X offset for Panel Context
         }
+#endif
     }
 }

@@ -6,7 +6,7 @@ namespace AlroLix {
     using System.Resources;
 
     public partial class Trending : Form {
-        private static int CurrentPointCount = 0x65;
+        private int CurrentPointCount = 0x65;
         public struct ObjectParameters {
             public int Left;
             public int Top;

@@ -61,6 +61,7 @@ namespace AlroLix
 		private VelocityProfile myVelocityProfile1;
 		private Thresholds myThresholds1;
 
+#if false // second ObjectParameters; the one built is in Trending.10.cs (the bodies use .Left/.Top/.Width/.Height)
 		public struct ObjectParameters
 		{
 			public int WIDTH;
@@ -73,6 +74,7 @@ namespace AlroLix
 
 			public int FONTSIZE;
 		}
+#endif
 
 		private ObjectParameters FlowPanel1024x768;
 

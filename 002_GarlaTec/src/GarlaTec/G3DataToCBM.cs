@@ -156,6 +156,11 @@ namespace GarlaTec
                 logfile_thread = null;
                 Console.WriteLine("LogfileThread stopped.");
             }
+            if (gf != null)
+            {
+                gf.Close();
+                gf = null;
+            }
         }
 
          private void LogfileProcessing(){

@@ -3,6 +3,7 @@ namespace GarlaTec
     public enum SampleTypes
     {
         Instant = 0,
+        Result = Instant,
         Minute = 1,
         Hourly = 2,
         Daily = 3,

@@ -8,7 +8,7 @@ using G3FetchDLL;
 
 namespace GarlaTec
 {
-    public class SetupFile
+    public partial class SetupFile
     {
         Fetcher myParent;
 
