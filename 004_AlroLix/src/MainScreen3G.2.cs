@@ -23,7 +23,7 @@ namespace AlroLix
             AlroLixRootDir = Environment.GetEnvironmentVariable("ALROLIX_ROOT");
             if (String.IsNullOrEmpty(AlroLixRootDir))
             {
-                AlroLixRootDir = Path.Combine(Application.StartupPath, "AlroLix");
+                AlroLixRootDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AlroLix");
             }
             foreach (string dir in new string[] { "", AlroLixCalibrationDir, AlroLixConfigurationDir, AlroLixCurrentDataDir, AlroLixMinuteDataDir,
                 AlroLixHourlyDataDir, AlroLixDailyDataDir, AlroLixEventLogDir, AlroLixLogDir, "g3demo\\cbm" })
@@ -235,7 +235,7 @@ namespace AlroLix
                         ? CommunicationsParameters.BaudRate + "," + CommunicationsParameters.DataBits + "," + CommunicationsParameters.Parity + "," + CommunicationsParameters.StopBits + "," + CommunicationsParameters.COMPortNumber
                         : CommunicationsParameters.IPAddress;
                     myFetch = new GarlaTec.Fetcher(this, AlroLixRootDir + "\\" + CommunicationsParameters.IPAddress, remoteHost,
-                        CommunicationsParameters.Username, CommunicationsParameters.Password, false, Path.Combine(Application.StartupPath, "xml"));
+                        CommunicationsParameters.Username, CommunicationsParameters.Password, false, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "xml"));
                     myFetch.PrefixEventFiles = "EventLog";
                     if (CurrentDataG3FetchDir != null)
                     {
@@ -250,6 +250,17 @@ namespace AlroLix
                         myFetch.PathSetupFiles = SetupG3FetchDir;
                     }
                     myFetch.Connect();
+
+                    // The screens list files in the meter's folders: root\<Dir>\<IP>-<meter name>,
+                    // root\<Dir>\<IP>-<serial> and root\<IP>-<serial>\<Dir>.
+                    string ip = CommunicationsParameters.IPAddress + "-";
+                    foreach (string dir in new string[] { AlroLixCalibrationDir, AlroLixConfigurationDir, AlroLixCurrentDataDir, AlroLixMinuteDataDir,
+                        AlroLixHourlyDataDir, AlroLixDailyDataDir, AlroLixEventLogDir, AlroLixLogDir })
+                    {
+                        Directory.CreateDirectory(AlroLixRootDir + "\\" + dir + "\\" + ip + CommunicationsParameters.MeterName.Trim());
+                        Directory.CreateDirectory(AlroLixRootDir + "\\" + dir + "\\" + ip + MeterData.METER_SERIAL_NUMBER);
+                        Directory.CreateDirectory(AlroLixRootDir + "\\" + ip + MeterData.METER_SERIAL_NUMBER + "\\" + dir);
+                    }
                 }
                 catch (Exception err)
                 {
@@ -259,8 +270,8 @@ namespace AlroLix
                 }
             }
 
-            // Reports and Events need the meter's Fetcher (Reports_Load logs in through it): they
-            // open once a meter is chosen, as the other screens' menus mirror.
+            // Reports, Events and Device Utilities need the meter's Fetcher (their Load handlers use
+            // it): they open once a meter is chosen, and the other screens' menus mirror this.
             if (myFetch != null)
             {
                 EnableReportsButtons = true;
@@ -268,8 +279,11 @@ namespace AlroLix
             }
             btnReports.Enabled = EnableReportsButtons;
             btnEventsandDatabase.Enabled = EnableEventsandDatabaseButtons;
+            btnDeviceUtilities.Enabled = myFetch != null;
 
-            bool linked = myFetch != null && myFetch.IsConnected && !myFetch.ModbusError;
+            // The link is good while the Fetcher has had no Modbus failure (it sets ModbusError on
+            // every failed request).
+            bool linked = myFetch != null && !myFetch.ModbusError;
             lblNoConnection.Visible = !linked;
             MeterName.Text = CommunicationsParameters.MeterName;
             if (linked)
@@ -293,6 +307,17 @@ namespace AlroLix
                 pbLinkMaintenanceSmall.Image = Properties.Resources.OrangeStatusSmall;
                 pbLinkFailSmall.Image = Properties.Resources.GrayStatusTransparentSmall;
             }
+        }
+
+        /// <summary>Closing the main screen ends the program: the Fetcher's threads stop with it.</summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            ClockTimer.Enabled = false;
+            if (myFetch != null)
+            {
+                myFetch.Close();
+            }
+            base.OnFormClosed(e);
         }
 
         #endregion
