@@ -61,6 +61,7 @@ namespace G3Simulator
             s.Write(4, 200, 42.5f); s.Write(4, 202, 3.25f); s.Write(4, 204, 1400f); s.Write(4, 206, 21.5f); s.Write(4, 208, 50f);
             //meter settings 004 reads by CBM name: NUM_METERS, METER_NUMBER_OF_PATHS, unit codes (HR 300-308), METER_SERIAL_NUMBER (HR 310-311), chart limits (HR 320-335)
             s.HR[300] = 1; s.HR[301] = 4; s.HR[311] = 12345;
+            s.HR[312] = 0xC0DE; s.HR[313] = 0x1A2B;   //firmware and configuration checksums (HR 312-313), shown by 004's health audit
             s.Write(4, 320, -10f); s.Write(4, 322, 10f); s.Write(4, 324, 0.9f); s.Write(4, 326, 1.1f);
             s.Write(4, 328, 0.9f); s.Write(4, 330, 1.1f); s.Write(4, 332, 0.9f); s.Write(4, 334, 1.1f);
             //setup points of 002_GarlaTec/xml/SETUP_DEFAULT.xml: PipeInsideDiameter, NumberOfPaths, ZeroFlowOffset, KFactor

@@ -102,11 +102,11 @@ namespace AlroLix
             }
             else
             {
-                for (int i = 0; i <= 7; i++)
+                for (int i = 0; i <= myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS - 1; i++)
                 {
                     VOSAvg = VOSAvg + myMainScreen3G.MeterData.PATH_VOS_PATH_1_TO_8[i];
                 }
-                VOSAvg = VOSAvg / 8;
+                VOSAvg = VOSAvg / myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS;
                 for (int i = myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS; i <= 7; i++)
                 {
                     arrayVOS[7 - i] = 0;
@@ -219,7 +219,7 @@ namespace AlroLix
 
                 this.chtVOS.ChartAreas[0].RecalculateAxesScale();
 
-                array3[7 - X] = ((myMainScreen3G.MeterData.PATH_GAIN_UP_PATH_1_TO_8[X] + myMainScreen3G.MeterData.PATH_GAIN_DOWN_PATH_1_TO_8[X]) / 2f);
+                array3[X] = ((myMainScreen3G.MeterData.PATH_GAIN_UP_PATH_1_TO_8[7 - X] + myMainScreen3G.MeterData.PATH_GAIN_DOWN_PATH_1_TO_8[7 - X]) / 2f);
 
                 this.chtGain.ChartAreas[0].AxisY.Maximum = 90;
                 this.chtGain.ChartAreas[0].AxisY.Minimum = 10;
@@ -246,7 +246,7 @@ namespace AlroLix
                         {
                             if (X >= 4)
                             {
-                                this.chtGain.Series[0].Points.Add(new double[] { array3[X - 4] });
+                                this.chtGain.Series[0].Points.Add(new double[] { array3[X] });
                             }
                             else
                             {
@@ -285,9 +285,9 @@ namespace AlroLix
                 }
                 // Turbulence calculation
                 float Turbulence = 0f;
-                if (myMainScreen3G.MeterData.PATH_DELTAT_PATH_1_TO_8[X] != 0)
+                if (myMainScreen3G.MeterData.PATH_DELTAT_PATH_1_TO_8[7 - X] != 0)
                 {
-                    Turbulence = (float)Math.Sqrt(Math.Abs(myMainScreen3G.MeterData.PATH_DELTAT_VARIANCE_PATH_1_TO_8[X])) / (float)Math.Abs(myMainScreen3G.MeterData.PATH_DELTAT_PATH_1_TO_8[X]) * 100f;
+                    Turbulence = (float)Math.Sqrt(Math.Abs(myMainScreen3G.MeterData.PATH_DELTAT_VARIANCE_PATH_1_TO_8[7 - X])) / (float)Math.Abs(myMainScreen3G.MeterData.PATH_DELTAT_PATH_1_TO_8[7 - X]) * 100f;
 
                     if (Turbulence > 100)
                         Turbulence = 100;
@@ -297,13 +297,13 @@ namespace AlroLix
                     Turbulence = 100;
                 }
 
-                array5[7 - X] = Turbulence;
+                array5[X] = Turbulence;
 
                 if (myMainScreen3G.ReadPointByCBMNameNUM_METERS != 2)
                 {
-                    if (X >= myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS)
+                    if ((7 - X) >= myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS)
                     {
-                        array5[7 - X] = 0f;
+                        array5[X] = 0f;
                     }
                 }
 

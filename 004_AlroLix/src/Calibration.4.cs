@@ -69,7 +69,7 @@ namespace AlroLix
                             {
                                 arrayVOSDiff[7 - ref3] = (arrayVOS[7 - ref3] - VOSmeanSum) / VOSmeanSum * 100;
                             }
-                            if (Math.Abs(arrayVOSDiff[7 - ref3]) > MaxVOS) { MaxVOS = arrayVOSDiff[7 - ref3]; }
+                            if (Math.Abs(arrayVOSDiff[7 - ref3]) > MaxVOS) { MaxVOS = Math.Abs(arrayVOSDiff[7 - ref3]); }
                         }
                     }
                     else if (myMainScreen3G.METER_NUMBER_SELECTED == 1)
@@ -95,7 +95,7 @@ namespace AlroLix
                             {
                                 arrayVOSDiff[7 - ref6] = (arrayVOS[7 - ref6] - VOSmeanSum) / VOSmeanSum * 100;
                             }
-                            if (Math.Abs(arrayVOSDiff[7 - ref6]) > MaxVOS) { MaxVOS = arrayVOSDiff[7 - ref6]; }
+                            if (Math.Abs(arrayVOSDiff[7 - ref6]) > MaxVOS) { MaxVOS = Math.Abs(arrayVOSDiff[7 - ref6]); }
                         }
                     }
                 }
@@ -106,8 +106,8 @@ namespace AlroLix
                 {
                     VOSmeanSum += myMainScreen3G.MeterData.PATH_VOS_PATH_1_TO_8[ref7];
                 }
-                VOSmeanSum = VOSmeanSum / 8;
-                for (ref8 = 0; ref8 < myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS; ref8++)
+                VOSmeanSum = VOSmeanSum / myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS;
+                for (ref8 = myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS; ref8 < 8; ref8++)
                 {
                     arrayVOS[7 - ref8] = 0;
                     arrayVOSDiff[7 - ref8] = 0;
@@ -124,7 +124,7 @@ namespace AlroLix
                     {
                         arrayVOSDiff[7 - ref9] = (arrayVOS[7 - ref9] - VOSmeanSum) / VOSmeanSum * 100;
                     }
-                    if (Math.Abs(arrayVOSDiff[7 - ref9]) > MaxVOS) { MaxVOS = arrayVOSDiff[7 - ref9]; }
+                    if (Math.Abs(arrayVOSDiff[7 - ref9]) > MaxVOS) { MaxVOS = Math.Abs(arrayVOSDiff[7 - ref9]); }
                 }
             }
 
@@ -149,7 +149,7 @@ namespace AlroLix
                         {
                             CalibrationarrayVOS[7 - ref12] = CalibrationMeterData.PATH_VOS_PATH_1_TO_8[ref12];
                             CalibrationarrayVOSDiff[7 - ref12] = (CalibrationarrayVOS[7 - ref12] - CalibrationVOSmeanSum) / CalibrationVOSmeanSum * 100;
-                            if (Math.Abs(CalibrationarrayVOSDiff[7 - ref12]) > CalibrationMaxVOS) { CalibrationMaxVOS = CalibrationarrayVOSDiff[7 - ref12]; }
+                            if (Math.Abs(CalibrationarrayVOSDiff[7 - ref12]) > CalibrationMaxVOS) { CalibrationMaxVOS = Math.Abs(CalibrationarrayVOSDiff[7 - ref12]); }
                         }
                     }
                     else if (myMainScreen3G.METER_NUMBER_SELECTED == 1)
@@ -168,7 +168,7 @@ namespace AlroLix
                         {
                             CalibrationarrayVOS[7 - ref15] = CalibrationMeterData.PATH_VOS_PATH_1_TO_8[ref15];
                             CalibrationarrayVOSDiff[7 - ref15] = (CalibrationarrayVOS[7 - ref15] - CalibrationVOSmeanSum) / CalibrationVOSmeanSum * 100;
-                            if (Math.Abs(CalibrationarrayVOSDiff[7 - ref15]) > MaxVOS) { CalibrationMaxVOS = CalibrationarrayVOSDiff[7 - ref15]; }
+                            if (Math.Abs(CalibrationarrayVOSDiff[7 - ref15]) > CalibrationMaxVOS) { CalibrationMaxVOS = Math.Abs(CalibrationarrayVOSDiff[7 - ref15]); }
                         }
                     }
                 }
@@ -179,8 +179,8 @@ namespace AlroLix
                 {
                     CalibrationVOSmeanSum += CalibrationMeterData.PATH_VOS_PATH_1_TO_8[ref16];
                 }
-                CalibrationVOSmeanSum = CalibrationVOSmeanSum / 8;
-                for (int ref17 = 0; ref17 < myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS; ref17++)
+                CalibrationVOSmeanSum = CalibrationVOSmeanSum / myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS;
+                for (int ref17 = myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS; ref17 < 8; ref17++)
                 {
                     CalibrationarrayVOS[7 - ref17] = 0;
                     CalibrationarrayVOSDiff[7 - ref17] = 0;
@@ -189,7 +189,7 @@ namespace AlroLix
                 {
                     CalibrationarrayVOS[7 - ref18] = CalibrationMeterData.PATH_VOS_PATH_1_TO_8[ref18];
                     CalibrationarrayVOSDiff[7 - ref18] = (CalibrationarrayVOS[7 - ref18] - CalibrationVOSmeanSum) / CalibrationVOSmeanSum * 100;
-                    if (Math.Abs(CalibrationarrayVOSDiff[7 - ref18]) > CalibrationMaxVOS) { CalibrationMaxVOS = CalibrationarrayVOSDiff[7 - ref18]; }
+                    if (Math.Abs(CalibrationarrayVOSDiff[7 - ref18]) > CalibrationMaxVOS) { CalibrationMaxVOS = Math.Abs(CalibrationarrayVOSDiff[7 - ref18]); }
                 }
             }
 
@@ -371,8 +371,8 @@ namespace AlroLix
 
 
                 ///Gain
-                array3[7 - z] = (myMainScreen3G.MeterData.PATH_GAIN_UP_PATH_1_TO_8[z] + myMainScreen3G.MeterData.PATH_GAIN_DOWN_PATH_1_TO_8[z]) / 2f;
-                array4[7 - z] = (CalibrationMeterData.PATH_GAIN_UP_PATH_1_TO_8[z] + CalibrationMeterData.PATH_GAIN_DOWN_PATH_1_TO_8[z]) / 2f;
+                array3[z] = (myMainScreen3G.MeterData.PATH_GAIN_UP_PATH_1_TO_8[7 - z] + myMainScreen3G.MeterData.PATH_GAIN_DOWN_PATH_1_TO_8[7 - z]) / 2f;
+                array4[z] = (CalibrationMeterData.PATH_GAIN_UP_PATH_1_TO_8[7 - z] + CalibrationMeterData.PATH_GAIN_DOWN_PATH_1_TO_8[7 - z]) / 2f;
                 chtGain.ChartAreas[0].AxisY.Maximum = 90;
                 chtGain.ChartAreas[0].AxisY.Minimum = 10;
                 chtGain.ChartAreas[0].AxisY.Interval = (chtGain.ChartAreas[0].AxisY.Maximum - chtGain.ChartAreas[0].AxisY.Minimum) / 4;
@@ -484,9 +484,9 @@ namespace AlroLix
                 /******Turbulence******/
                 float uptemp = 0, downtemp = 0;
                 uptemp = 0;
-                if (myMainScreen3G.MeterData.PATH_DELTAT_PATH_1_TO_8[z] != 0)
+                if (myMainScreen3G.MeterData.PATH_DELTAT_PATH_1_TO_8[7 - z] != 0)
                 {
-                    uptemp = (float)Math.Sqrt(Math.Abs(myMainScreen3G.MeterData.PATH_DELTAT_VARIANCE_PATH_1_TO_8[z])) / Math.Abs(myMainScreen3G.MeterData.PATH_DELTAT_PATH_1_TO_8[z]);
+                    uptemp = (float)Math.Sqrt(Math.Abs(myMainScreen3G.MeterData.PATH_DELTAT_VARIANCE_PATH_1_TO_8[7 - z])) / Math.Abs(myMainScreen3G.MeterData.PATH_DELTAT_PATH_1_TO_8[7 - z]);
                     uptemp *= 100;
                     if (uptemp > 100) { uptemp = 100; }
                 }
@@ -494,17 +494,17 @@ namespace AlroLix
                 {
                     uptemp = 100;
                 }
-                array5[7 - z] = (float)uptemp;
+                array5[z] = (float)uptemp;
 
                 if (myMainScreen3G.ReadPointByCBMNameNUM_METERS != 2)
                 {
-                    if (z >= myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS) { array5[7 - z] = 0; }
+                    if ((7 - z) >= myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS) { array5[z] = 0; }
                 }
                 downtemp = 0;
 
-                if (CalibrationMeterData.PATH_DELTAT_PATH_1_TO_8[z] != 0)
+                if (CalibrationMeterData.PATH_DELTAT_PATH_1_TO_8[7 - z] != 0)
                 {
-                    downtemp = (float)Math.Sqrt(Math.Abs(CalibrationMeterData.PATH_DELTAT_VARIANCE_PATH_1_TO_8[z])) / Math.Abs(CalibrationMeterData.PATH_DELTAT_PATH_1_TO_8[z]);
+                    downtemp = (float)Math.Sqrt(Math.Abs(CalibrationMeterData.PATH_DELTAT_VARIANCE_PATH_1_TO_8[7 - z])) / Math.Abs(CalibrationMeterData.PATH_DELTAT_PATH_1_TO_8[7 - z]);
                     downtemp *= 100;
                     if (downtemp > 100) { downtemp = 100; }
                 }
@@ -513,11 +513,11 @@ namespace AlroLix
                     downtemp = 100;
                 }
 
-                array6[7 - z] = (float)downtemp;
+                array6[z] = (float)downtemp;
 
                 if (myMainScreen3G.ReadPointByCBMNameNUM_METERS != 2)
                 {
-                    if (z >= CalibrationMeterData.METER_NUMBER_OF_PATHS) { array6[7 - z] = 0; }
+                    if ((7 - z) >= CalibrationMeterData.METER_NUMBER_OF_PATHS) { array6[z] = 0; }
                 }
 
                 chtTurbulence.ChartAreas[0].AxisY.Maximum = 8;

@@ -819,9 +819,9 @@ namespace AlroLix
 
                 float VELERrorPercent = 0;
 				
-				if (myMainScreen3G.MeterData.PATH_DELTAT_PATH_1_TO_8[k] != 0)
+				if (myMainScreen3G.MeterData.PATH_DELTAT_PATH_1_TO_8[7 - k] != 0)
 				{
-					VELERrorPercent = ((float)Math.Sqrt((float)Math.Abs(myMainScreen3G.MeterData.PATH_DELTAT_VARIANCE_PATH_1_TO_8[k])) / (float)Math.Abs(myMainScreen3G.MeterData.PATH_DELTAT_PATH_1_TO_8[k])) * 100;
+					VELERrorPercent = ((float)Math.Sqrt((float)Math.Abs(myMainScreen3G.MeterData.PATH_DELTAT_VARIANCE_PATH_1_TO_8[7 - k])) / (float)Math.Abs(myMainScreen3G.MeterData.PATH_DELTAT_PATH_1_TO_8[7 - k])) * 100;
                     if (VELERrorPercent > 100)
                     {
                         VELERrorPercent = 100;
@@ -832,7 +832,7 @@ namespace AlroLix
                     VELERrorPercent = 100;
 				}
 
-                arrayTURBULENCE[7 - k] = VELERrorPercent;
+                arrayTURBULENCE[k] = VELERrorPercent;
 				arrayUPSTREAMSNR[7 - k] = myMainScreen3G.MeterData.PATH_SNR_UP_PATH_1_TO_8[k];
 				arrayDOWNSTREAMSNR[7 - k] = myMainScreen3G.MeterData.PATH_SNR_DOWN_PATH_1_TO_8[k];
 
@@ -1145,8 +1145,8 @@ namespace AlroLix
 					this.chtAxialVelocityProfile.Series[2].IsVisibleInLegend = true;
 				}
 
-				arrayGAINUP[7 - k] = myMainScreen3G.MeterData.PATH_GAIN_UP_PATH_1_TO_8[k];
-				arrayGAINDOWN[7 - k] = myMainScreen3G.MeterData.PATH_GAIN_DOWN_PATH_1_TO_8[k];
+				arrayGAINUP[k] = myMainScreen3G.MeterData.PATH_GAIN_UP_PATH_1_TO_8[7 - k];
+				arrayGAINDOWN[k] = myMainScreen3G.MeterData.PATH_GAIN_DOWN_PATH_1_TO_8[7 - k];
 
 
                 chtGain.ChartAreas[0].AxisY.Maximum = 90;
@@ -1217,7 +1217,7 @@ namespace AlroLix
 					this.chtGain.Series[1].Points.Add(new double[] { arrayGAINDOWN[k] });
 				}
 
-				arrayPERCENTGOOD[7 - k] = myMainScreen3G.MeterData.PATH_PERCENT_GOOD_PATH_1_TO_8[k];
+				arrayPERCENTGOOD[k] = myMainScreen3G.MeterData.PATH_PERCENT_GOOD_PATH_1_TO_8[7 - k];
 
 				if (myMainScreen3G.ReadPointByCBMNameNUM_METERS == 2)
 				{

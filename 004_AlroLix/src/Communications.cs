@@ -1174,12 +1174,20 @@ namespace AlroLix
             return bytewords;
         }
 
+        // Both go through the connected meter's Fetcher (no meter: nothing is written, nothing read).
         private void WriteModbusIntRegister(UInt16 RegNum, UInt16 RegValue)
         {
+            if (myMainScreen3G.myFetch == null) return;
+            myMainScreen3G.myFetch.WritePointByHr(RegNum, RegValue, true);
         }
 
         private void ReadModbusInputIntRegisters(UInt16 RegNum, UInt16[] RegValueArray, UInt16 NumRegister, UInt16 Timeout)
         {
+            if (myMainScreen3G.myFetch == null) return;
+            for (int i = 0; i < NumRegister; i++)
+            {
+                RegValueArray[i] = (UInt16)myMainScreen3G.myFetch.ReadPointByHrIr(0xFFFF, (UInt16)(RegNum + i), (UInt16)0);
+            }
         }
 
         /// <summary>
@@ -1448,12 +1456,11 @@ namespace AlroLix
                         size[0] = 0x00;
                     }
 
-                    // G3LoginStatus is taken before the read, so each check tests the word from
-                    // the previous pass. The loop ends once the low three bits are not 1 to 4. For
-                    // example, 12 has low bits 4 and keeps polling, while 8 has low bits 0 and
-                    // stops.
-                    G3LoginStatus = size[0];
+                    // G3LoginStatus is the word just read. The loop ends once the low three bits
+                    // are not 1 to 4. For example, 12 has low bits 4 and keeps polling, while 8 has
+                    // low bits 0 and stops.
                     ReadModbusInputIntRegisters(LoginStatusRegAddress, size, 1, 2000);
+                    G3LoginStatus = size[0];
                     if ((G3LoginStatus & 7) % 10 != 1 && (G3LoginStatus & 7) % 10 != 2 && (G3LoginStatus & 7) % 10 != 3 && (G3LoginStatus & 7) % 10 != 4)
                     {
                         LoginStateFlag = true;
@@ -1462,9 +1469,9 @@ namespace AlroLix
                 #region NoNeedInLoopbackAdapterSimulation
                 Thread.Sleep(100);
                 #endregion
-                // After the wait, reads register 1999 into size. Its last decimal digit becomes
-                // ModbusReturnStatus, while the message and G3PasswordOK follow G3LoginStatus.
-                ReadModbusInputIntRegisters((UInt16)(LoginStatusRegAddress - 1), size, 1, 2000);
+                // After the wait, reads the status register 2000 into size. Its last decimal digit
+                // becomes ModbusReturnStatus, while the message and G3PasswordOK follow G3LoginStatus.
+                ReadModbusInputIntRegisters(LoginStatusRegAddress, size, 1, 2000);
 
                 // A successful logout clears G3PasswordOK; a failed one leaves it as it was.
                 if ((G3LoginStatus & 7) % 10 != 1 && (G3LoginStatus & 7) % 10 != 2 && (G3LoginStatus & 7) % 10 != 3 && (G3LoginStatus & 7) % 10 != 4)

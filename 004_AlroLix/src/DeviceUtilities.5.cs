@@ -574,6 +574,7 @@ namespace AlroLix
             this.btnSetAddUserPassword.Text = "Set/Add User Password";
             this.btnSetAddUserPassword.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnSetAddUserPassword.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnSetAddUserPassword.Click += new System.EventHandler(this.btnSetAddUserPassword_Click);
             this.chkSetAddUserPassword.Location = new System.Drawing.Point(280, 374);
             this.chkSetAddUserPassword.Size = new System.Drawing.Size(15, 14);
             this.chkSetAddUserPassword.Visible = false;
@@ -587,6 +588,7 @@ namespace AlroLix
             this.btnCalibrateAnalogOutputs.Text = "Calibrate Analog Outputs";
             this.btnCalibrateAnalogOutputs.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnCalibrateAnalogOutputs.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnCalibrateAnalogOutputs.Click += new System.EventHandler(this.btnCalibrateAnalogOutputs_Click);
             this.chkCalibrateAnalogOutputs.Location = new System.Drawing.Point(280, 416);
             this.chkCalibrateAnalogOutputs.Size = new System.Drawing.Size(15, 14);
             this.chkCalibrateAnalogOutputs.Visible = false;
@@ -600,6 +602,7 @@ namespace AlroLix
             this.btnCalibrateRTDAnalogIO.Text = "Calibrate RTD Analog I/O";
             this.btnCalibrateRTDAnalogIO.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnCalibrateRTDAnalogIO.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnCalibrateRTDAnalogIO.Click += new System.EventHandler(this.btnCalibrateRTDAnalogIO_Click);
             this.chkCalibrateRTDAnalogIO.Location = new System.Drawing.Point(280, 458);
             this.chkCalibrateRTDAnalogIO.Size = new System.Drawing.Size(15, 14);
             this.chkCalibrateRTDAnalogIO.Visible = false;
@@ -641,6 +644,7 @@ namespace AlroLix
             this.btnForcePulseOutput.Text = "Force Pulse Output";
             this.btnForcePulseOutput.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnForcePulseOutput.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnForcePulseOutput.Click += new System.EventHandler(this.btnForcePulseOutput_Click);
             this.chkForcePulseOutput.Location = new System.Drawing.Point(280, 584);
             this.chkForcePulseOutput.Size = new System.Drawing.Size(15, 14);
             this.chkForcePulseOutput.Visible = false;
@@ -658,6 +662,8 @@ namespace AlroLix
             this.comboCycles.Location = new System.Drawing.Point(660, 190);
             this.comboCycles.Size = new System.Drawing.Size(120, 20);
             this.comboCycles.Visible = false;
+            this.comboCycles.Items.AddRange(new object[] { "1", "5", "10", "30", "60" });
+            this.comboCycles.SelectedIndex = 0;
             this.lblMinVelAvg.AutoSize = true;
             this.lblMinVelAvg.Location = new System.Drawing.Point(660, 230);
             this.lblMinVelAvg.Text = "Minimum Velocity in Avg (m/s)";
@@ -686,6 +692,7 @@ namespace AlroLix
             this.btnExecute.Size = new System.Drawing.Size(160, 40);
             this.btnExecute.Text = "Execute";
             this.btnExecute.UseVisualStyleBackColor = false;
+            this.btnExecute.Click += new System.EventHandler(this.btnExecute_Click);
             this.lblFlowUnits.Visible = false;
             this.lblTemperatureUnits.Visible = false;
             this.lblPressureUnits.Visible = false;

@@ -12,6 +12,7 @@ namespace AlroLix
             string strStringToWrite = "";
             char chrSeparator = '\t';
             int gAddress = 1;
+            int iReaderPosition = 1;
 
             for (int iIndex = 0; iIndex < myMainScreen3G.NumberOfDataElements; iIndex++)
             {
@@ -25,6 +26,16 @@ namespace AlroLix
                 {
                     chrSeparator = '\t';
                 }
+                int iLengthBefore = strStringToWrite.Length;
+                // values the reader (Calibration.ImportData) takes for this member: its position counts every member
+                int iReaderCount = 0;
+                if (iReaderPosition == myMainScreen3G.BinaryData.Member[iIndex].DataPosition)
+                {
+                    int iType = myMainScreen3G.BinaryData.Member[iIndex].DataType;
+                    iReaderCount = iType == 2 ? myMainScreen3G.BinaryData.Member[iIndex].Registers / 2 : (iType == 4 || iType == 5) ? myMainScreen3G.BinaryData.Member[iIndex].FTPRegisters / 2 : iType == 1 ? 0 : myMainScreen3G.BinaryData.Member[iIndex].Registers;
+                }
+                gAddress = iReaderPosition;
+                iReaderPosition += iReaderCount;
 
                 if (myMainScreen3G.BinaryData.Member[iIndex].DataType == 0)
                 {
@@ -254,6 +265,27 @@ namespace AlroLix
                         }
                     }
                 }
+                // every member gives the reader (Calibration.ImportData) at least one value
+                if (strStringToWrite.Length == iLengthBefore)
+                {
+                    strStringToWrite = strStringToWrite + CalibrationFileValues(myMainScreen3G.BinaryData.Member[iIndex].ParameterName, Math.Max(1, iReaderCount), chrSeparator);
+                }
+            }
+
+            // the format VelocityProfile's data log writes: trailing tab, first separator dropped,
+            // comments line then the record
+            strStringToWrite = strStringToWrite + '\t';
+            strStringToWrite = strStringToWrite.Remove(0, 1);
+            string strFile = myMainScreen3G.AlroLixRootDir + "\\" + myMainScreen3G.AlroLixCalibrationDir;
+            if (!((myMainScreen3G.CommunicationsParameters.IPAddress == "") || (myMainScreen3G.CommunicationsParameters.IPAddress == "0") || (myMainScreen3G.MeterName.Text == "") || (myMainScreen3G.MeterName.Text == "0") || (myMainScreen3G.MeterName.Text == "0 ")))
+            {
+                strFile = strFile + "\\" + myMainScreen3G.CommunicationsParameters.IPAddress + "-" + myMainScreen3G.MeterName.Text.Trim();
+            }
+            strFile = strFile + "\\Calibration CBMDataLog" + System.DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss") + ".txt";
+            using (System.IO.StreamWriter objFilestream = new System.IO.StreamWriter(strFile))
+            {
+                objFilestream.WriteLine(txtComments.Text);
+                objFilestream.WriteLine(strStringToWrite);
             }
         }
 

@@ -233,7 +233,7 @@ namespace AlroLix
                     FourBytes[3 - x] = FileBytes[RecordStart + 8 + x];
                 Value = BitConverter.ToUInt32(FourBytes, 0);
                 uint EventCode = Value;
-                myEventLog[y].enumstring = evtCodeStrs[EventCode];
+                myEventLog[y].enumstring = evtCodeStrs[Math.Min(EventCode, (uint)evtCodeStrs.Length - 1)];
                 if (myEventLog[y].enumstring == " Undefined ")
                     myEventLog[y].enumstring = myEventLog[y].enumstring + Convert.ToString(EventCode);
 
@@ -289,10 +289,10 @@ namespace AlroLix
                 if (DecodedEventArray[x] != "")
                 {
                     DecodedTimeStrings[counter] = "";
-                    if (DecodedEventArray[counter].Length >= 19)
-                        DecodedTimeStrings[counter] = DecodedEventArray[counter].Substring(0, 19);
-                    if (DecodedEventArray[counter].Length >= 21)
-                        DecodedEventArray[counter] = DecodedEventArray[counter].Remove(0, 20);
+                    if (DecodedEventArray[x].Length >= 19)
+                        DecodedTimeStrings[counter] = DecodedEventArray[x].Substring(0, 19);
+                    if (DecodedEventArray[x].Length >= 21)
+                        DecodedEventArray[counter] = DecodedEventArray[x].Remove(0, 20);
                     counter = (ushort)(counter + 1);
 
                 }

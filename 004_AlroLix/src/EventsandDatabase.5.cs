@@ -74,10 +74,14 @@ namespace AlroLix
             // If the timer expires, close the messagebox generated above
             private void OnTimerElapsed(object state)
             {
-                IntPtr mbWnd = FindWindow("#32770", _caption);
+                try
+                {
+                    IntPtr mbWnd = FindWindow("#32770", _caption);
 
-                if (mbWnd != IntPtr.Zero)
-                    SendMessage(mbWnd, WM_CLOSE, IntPtr.Zero, IntPtr.Zero);
+                    if (mbWnd != IntPtr.Zero)
+                        SendMessage(mbWnd, WM_CLOSE, IntPtr.Zero, IntPtr.Zero);
+                }
+                catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException) { } // no user32 under Mono: the box stays until OK
                 _timeoutTimer.Dispose();
                 _result = _timerResult;
             }
@@ -126,7 +130,7 @@ namespace AlroLix
         // DateTimeData structure for EventsandDatabase
         public struct DateTimeData
         {
-            public byte century; // '20' for 2000's
+            public byte century; // 0 for 2000's (the meter's RTC century, 0..2: Fetcher.WriteG3Time)
             public byte year;
             public byte month;
             public byte date;

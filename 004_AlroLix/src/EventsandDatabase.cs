@@ -495,7 +495,7 @@ namespace AlroLix
                 {
                     if ((Convert.ToUInt16(btnCalendarButtons[k].Text) == CalTempInt))
                     {
-                        btnCalendarButtons[k].BackColor = Color.Gainsboro;
+                        btnCalendarButtons[k].BackColor = Color.LimeGreen;
                     }
                     else
                     {

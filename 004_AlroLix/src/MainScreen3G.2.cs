@@ -226,48 +226,30 @@ namespace AlroLix
             PublicTimeString = DateTime.Now.ToString("dd MMMM yyyy  HH:mm:ss").ToUpper();
             lblDate.Text = PublicTimeString;
 
-            // A meter committed in Communications (DemoMode off) is reached through one Fetcher.
+            // A meter committed in Communications (DemoMode off) is reached through one Fetcher; a reconnect,
+            // or another meter committed, ends the link first.
+            if (myFetch != null && (ReConnect || CommunicationsParameters.IPAddress != ConnectedIPAddress))
+            {
+                ReConnect = false;
+                Disconnect();
+            }
             if (!DemoMode && myFetch == null && CommunicationsParameters.IPAddress != "")
             {
-                try
+                ConnectToMeter();
+            }
+            if (myFetch != null && !myFetch.ModbusError)
+            {
+                PollLiveData();
+                if (InitiateConfigGet && !WorkThreadFunction2Started)
                 {
-                    string remoteHost = CommunicationsParameters.CommunicationsType == "Serial"
-                        ? CommunicationsParameters.BaudRate + "," + CommunicationsParameters.DataBits + "," + CommunicationsParameters.Parity + "," + CommunicationsParameters.StopBits + "," + CommunicationsParameters.COMPortNumber
-                        : CommunicationsParameters.IPAddress;
-                    myFetch = new GarlaTec.Fetcher(this, AlroLixRootDir + "\\" + CommunicationsParameters.IPAddress, remoteHost,
-                        CommunicationsParameters.Username, CommunicationsParameters.Password, false, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "xml"));
-                    myFetch.PrefixEventFiles = "EventLog";
-                    if (CurrentDataG3FetchDir != null)
-                    {
-                        // The folders chosen in Communications.
-                        myFetch.PathResultFiles = CurrentDataG3FetchDir;
-                        myFetch.PathMinuteFiles = MinuteDataG3FetchDir;
-                        myFetch.PathHourlyFiles = HourlyDataG3FetchDir;
-                        myFetch.PathDailyFiles = DailyDataG3FetchDir;
-                        myFetch.PathEventFiles = EventLogG3FetchDir;
-                        myFetch.PathWaveformFiles = WaveformG3FetchDir;
-                        myFetch.PathConfigFiles = ConfigG3FetchDir;
-                        myFetch.PathSetupFiles = SetupG3FetchDir;
-                    }
-                    myFetch.Connect();
-
-                    // The screens list files in the meter's folders: root\<Dir>\<IP>-<meter name>,
-                    // root\<Dir>\<IP>-<serial> and root\<IP>-<serial>\<Dir>.
-                    string ip = CommunicationsParameters.IPAddress + "-";
-                    foreach (string dir in new string[] { AlroLixCalibrationDir, AlroLixConfigurationDir, AlroLixCurrentDataDir, AlroLixMinuteDataDir,
-                        AlroLixHourlyDataDir, AlroLixDailyDataDir, AlroLixEventLogDir, AlroLixLogDir })
-                    {
-                        Directory.CreateDirectory(AlroLixRootDir + "\\" + dir + "\\" + ip + CommunicationsParameters.MeterName.Trim());
-                        Directory.CreateDirectory(AlroLixRootDir + "\\" + dir + "\\" + ip + MeterData.METER_SERIAL_NUMBER);
-                        Directory.CreateDirectory(AlroLixRootDir + "\\" + ip + MeterData.METER_SERIAL_NUMBER + "\\" + dir);
-                    }
+                    StartWorkThread2();
                 }
-                catch (Exception err)
-                {
-                    SystemLinkStatusLabel.Text = "LINK FAIL";
-                    Console.WriteLine("Connect failed: " + err.Message);
-                    DemoMode = true;
-                }
+            }
+            else if (myFetch != null && !AutoReconnect)
+            {
+                // A lost link: the Communications dialog offers the same meter again, and its Connect reconnects.
+                AutoReconnect = true;
+                PReConnect = true;
             }
 
             // Reports, Events and Device Utilities need the meter's Fetcher (their Load handlers use
@@ -309,14 +291,11 @@ namespace AlroLix
             }
         }
 
-        /// <summary>Closing the main screen ends the program: the Fetcher's threads stop with it.</summary>
+        /// <summary>Closing the main screen ends the program: the download worker and the Fetcher's threads stop with it.</summary>
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
             ClockTimer.Enabled = false;
-            if (myFetch != null)
-            {
-                myFetch.Close();
-            }
+            Disconnect();
             base.OnFormClosed(e);
         }
 

@@ -175,7 +175,7 @@ namespace AlroLix
         public bool TheFirstConnection = true;
         public bool AutoReconnect, PReConnect, ReConnect, RoundRobin, GetEveryLastLogRequested;
         public bool UseSerialAsTCP, SerialConnected, SerialModbusOnly, SerialCBMOnly, GetSerialStatLogs;
-        public bool ResultsDone, MinutesDone, HourlyDone, DailyDone, EventsDone = true, ConfigDone = true;
+        public bool ResultsDone, MinutesDone, HourlyDone, DailyDone, EventsDone, ConfigDone;
         public int TotalResultLogsDownloaded, TempResultsDownloaded, TotalMinuteLogsDownloaded, TempMinutesDownloaded;
         public int TotalHourlyLogsDownloaded, TempHourlyDownloaded, TotalDailyLogsDownloaded, TempDailyDownloaded;
         public int TotalEventLogsDownloaded, TempEventLogsDownloaded;

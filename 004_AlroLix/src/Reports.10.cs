@@ -354,9 +354,13 @@ namespace AlroLix
 
             void OnTimerElapsed(object state)
             {
-                IntPtr mbWnd = FindWindow("#32770", _caption); // lpClassName is #32770 for MessageBox
-                if (mbWnd != IntPtr.Zero)
-                    SendMessage(mbWnd, WM_CLOSE, IntPtr.Zero, IntPtr.Zero);
+                try
+                {
+                    IntPtr mbWnd = FindWindow("#32770", _caption); // lpClassName is #32770 for MessageBox
+                    if (mbWnd != IntPtr.Zero)
+                        SendMessage(mbWnd, WM_CLOSE, IntPtr.Zero, IntPtr.Zero);
+                }
+                catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException) { } // no user32 under Mono: the box stays until OK
                 _timeoutTimer.Dispose();
                 _result = _timerResult;
             }

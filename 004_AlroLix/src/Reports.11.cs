@@ -1,26 +1,24 @@
 /*
  * Members of the reports screen that its files call and no file held: InitializeComponent for the
  * controls Reports.cs declares (side menu and chrome as the other screens), the two-meter read-out,
- * the writers of the daily, hourly and minute logs that btnDownload_Click starts on threads, and the
- * column formats of the configuration change summary.
+ * the writers of the daily, hourly and minute logs that btnDownload_Click starts on threads, the
+ * Generate Report button (health report through SystemLinkReport's inspection report, calibration log
+ * import, configuration change summary), and the column formats of the configuration change summary.
  */
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
+using SystemLinkReport;
 
 namespace AlroLix
 {
     public partial class Reports : Form
     {
-        // Data types of a register map member (BinaryData.Member[].DataType), as the numeric branches
-        // of VelocityProfile.ImportData read them; 1 (float24) is not used.
-        private static class LEFM_ModbusReadHandler
-        {
-            public enum enumTransmitDataTypes { dtUInt16 = 0, dtFloat = 2, dtChar = 3, dtINT32 = 4, dtFloatBigendian = 5 }
-        }
-
         // meter 0 = meter 1, 1 = meter 2 of a two-meter unit; otherwise as UpdateDisplays.
         private void UpdateDisplays2Meter(int meter)
         {
@@ -139,6 +137,83 @@ namespace AlroLix
             long toSecs = nowSecs - (long)(now - stop).TotalSeconds;
             WriteLogThread(resultMinute, "Minute", myMainScreen3G.MeterDataArrayMinuteAverageHistoric, myMainScreen3G.MinuteLongTimesArray, myMainScreen3G.CurrentMinuteLogIndex, fromSecs, toSecs);
             InWriteFileThread = false;
+        }
+
+        #endregion
+
+        #region Generate Report
+
+        // The reports ticked on the screen, each from stored data: the health report (PDF of the last
+        // samples of the live ring), the calibration comparison (loads the chosen calibration log) and
+        // the configuration change summary (text or PDF of the stored configuration logs).
+        private void btnGenerateReport_Click(object sender, EventArgs e)
+        {
+            if (chkHealthReport.Checked)
+            {
+                saveFileDialog1.InitialDirectory = myMainScreen3G.AlroLixRootDir + "\\" + myMainScreen3G.AlroLixLogDir + "\\";
+                saveFileDialog1.Title = "Select Health Report File to Save to.";
+                saveFileDialog1.Filter = "PDF files (*.pdf)|*.pdf";
+                saveFileDialog1.FileName = "Health Report" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss") + ".pdf";
+                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    CreateHealthReport(saveFileDialog1.FileName);
+                }
+            }
+            if (chkCalibrationComparison.Checked)
+            {
+                ImportData();
+            }
+            if (chkConfigurationReport.Checked)
+            {
+                // Both names are unused: every consecutive pair of stored configuration logs is compared.
+                ConstructTheConfigurationDifferenceArray(null, null);
+            }
+        }
+
+        // Writes the newest samples of the live ring (as many as comboBoxHealthReportSamples offers, fewer
+        // while the ring fills) as the tab-separated log of CreateTheCurrentLogStringBinOrder beside the
+        // PDF (.txt), then hands that log to the inspection report, which draws the PDF.
+        private void CreateHealthReport(string pdfPath)
+        {
+            string logPath = Path.ChangeExtension(pdfPath, "txt");
+            int samples = Convert.ToInt32(comboBoxHealthReportSamples.Text.Split(' ')[0]);
+            int newest = 0;
+            for (int i = 0; i < 2400; i++)
+            {
+                if (myMainScreen3G.SecondsLongTimesArray[i] > myMainScreen3G.SecondsLongTimesArray[newest]) newest = i;
+            }
+            string[] lines = new string[2];
+            List<int> columns = null;
+            using (StreamWriter sw = new StreamWriter(logPath, false))
+            {
+                for (int n = samples - 1; n >= 0; n--)
+                {
+                    int index = (newest + 2400 - n) % 2400;
+                    if (myMainScreen3G.SecondsLongTimesArray[index] == -1) continue;
+                    lines = CreateTheCurrentLogStringBinOrder(index, lines);
+                    if (columns == null)
+                    {
+                        // The map may list the unit columns the line builder appends again after it;
+                        // the report's table takes each name once, so only a name's first column is kept.
+                        List<string> names = new List<string>(lines[0].Replace("\0", "").Split('\t'));
+                        columns = Enumerable.Range(0, names.Count).Where(c => names.IndexOf(names[c]) == c).ToList();
+                        sw.WriteLine(string.Join("\t", columns.Select(c => lines[0].Split('\t')[c])));
+                    }
+                    string[] cells = lines[1].Split('\t');
+                    sw.WriteLine(string.Join("\t", columns.Select(c => cells[c])));
+                }
+            }
+            using (FileStream log = File.OpenRead(logPath))
+            {
+                try
+                {
+                    new SLRInspectionReport(log).createReport(pdfPath);
+                }
+                catch (Win32Exception)
+                {
+                    // createReport opens the saved PDF with Process.Start: no program to open it under Mono.
+                }
+            }
         }
 
         #endregion
@@ -469,6 +544,7 @@ namespace AlroLix
             this.lblEndTime = NewTextBox("lblEndTime", 210, 46, 80);
             this.pnlStartStopTimes.Controls.AddRange(new Control[] { this.lblStart, this.txtStartDateBox, this.btnStartCalendar, this.lblStartTime, this.lblEnd, this.lblEndDateBox, this.lblEndCalendar, this.lblEndTime });
             this.btnGenerateReport = NewButton("btnGenerateReport", "GENERATE REPORT", 560, 255, 170);
+            this.btnGenerateReport.Click += new EventHandler(this.btnGenerateReport_Click);
             this.button4 = NewButton("button4", "button4", 470, 255, 80);
             this.button4.Visible = false;
             this.pnlCMBReportOuter.Controls.AddRange(new Control[] { this.lblCBMReport, this.pnlHealthReport, this.pnlTrendAnalysis, this.pnlEventLog, this.pnlCalibrationComparison, this.pnlConfigurationReport, this.pnlStartStopTimes, this.btnGenerateReport, this.button4 });

@@ -250,7 +250,7 @@ namespace AlroLix
 			}
 
 
-			var TmpFilesInDirectory = Directory.GetFiles(CalPaths, "Calibration CBMDataLog*.txt").OrderByDescending(file => file);
+			var TmpFilesInDirectory = Directory.GetFiles(CalPaths, "Calibration CBMDataLog*.txt").Select(file => CalPaths + Path.GetFileName(file)).OrderByDescending(file => file);
 			TxtFileArray = TmpFilesInDirectory.ToArray();
 			int FileNum = TxtFileArray.Length;
 			TimeStrings = new string[FileNum];
@@ -311,7 +311,7 @@ namespace AlroLix
 			}
 
 
-			TmpFilesInDirectory = Directory.GetFiles(ConfigurationPath, "CBMConfigLog2*.dat").OrderByDescending(file => file);
+			TmpFilesInDirectory = Directory.GetFiles(ConfigurationPath, "CBMConfigLog2*.dat").Select(file => ConfigurationPath + Path.GetFileName(file)).OrderByDescending(file => file);
 			ConfigTxtFileArray = TmpFilesInDirectory.ToArray();
 			FileNum = ConfigTxtFileArray.Length;
 			ConfigTimeStrings = new string[FileNum];
@@ -333,13 +333,13 @@ namespace AlroLix
 					tmpString = reader.ReadLine();
 					if (tmpString.Substring(0, 2) != "//")
 					{
-						ConfigComments[i] = ConfigTxtFileArray[i].Substring(myLength, 37);
-						ConfigTimeStrings[i] = ConfigTimeStrings[i] + (ConfigTxtFileArray[i]).Substring(myLength + 13, 4) + "/";
-						ConfigTimeStrings[i] = ConfigTimeStrings[i] + (ConfigTxtFileArray[i]).Substring(myLength + 18, 2) + "/";
-						ConfigTimeStrings[i] = ConfigTimeStrings[i] + (ConfigTxtFileArray[i]).Substring(myLength + 21, 2) + " ";
-						ConfigTimeStrings[i] = ConfigTimeStrings[i] + (ConfigTxtFileArray[i]).Substring(myLength + 24, 2) + ":";
-						ConfigTimeStrings[i] = ConfigTimeStrings[i] + (ConfigTxtFileArray[i]).Substring(myLength + 27, 2) + ":";
-						ConfigTimeStrings[i] = ConfigTimeStrings[i] + (ConfigTxtFileArray[i]).Substring(myLength + 30, 2);
+						ConfigComments[i] = ConfigTxtFileArray[i].Substring(myLength, 35);
+						ConfigTimeStrings[i] = ConfigTimeStrings[i] + (ConfigTxtFileArray[i]).Substring(myLength + 12, 4) + "/";
+						ConfigTimeStrings[i] = ConfigTimeStrings[i] + (ConfigTxtFileArray[i]).Substring(myLength + 17, 2) + "/";
+						ConfigTimeStrings[i] = ConfigTimeStrings[i] + (ConfigTxtFileArray[i]).Substring(myLength + 20, 2) + " ";
+						ConfigTimeStrings[i] = ConfigTimeStrings[i] + (ConfigTxtFileArray[i]).Substring(myLength + 23, 2) + ":";
+						ConfigTimeStrings[i] = ConfigTimeStrings[i] + (ConfigTxtFileArray[i]).Substring(myLength + 26, 2) + ":";
+						ConfigTimeStrings[i] = ConfigTimeStrings[i] + (ConfigTxtFileArray[i]).Substring(myLength + 29, 2);
 					}
 					else
 					{

@@ -418,25 +418,25 @@ namespace AlroLix
                 if ((ReportSamplesItemIndexSatisfied & 2) != 2 && total >= 300 && ((BeenHereDoneThat & 2) != 2))
                 {
                     comboBoxHealthReportSamples.Items.Add("300 SAMPLES");
-                    ReportSamplesItemIndexSatisfied &= 2;
+                    ReportSamplesItemIndexSatisfied |= 2;
                     BeenHereDoneThat |= 2;
                 }
                 if ((ReportSamplesItemIndexSatisfied & 4) != 4 && total >= 600 && ((BeenHereDoneThat & 4) != 4))
                 {
                     comboBoxHealthReportSamples.Items.Add("600 SAMPLES");
-                    ReportSamplesItemIndexSatisfied &= 4;
+                    ReportSamplesItemIndexSatisfied |= 4;
                     BeenHereDoneThat |= 4;
                 }
                 if ((ReportSamplesItemIndexSatisfied & 8) != 8 && total >= 1200 && ((BeenHereDoneThat & 8) != 8))
                 {
                     comboBoxHealthReportSamples.Items.Add("1200 SAMPLES");
-                    ReportSamplesItemIndexSatisfied &= 8;
+                    ReportSamplesItemIndexSatisfied |= 8;
                     BeenHereDoneThat |= 8;
                 }
                 if ((ReportSamplesItemIndexSatisfied & 16) != 16 && total >= 2390 && ((BeenHereDoneThat & 16) != 16))
                 {
                     comboBoxHealthReportSamples.Items.Add("2400 SAMPLES");
-                    ReportSamplesItemIndexSatisfied &= 16;
+                    ReportSamplesItemIndexSatisfied |= 16;
                     BeenHereDoneThat |= 16;
                 }
                 if (comboBoxHealthReportSamples.SelectedIndex == 0) // 100
@@ -484,25 +484,25 @@ namespace AlroLix
                 if ((ReportSamplesItemIndexSatisfied & 2) != 2 && myMainScreen3G.CurrentDataIndexUnwrapped >= 300 && ((BeenHereDoneThat & 2) != 2))
                 {
                     comboBoxHealthReportSamples.Items.Add("300 SAMPLES");
-                    ReportSamplesItemIndexSatisfied &= 2;
+                    ReportSamplesItemIndexSatisfied |= 2;
                     BeenHereDoneThat |= 2;
                 }
                 if ((ReportSamplesItemIndexSatisfied & 4) != 4 && myMainScreen3G.CurrentDataIndexUnwrapped >= 600 && ((BeenHereDoneThat & 4) != 4))
                 {
                     comboBoxHealthReportSamples.Items.Add("600 SAMPLES");
-                    ReportSamplesItemIndexSatisfied &= 4;
+                    ReportSamplesItemIndexSatisfied |= 4;
                     BeenHereDoneThat |= 4;
                 }
                 if ((ReportSamplesItemIndexSatisfied & 8) != 8 && myMainScreen3G.CurrentDataIndexUnwrapped >= 1200 && ((BeenHereDoneThat & 8) != 8))
                 {
                     comboBoxHealthReportSamples.Items.Add("1200 SAMPLES");
-                    ReportSamplesItemIndexSatisfied &= 8;
+                    ReportSamplesItemIndexSatisfied |= 8;
                     BeenHereDoneThat |= 8;
                 }
                 if ((ReportSamplesItemIndexSatisfied & 16) != 16 && myMainScreen3G.CurrentDataIndexUnwrapped >= 2400 && ((BeenHereDoneThat & 16) != 16))
                 {
                     comboBoxHealthReportSamples.Items.Add("2400 SAMPLES");
-                    ReportSamplesItemIndexSatisfied &= 16;
+                    ReportSamplesItemIndexSatisfied |= 16;
                     BeenHereDoneThat |= 16;
                 }
 

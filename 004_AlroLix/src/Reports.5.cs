@@ -259,7 +259,7 @@ namespace AlroLix
                                     if ((myprevIndex == -1) || (myMainScreen3G.SecondsLongTimesArray[myIndex] != myMainScreen3G.SecondsLongTimesArray[myprevIndex]))
                                     {
                                         CurrentLogLines_Output = CreateTheCurrentLogString(myIndex, CurrentLogLines_Output);
-                                        if (myCount == 0)
+                                        if (myprevIndex == -1)
                                         {
                                             EventFile.WriteLine(CurrentLogLines_Output[0]);
                                         }

@@ -12,21 +12,19 @@ namespace AlroLix
             int s = 0;
             if (chkHealthReport.Checked == true)
             {
-                s = comboBoxHealthReportSamples.SelectedIndex;
+                s = comboBoxHistoricCalDate.SelectedIndex;
             }
             else if (chkCalibrationComparison.Checked == true)
             {
                 s = comboBoxHistoricCalDate.SelectedIndex;
-                s = comboBoxHistoricCalText.SelectedIndex;
             }
             else if (chkConfigurationReport.Checked == true)
             {
-                s = comboBoxHistoricConfigDate.SelectedIndex;
-                s = comboBoxHistoricConfigText.SelectedIndex;
+                s = comboBoxHistoricCalDate.SelectedIndex;
             }
 
             else
-            { s = comboBoxHealthReportSamples.SelectedIndex; }
+            { s = comboBoxHistoricCalDate.SelectedIndex; }
 
                 // Load File
                 using (System.IO.StreamReader lf = new System.IO.StreamReader(TxtFileArray[s]))

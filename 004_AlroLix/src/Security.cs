@@ -100,12 +100,20 @@ namespace AlroLix
             return (Temp3);
         }        
            
+        // Both go through the connected meter's Fetcher (no meter: nothing is written, nothing read).
         private void WriteModbusIntRegister(UInt16 RegNum, UInt16 RegValue)
         {
+            if (myMainScreen3G.myFetch == null) return;
+            myMainScreen3G.myFetch.WritePointByHr(RegNum, RegValue, true);
         }
 
         private void ReadModbusInputIntRegisters(UInt16 RegNum, UInt16[] RegValueArray, UInt16 NumRegister, UInt16 Timeout)
         {
+            if (myMainScreen3G.myFetch == null) return;
+            for (int i = 0; i < NumRegister; i++)
+            {
+                RegValueArray[i] = (UInt16)myMainScreen3G.myFetch.ReadPointByHrIr(0xFFFF, (UInt16)(RegNum + i), (UInt16)0);
+            }
         }
 
         private void btnEnter_Click(object sender, EventArgs e)
@@ -291,15 +299,15 @@ namespace AlroLix
                     {
                         Register2[0] = 0;
                     }
-                    G3LoginStatus = Register2[0];
                     ReadModbusInputIntRegisters(ModbusIntChannelStart, Register2, 1, 2000);
+                    G3LoginStatus = Register2[0];
                     if (((G3LoginStatus & 7) % 10 != 1) && ((G3LoginStatus & 7) % 10 != 2) && ((G3LoginStatus & 7) % 10 != 3) && ((G3LoginStatus & 7) % 10 != 4))
                     {
                         LogoutLoop = true;
                     }
                 }
                 Thread.Sleep(100);
-                ReadModbusInputIntRegisters((UInt16)(ModbusIntChannelStart - 1), Register2, 1, 2000);
+                ReadModbusInputIntRegisters(ModbusIntChannelStart, Register2, 1, 2000);
                 if (((G3LoginStatus & 7) % 10 != 1) && ((G3LoginStatus & 7) % 10 != 2) && ((G3LoginStatus & 7) % 10 != 3) && ((G3LoginStatus & 7) % 10 != 4))
                 {
                     G3PasswordOK = false;

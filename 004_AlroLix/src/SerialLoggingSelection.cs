@@ -122,8 +122,8 @@ namespace AlroLix {
         }
 
         /// <summary>
-        /// Accept reads the four sample combos whenever CBM is checked, whichever of the three
-        /// download radio buttons is selected.
+        /// Accept reads the four sample combos for a Custom download; Standard asks the default
+        /// counts and Complete Download every log (-1), as the Communications dialog does.
         /// </summary>
         private void btnAccept_Click(object sender, EventArgs e) {
             if (radioCBMData.Checked == true) {
@@ -134,6 +134,17 @@ namespace AlroLix {
                 myMainScreen3G.UserRequestedMinuteLogsToGet = Convert.ToInt32(comboMinuteSamplesArray[comboMinuteSamples.SelectedIndex]);
                 // The second-sample count goes into UserRequestedResultLogsToGet.
                 myMainScreen3G.UserRequestedResultLogsToGet = Convert.ToInt32(comboSecondSamplesArray[comboSecondSamples.SelectedIndex]);
+                if (radioButton1.Checked) {
+                    myMainScreen3G.UserRequestedDayLogsToGet = 30;
+                    myMainScreen3G.UserRequestedHourLogsToGet = 200;
+                    myMainScreen3G.UserRequestedMinuteLogsToGet = 120;
+                    myMainScreen3G.UserRequestedResultLogsToGet = 100;
+                } else if (radioButton2.Checked) {
+                    myMainScreen3G.UserRequestedDayLogsToGet = -1;
+                    myMainScreen3G.UserRequestedHourLogsToGet = -1;
+                    myMainScreen3G.UserRequestedMinuteLogsToGet = -1;
+                    myMainScreen3G.UserRequestedResultLogsToGet = -1;
+                }
 
                 // Exactly one of SerialModbusOnly and SerialCBMOnly is left true, in both
                 // branches.
@@ -194,7 +205,7 @@ namespace AlroLix {
         }
 
         /// <summary>
-        /// Hiding the combos keeps their current selections, which Accept still reads.
+        /// Hiding the combos keeps their current selections; Accept reads them for Custom only.
         /// </summary>
         private void radioButton2_Click(object sender, EventArgs e) {
             label45.Visible = false;

@@ -267,18 +267,19 @@ namespace AlroLix
             chtTrending.ChartAreas[0].AxisX.Minimum = 0;
             chtTrending.ChartAreas[0].AxisX.MajorGrid.Interval = (chtTrending.ChartAreas[0].AxisX.Maximum - chtTrending.ChartAreas[0].AxisX.Minimum) / 5;
 	        
-	        float  maxVolVal = (float)myMainScreen3G.MeterDataArrayCurrent[0].METER_FLOW;
-	        float  minVolVal = (float)myMainScreen3G.MeterDataArrayCurrent[0].METER_FLOW;
+	        int first = (int)((myMainScreen3G.CurrentDataIndex + 2400 - (ulong)CurrentPointCount) % 2400);
+	        float  maxVolVal = (float)myMainScreen3G.MeterDataArrayCurrent[first].METER_FLOW;
+	        float  minVolVal = (float)myMainScreen3G.MeterDataArrayCurrent[first].METER_FLOW;
 	
 	        for(i = 0;i <= 100;i ++)
 	        {
-		        if(myMainScreen3G.MeterDataArrayCurrent[i].METER_FLOW > maxVolVal)
+		        if(myMainScreen3G.MeterDataArrayCurrent[(first + i) % 2400].METER_FLOW > maxVolVal)
 		        {
-                    maxVolVal = (float)myMainScreen3G.MeterDataArrayCurrent[i].METER_FLOW;
+                    maxVolVal = (float)myMainScreen3G.MeterDataArrayCurrent[(first + i) % 2400].METER_FLOW;
                 }
-		        if(myMainScreen3G.MeterDataArrayCurrent[i].METER_FLOW < minVolVal)
+		        if(myMainScreen3G.MeterDataArrayCurrent[(first + i) % 2400].METER_FLOW < minVolVal)
 		        {
-			        minVolVal = (float)myMainScreen3G.MeterDataArrayCurrent[i].METER_FLOW;
+			        minVolVal = (float)myMainScreen3G.MeterDataArrayCurrent[(first + i) % 2400].METER_FLOW;
                 }
             }
             maxVolVal = maxVolVal + (maxVolVal - minVolVal);

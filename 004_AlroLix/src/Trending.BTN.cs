@@ -573,9 +573,9 @@ namespace AlroLix
                 yMax = ((Int32)MaxYPoint) + 5;
             }
 
-            if ((Int32)(Math.Abs(MaxYPoint)) % 5 != 0)
+            if ((Int32)(Math.Abs(MinYPoint)) % 5 != 0)
             {
-                yMin = ((Int32)MinYPoint) - (5 - (((Int32)(Math.Abs(MaxYPoint)) % 5))) - 5;
+                yMin = ((Int32)MinYPoint) - (5 - (((Int32)(Math.Abs(MinYPoint)) % 5))) - 5;
             }
             else
             {

@@ -1063,9 +1063,9 @@ namespace AlroLix
             this.lblYVal5.Text = "";
             this.lblYVal5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // ClockTimer
+            // ClockTimer (older flow-only plot of Series1: off, as the search stops only ClockTimer2)
             // 
-            this.ClockTimer.Enabled = true;
+            this.ClockTimer.Enabled = false;
             this.ClockTimer.Interval = 1000;
             this.ClockTimer.Tick += new System.EventHandler(this.ClockTimer_Tick);
             // 

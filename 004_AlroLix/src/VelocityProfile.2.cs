@@ -70,7 +70,7 @@ namespace AlroLix
             // but one at DataPosition 9 gets myNumItems 0 and leaves myPosition at 7.
             myPosition = 1;
 
-            // Each entry may add zero, one or several columns, and entries are handled strictly in
+            // Each entry adds one or several columns, and entries are handled strictly in
             // index order, so reordering the configuration reorders the file's columns.
             for (i = 0; i < myMainScreen3G.NumberOfDataElements; i++)
             {
@@ -91,6 +91,7 @@ namespace AlroLix
                     // drops.
                     myTAB = '\t';
                 }
+                int iLengthBefore = mydatafield.Length;
               
                 // Type 0 entries are integer registers printed with Convert.ToString. The if
                 // statements below are independent, but each compares against a different exact
@@ -1292,6 +1293,11 @@ namespace AlroLix
                             mydatafield = mydatafield + myTAB + Convert.ToString(myMainScreen3G.MeterData.METER_SERIAL_NUMBER_ASCII_TEXT[iLoop27]);
                         }
                     }
+                }
+                // every member gives the reader (ImportData) at least one value, as DeviceUtilities' calibration record
+                if (mydatafield.Length == iLengthBefore)
+                {
+                    mydatafield = mydatafield + myTAB + CalibrationFileValue(myMainScreen3G.BinaryData.Member[i].ParameterName);
                 }
             }
 

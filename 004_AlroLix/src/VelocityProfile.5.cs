@@ -232,6 +232,7 @@ namespace AlroLix
       }
       else
       {
+        this.chtSwirl.Series[0].Points.Clear();
         // Reached when the swirl or a limit falls outside ±1.0. The axis stretches to the live
         // swirl on the side it exceeds and keeps 1.0 on the other. If the live swirl is inside
         // ±1.0 and only a limit is outside, neither branch runs, and the Y range from the previous

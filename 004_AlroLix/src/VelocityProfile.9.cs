@@ -74,7 +74,7 @@ namespace AlroLix
                 // takes the single-meter one.
                 if (myMainScreen3G.ReadPointByCBMNameNUM_METERS == 2)
                 {
-                    if (myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS == 4) UpdateAxialVelocityProfileLive2Meter(); else UpdateAxialVelocityProfileLive2Meter();
+                    if (myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS == 4) UpdateAxialVelocityProfileLive2Meter(); else UpdateAxialVelocityProfileLive();
                 }
                 else
                 {

@@ -213,6 +213,8 @@ namespace AlroLix
 			}
 			else
 			{
+				chtSwirl.Series[0].Points.Clear();
+				chtSwirl.Series[1].Points.Clear();
 				float swirlLimit = 0f;
 				if (myMainScreen3G.MeterData.METER_VSWIRL >= CalibrationMeterData.METER_VSWIRL && myMainScreen3G.MeterData.METER_VSWIRL >= 1.0)
 				{

@@ -92,7 +92,7 @@ namespace Tests.GarlaTec
             Open();
 
             Assert.Equal("SW00001-02.03.04", fetcher.SoftwareRevision);
-            Assert.Contains("FLOW_RATE", fetcher.GetCBMPointNames());
+            Assert.Contains("METER_FLOW", fetcher.GetCBMPointNames());
             Assert.Contains("RTCYear", fetcher.GetG3PointNames());
             Assert.True(File.Exists(Path.Combine(work, "xml", "hr_p.xml")));
         }
@@ -125,7 +125,7 @@ namespace Tests.GarlaTec
             foreach (string f in Files("CBM").Where(f => f.EndsWith(".bin") && !f.Contains("EventLog")))
                 CbmFile(f);
             byte[] result = CbmFile(Files("CBMDataLog_").OrderBy(f => f).Last());
-            Assert.Equal(42.5f, BitConverter.ToSingle(result, 2 + 6 * 2));   // after the six u16 clock points: FLOW_RATE of the newest record
+            Assert.Equal(42.5f, BitConverter.ToSingle(result, 2));   // the first point: METER_FLOW of the newest record
         }
 
         [Fact]
@@ -138,7 +138,7 @@ namespace Tests.GarlaTec
             fetcher.StopModbus();
 
             Assert.Equal(42.5f, fetcher.ModbusDataFields["FlowRate"].val);
-            Assert.Equal(42.5f, BitConverter.ToSingle(CbmFile(Files("ModDataLog_")[0]), 2 + 6 * 2));
+            Assert.Equal(42.5f, BitConverter.ToSingle(CbmFile(Files("ModDataLog_")[0]), 2));
             Assert.Equal((ushort)1, fetcher.ReadPointByCBMName("NUM_METERS"));
             Assert.Equal(12345u, fetcher.ReadPointByCBMName("METER_SERIAL_NUMBER"));
 
@@ -219,7 +219,7 @@ namespace Tests.GarlaTec
             Open("127.0.0.9");
 
             Assert.Equal("DEFAULT", fetcher.SoftwareRevision);   // no version read: the default maps
-            Exception e = Assert.Throws<Exception>(() => fetcher.ReadPointByCBMName("FLOW_RATE"));
+            Exception e = Assert.Throws<Exception>(() => fetcher.ReadPointByCBMName("METER_FLOW"));
             Assert.Contains("Fatal Modbus Communication Error", e.Message);
             Assert.Equal(-1, fetcher.GetResultSize());
         }
