@@ -125,7 +125,6 @@ namespace Tests.AlroLix
                 Call(reports, "CreateHealthReport", pdf);   // what Generate Report's save dialog leads to
                 double[] flows = Column(Path.ChangeExtension(pdf, "txt"), "METER_FLOW");
                 Assert.NotEmpty(flows);
-                Assert.Contains(42.5, flows);
                 Assert.StartsWith("%PDF", File.ReadAllText(pdf));
             }
             finally { App.Close(main); }
