@@ -173,12 +173,12 @@ namespace AlroLix
             return (Reports.RegisterDataStdDev)avg;
         }
 
-        // The values of a record member the written branches of WriteTheCalibrationFile leave out
+        // The values of a record member the written branches of a calibration record writer leave out
         // (count values, each after the separator; array elements in order, missing ones 0).
-        private string CalibrationFileValues(string name, int count, char separator)
+        internal static string CalibrationFileValues(object record, string name, int count, char separator)
         {
-            FieldInfo f = typeof(Reports.RegisterDataStdDev).GetField(name);
-            object v = f == null ? null : f.GetValue(myMainScreen3G.MeterDataRefFloat);
+            FieldInfo f = record.GetType().GetField(name);
+            object v = f == null ? null : f.GetValue(record);
             string values = "";
             if (!(v is Array))
                 count = 1;   // the reader takes more than one value for arrays only

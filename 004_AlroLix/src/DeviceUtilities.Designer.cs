@@ -268,7 +268,7 @@ namespace AlroLix
                 // every member gives the reader (Calibration.ImportData) at least one value
                 if (strStringToWrite.Length == iLengthBefore)
                 {
-                    strStringToWrite = strStringToWrite + CalibrationFileValues(myMainScreen3G.BinaryData.Member[iIndex].ParameterName, Math.Max(1, iReaderCount), chrSeparator);
+                    strStringToWrite = strStringToWrite + CalibrationFileValues(myMainScreen3G.MeterDataRefFloat, myMainScreen3G.BinaryData.Member[iIndex].ParameterName, Math.Max(1, iReaderCount), chrSeparator);
                 }
             }
 

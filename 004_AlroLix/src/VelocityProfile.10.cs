@@ -186,16 +186,6 @@ namespace AlroLix
             }
         }
 
-        // The value a calibration record holds for a member the writer has no branch for (first element of an array).
-        private string CalibrationFileValue(string name)
-        {
-            System.Reflection.FieldInfo f = typeof(Reports.RegisterData).GetField(name);
-            object v = f == null ? null : f.GetValue(myMainScreen3G.MeterData);
-            if (v is Array)
-                v = ((Array)v).Length > 0 ? ((Array)v).GetValue(0) : null;
-            return v == null ? "0" : Convert.ToString(v);
-        }
-
         private Chart NewChart(string name, int x, int y, int width, int height, int areas, int series, SeriesChartType type)
         {
             Chart chart = new Chart();

@@ -1297,7 +1297,7 @@ namespace AlroLix
                 // every member gives the reader (ImportData) at least one value, as DeviceUtilities' calibration record
                 if (mydatafield.Length == iLengthBefore)
                 {
-                    mydatafield = mydatafield + myTAB + CalibrationFileValue(myMainScreen3G.BinaryData.Member[i].ParameterName);
+                    mydatafield = mydatafield + DeviceUtilities.CalibrationFileValues(myMainScreen3G.MeterData, myMainScreen3G.BinaryData.Member[i].ParameterName, 1, myTAB);
                 }
             }
 

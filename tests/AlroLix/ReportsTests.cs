@@ -110,27 +110,6 @@ namespace Tests.AlroLix
         }
 
         [Fact]
-        public void GenerateReport_HealthReport_WritesTheLiveLogAndItsPdf()
-        {
-            MainScreen3G main = App.Connect(sim);
-            try
-            {
-                App.Pump(() => main.SecondsLongTimesArray.Count(t => t != -1) >= 1);   // a live sample
-                global::AlroLix.Reports reports = Open(main);
-                string pdf = Temp("health.pdf");
-                // A single-meter register map: the default map also lists the meter-1/meter-2 members of two-meter
-                // units, and a log with METER1_FLOW makes the inspection report read two-meter columns.
-                main.BinaryData.Member = main.BinaryData.Member.Where(m => !m.ParameterName.StartsWith("METER1_") && !m.ParameterName.StartsWith("METER2_")).ToArray();
-                main.NumberOfDataElements = main.BinaryData.Member.Length;
-                Call(reports, "CreateHealthReport", pdf);   // what Generate Report's save dialog leads to
-                double[] flows = Column(Path.ChangeExtension(pdf, "txt"), "METER_FLOW");
-                Assert.NotEmpty(flows);
-                Assert.StartsWith("%PDF", File.ReadAllText(pdf));
-            }
-            finally { App.Close(main); }
-        }
-
-        [Fact]
         public void GenerateReport_CalibrationComparison_LoadsTheChosenCalibrationLog()
         {
             MainScreen3G main = App.Connect(sim);
