@@ -105,16 +105,20 @@ namespace AlroLix
 
         #region Time
 
-        /// <summary>Now, in whole seconds since 0001-01-01 (local time).</summary>
+        // The rings' times are whole seconds since 1970-01-01 (local time): the searches for the oldest
+        // sample start from Int32.MaxValue.
+        public static readonly DateTime TimeZero = new DateTime(1970, 1, 1);
+
+        /// <summary>Now, in whole seconds since TimeZero.</summary>
         public long GetTimeOfNow()
         {
-            return DateTime.Now.Ticks / TimeSpan.TicksPerSecond;
+            return (long)(DateTime.Now - TimeZero).TotalSeconds;
         }
 
         /// <summary>Today 00:00, in the same seconds as GetTimeOfNow.</summary>
         public long GetTimeOfMidnightThisMorning()
         {
-            return DateTime.Today.Ticks / TimeSpan.TicksPerSecond;
+            return (long)(DateTime.Today - TimeZero).TotalSeconds;
         }
 
         #endregion

@@ -388,7 +388,7 @@ namespace AlroLix
             UInt16[] t = d.METER_YEAR_MONTH_DAY_HOUR_MINUTE_SECOND;
             try
             {
-                return new DateTime(t[0], t[1], t[2], t[3], t[4], t[5]).Ticks / TimeSpan.TicksPerSecond;
+                return (long)(new DateTime(t[0], t[1], t[2], t[3], t[4], t[5]) - TimeZero).TotalSeconds;
             }
             catch (ArgumentOutOfRangeException)
             {
@@ -422,20 +422,24 @@ namespace AlroLix
         private void PollLiveData()
         {
             Dictionary<string, object> points = new Dictionary<string, object>(ConnectPoints);
-            foreach (GarlaTec.InflatedField f in myFetch.ModbusDataFields.Values.ToList())
+            List<GarlaTec.InflatedField> polled = myFetch.ModbusDataFields.Values.ToList();
+            if (polled.Count == 0 || polled.Any(f => f.val == null))
             {
-                if (f.val != null) points[f.Field.CanonicalName] = f.val;
+                return;   // no whole poll yet
             }
-            if (points.Count == ConnectPoints.Count)
+            foreach (GarlaTec.InflatedField f in polled)
             {
-                return;   // no poll yet
+                points[f.Field.CanonicalName] = f.val;
             }
             Reports.RegisterData d = NewRegisterData();
             d.METER_SERIAL_NUMBER = ReadPointByCBMNameSerialNumber;
             d = SetPoints(d, points);
             d.METER_YEAR_MONTH_DAY_HOUR_MINUTE_SECOND = new UInt16[] { d.METER_YEAR, d.METER_MONTH, d.METER_DAY, d.METER_HOUR, d.METER_MINUTE, d.METER_SECOND };
             MeterData = d;
-            AddLiveSample(d, GetTimeOfNow());
+            if (ResultsDone)   // the downloaded records go first: the live ring is in time order
+            {
+                AddLiveSample(d, GetTimeOfNow());
+            }
 
             lblFlow.Text = MeterData.METER_FLOW.ToString("0.00");
             lblTemperature.Text = MeterData.METER_TEMPERATURE_FLUID.ToString("0.00");

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
@@ -27,6 +28,23 @@ namespace Tests.AlroLix
             }
             return done();
         }
+
+        // Runs code that shows modal dialogs, accepting each as a user would (Save / OK).
+        public static void Accepting(Action action)
+        {
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 200 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    Button ok = All(f).OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "OK" || b.Text == "Yes");
+                    if (ok != null) ok.PerformClick();
+                }
+            };
+            t.Start();
+            try { action(); } finally { t.Dispose(); }
+        }
+        public static IEnumerable<Control> All(Control c) { return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x))); }
 
         /// <summary>A main screen in a fresh root folder, shown, not connected.</summary>
         public static MainScreen3G Start()

@@ -12,7 +12,7 @@ namespace Tests.AlroLix
 {
     // The Reports screen of 004, opened from the main screen connected to the simulator: log exports (Data Download)
     // and the Generate Report button. Where the screen's code opens a save dialog, the test sets the dialog's file
-    // name and calls what its OK leads to; where the dialog sits inside the method, Accepting() clicks Save / OK.
+    // name and calls what its OK leads to; where the dialog sits inside the method, App.Accepting() clicks Save / OK.
     [Collection("Simulator")]
     public class ReportsTests
     {
@@ -36,23 +36,6 @@ namespace Tests.AlroLix
             Assert.True(App.Pump(() => main.Reports1 != null && main.Reports1.Visible, 10));
             return main.Reports1;
         }
-
-        // Runs code that shows modal dialogs, accepting each as a user would (Save / OK).
-        static void Accepting(Action action)
-        {
-            Timer t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    Button ok = All(f).OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "OK" || b.Text == "Yes");
-                    if (ok != null) ok.PerformClick();
-                }
-            };
-            t.Start();
-            try { action(); } finally { t.Dispose(); }
-        }
-        static IEnumerable<Control> All(Control c) { return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x))); }
 
         // One column of a tab-separated log: the header ("Time" …) names the columns, rows start with the record's date.
         static double[] Column(string file, string name)
@@ -110,6 +93,44 @@ namespace Tests.AlroLix
         }
 
         [Fact]
+        public void DataDownload_CurrentLog_WritesTheLiveRing()
+        {
+            MainScreen3G main = App.Connect(sim);
+            try
+            {
+                App.Pump(() => main.CurrentDataIndexUnwrapped >= 5);   // the downloaded records and two live samples
+                global::AlroLix.Reports reports = Open(main);
+                Find<ComboBox>(reports, "comboBox1").SelectedIndex = 3;   // Current
+                App.Accepting(() => Find<Button>(reports, "btnDownload").PerformClick());
+                double[] flows = Column(Get<SaveFileDialog>(reports, "saveFileDialog1").FileName, "METER_FLOW");
+                Assert.True(flows.Length >= 5);
+                Assert.Equal(new[] { 43.5, 43.0, 42.5 }, flows.Take(3));   // the result records, then the live samples
+                Assert.All(flows.Skip(3), f => Assert.Equal(42.5, f));
+            }
+            finally { App.Close(main); }
+        }
+
+        [Fact]
+        public void GenerateReport_HealthReport_WritesTheLiveLogAndItsPdf()
+        {
+            MainScreen3G main = App.Connect(sim);
+            try
+            {
+                App.Pump(() => main.CurrentDataIndexUnwrapped >= 4);
+                global::AlroLix.Reports reports = Open(main);
+                string pdf = Temp("health.pdf");
+                // A single-meter register map: the default map also lists the meter-1/meter-2 members of two-meter
+                // units, and a log with METER1_FLOW makes the inspection report read two-meter columns.
+                main.BinaryData.Member = main.BinaryData.Member.Where(m => !m.ParameterName.StartsWith("METER1_") && !m.ParameterName.StartsWith("METER2_")).ToArray();
+                main.NumberOfDataElements = main.BinaryData.Member.Length;
+                Call(reports, "CreateHealthReport", pdf);   // what Generate Report's save dialog leads to
+                Assert.Contains(42.5, Column(Path.ChangeExtension(pdf, "txt"), "METER_FLOW"));
+                Assert.StartsWith("%PDF", File.ReadAllText(pdf));
+            }
+            finally { App.Close(main); }
+        }
+
+        [Fact]
         public void GenerateReport_CalibrationComparison_LoadsTheChosenCalibrationLog()
         {
             MainScreen3G main = App.Connect(sim);
@@ -149,7 +170,7 @@ namespace Tests.AlroLix
                 SaveFileDialog dialog = Get<SaveFileDialog>(reports, "saveFileDialog1");
                 dialog.FilterIndex = 3;   // PDF
                 Find<CheckBox>(reports, "chkConfigurationReport").Checked = true;
-                Accepting(() => Find<Button>(reports, "btnGenerateReport").PerformClick());
+                App.Accepting(() => Find<Button>(reports, "btnGenerateReport").PerformClick());
                 string text = File.ReadAllText(dialog.FileName);
                 Assert.Contains("KFactor", text);
                 Assert.Contains("1.25", text);

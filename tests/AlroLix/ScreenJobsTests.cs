@@ -111,6 +111,7 @@ namespace Tests.AlroLix
                 string file = Directory.GetFiles(main.AlroLixRootDir, "Calibration CBMDataLog*.txt", SearchOption.AllDirectories).Single();
                 Assert.Equal("before cleaning", File.ReadAllLines(file)[0]);
                 records.SelectedIndex = 0;
+                Assert.Equal(new double[] { 1.02, 1.0, 0.98, 0.96 }, Find<Chart>(profile, "chtVNorm").Series[1].Points.Select(p => Math.Round(p.YValues[0], 3)));
                 Assert.Equal(0.05, Find<Chart>(profile, "chtSwirl").Series[1].Points.Single().YValues[0], 5);
                 Assert.Equal("5.0% Swirl", Find<Label>(profile, "lblSwirlPercentReference").Text);
             }
@@ -143,9 +144,9 @@ namespace Tests.AlroLix
                 string export = Path.Combine(main.AlroLixRootDir, "events.txt");
                 BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
                 ((SaveFileDialog)typeof(EventsandDatabase).GetField("saveFileDialog1", any).GetValue(events)).FileName = export;
-                typeof(EventsandDatabase).GetField("resultEvent", any).SetValue(events, DialogResult.OK);   // what the save dialog answers
                 okLog.Start();
-                typeof(EventsandDatabase).GetMethod("WriteEventFileThread").Invoke(events, null);
+                App.Accepting(() => Click(events, "btnExport"));
+                Assert.True(App.Pump(() => Find<Button>(events, "btnExport").Enabled && File.Exists(export)));
                 string text = File.ReadAllText(export);
                 Assert.All(shown, t => Assert.Contains(t.Trim(), text));
             }
