@@ -34,7 +34,7 @@ namespace Tests.AlroLix
                 Assert.Equal("LINK NORMAL", main.SystemLinkStatusLabel.Text);
                 Assert.False(main.lblNoConnection.Visible);
                 Assert.Equal(DateTime.Now.Year.ToString(), main.PublicTimeString.Split(' ')[2]);
-                Assert.Equal(246, main.NumberOfDataElements);
+                Assert.Equal(179, main.NumberOfDataElements);
 
                 foreach (string button in new[] { "btnChartsandGraphs", "btnEventsandDatabase", "btnReports", "btnTrending", "btnWaveform",
                     "btnAGA10", "btnDiagnostics2", "btnConfigurationAudit", "btnDeviceUtilities", "btnConfigurationWizard", "btnReference",

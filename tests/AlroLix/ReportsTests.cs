@@ -119,10 +119,6 @@ namespace Tests.AlroLix
                 App.Pump(() => main.CurrentDataIndexUnwrapped >= 4);
                 global::AlroLix.Reports reports = Open(main);
                 string pdf = Temp("health.pdf");
-                // A single-meter register map: the default map also lists the meter-1/meter-2 members of two-meter
-                // units, and a log with METER1_FLOW makes the inspection report read two-meter columns.
-                main.BinaryData.Member = main.BinaryData.Member.Where(m => !m.ParameterName.StartsWith("METER1_") && !m.ParameterName.StartsWith("METER2_")).ToArray();
-                main.NumberOfDataElements = main.BinaryData.Member.Length;
                 Call(reports, "CreateHealthReport", pdf);   // what Generate Report's save dialog leads to
                 Assert.Contains(42.5, Column(Path.ChangeExtension(pdf, "txt"), "METER_FLOW"));
                 Assert.StartsWith("%PDF", File.ReadAllText(pdf));
