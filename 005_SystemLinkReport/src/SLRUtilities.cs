@@ -1992,7 +1992,7 @@ namespace SystemLinkReport
 
                     Series series150 = createSeries("Reference Std Dev VNorm", System.Drawing.Color.YellowGreen, SeriesChartType.Column);
                     series150.IsXValueIndexed = true;
-                    series150.YValueMembers = "Reference Std Dev VOS";
+                    series150.YValueMembers = "Reference Std Dev VNorm";
                     series150.LegendText = "Reference";
                     myChart.Series.Add(series150);
 

@@ -29,20 +29,26 @@ class Program
             SLRUtilities.meterType = SLRUtilities.MeterType.Dual4Path;
 
         Action<string> createReport;
+        Func<SLRErrorCodes> lastError = () => SLRErrorCodes.NoError;
         using (Stream input = File.OpenRead(args[1]))
         {
             switch (args[0])
             {
                 case "cbm": createReport = new CBMInspectionReport(input).createReport; break;
                 case "inspection":
-                case "dual": createReport = new SLRInspectionReport(input).createReport; break;
-                case "comparison": createReport = new SLRComparisonReport(input).createReport; break;
+                case "dual": SLRInspectionReport inspection = new SLRInspectionReport(input); createReport = inspection.createReport; lastError = () => inspection.LastError; break;
+                case "comparison": SLRComparisonReport comparison = new SLRComparisonReport(input); createReport = comparison.createReport; lastError = () => comparison.LastError; break;
                 case "aga10": createReport = new SLRAGA10Report(input).createReport; break;
                 default: Console.WriteLine("Unknown report: " + args[0]); return 1;
             }
         }
         try { createReport(args[2]); }
         catch (Win32Exception) { Console.WriteLine("(no program to open the PDF on this machine)"); }
+        if (lastError() != SLRErrorCodes.NoError)
+        {
+            Console.WriteLine("Report error: " + lastError() + " (" + args[2] + " is incomplete)");
+            return 1;
+        }
         Console.WriteLine("Saved " + args[2]);
         return 0;
     }

@@ -1,11 +1,15 @@
 using System;
 using System.ComponentModel;
+using System.Data;
+using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using CBMReport;
+using PdfSharp.Drawing;
 using PdfSharp.Fonts;
 using PdfSharp.Pdf.IO;
 using SystemLinkReport;
@@ -91,6 +95,20 @@ namespace Tests.Reports
             SLRComparisonReport report = new SLRComparisonReport(new MemoryStream(Encoding.UTF8.GetBytes(string.Join("\n", lines))));
             Assert.Equal(2, PagesOf(report.createReport, "comparison-bad"));
             Assert.Equal(SLRErrorCodes.UnexpectedDataFormat, report.LastError);
+        }
+
+        [Fact]
+        public void SlrStdDevByPathChart_ReferenceBarsReadReferenceVNorm()
+        {
+            DataTable table = new DataTable();
+            foreach (string column in new[] { "Current Std Dev VNorm", "Reference Std Dev VNorm", "Reference Std Dev VOS" })
+                table.Columns.Add(column, typeof(double));
+            table.Rows.Add(2.0, 2.0, 8.0);
+            object chartType = Enum.Parse(typeof(SLRUtilities).Assembly.GetType("SystemLinkReport.SLRChartType"), "StdDevbyPathx2");
+            XImage chart = (XImage)typeof(SLRUtilities).GetMethod("createChart", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new[] { chartType, table });
+            Bitmap image = (Bitmap)typeof(XImage).GetField("_gdiImage", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(chart);
+            Func<Color, int> top = c => Enumerable.Range(0, image.Height).First(y => Enumerable.Range(0, image.Width).Any(x => image.GetPixel(x, y).ToArgb() == c.ToArgb()));
+            Assert.Equal(top(Color.Chocolate), top(Color.YellowGreen)); // the same std dev: bars of one height
         }
 
         [Fact]
