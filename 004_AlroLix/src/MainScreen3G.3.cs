@@ -16,6 +16,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Threading;
 
 namespace AlroLix
@@ -52,10 +53,11 @@ namespace AlroLix
             try
             {
                 string remoteHost = CommunicationsParameters.CommunicationsType == "Serial"
-                    ? CommunicationsParameters.BaudRate + "," + CommunicationsParameters.DataBits + "," + CommunicationsParameters.Parity + "," + CommunicationsParameters.StopBits + "," + CommunicationsParameters.COMPortNumber
+                    ? CommunicationsParameters.BaudRate + "," + CommunicationsParameters.DataBits + "," + CommunicationsParameters.Parity + "," + CommunicationsParameters.StopBits + "," + CommunicationsParameters.COMPortNumber + "," + CommunicationsParameters.SlaveAddress
                     : CommunicationsParameters.IPAddress;
                 myFetch = new GarlaTec.Fetcher(this, AlroLixRootDir + "\\" + CommunicationsParameters.IPAddress, remoteHost,
                     CommunicationsParameters.Username, CommunicationsParameters.Password, false, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "xml"));
+                myFetch.SerialMB_Only = SerialModbusOnly;   // the Serial Logging choice: Modbus data only, no log downloads
                 ConnectedIPAddress = CommunicationsParameters.IPAddress;
                 ReadConnectPoints();
                 if (myFetch.ModbusError)
@@ -224,6 +226,9 @@ namespace AlroLix
                     TotalEventLogsDownloaded += TempEventLogsDownloaded;
                     EventsDone = true;
                     GetLogs(myFetch.GetConfigFiles, -1);
+                    string newest = Directory.GetFiles(ConfigG3FetchDir, "CBMConfigLog2*.dat").OrderBy(f => f).LastOrDefault();
+                    Match cfg = newest == null ? Match.Empty : Regex.Match(File.ReadAllText(newest), @"Cfg Date:\s*(\S+)\s+Cfg Time:\s*(\S+)");
+                    if (cfg.Success) ConfigTime = cfg.Groups[1].Value + " " + cfg.Groups[2].Value;
                     ConfigDone = true;
                 }
             }

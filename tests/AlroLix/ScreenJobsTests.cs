@@ -170,6 +170,7 @@ namespace Tests.AlroLix
                 Assert.Equal("0.00.01", Find<Control>(audit, "txtFirmwareVersionValue").Text);
                 Assert.Equal("C0DE", Find<Control>(audit, "txtCksumValue").Text);
                 Assert.Equal("1A2B", Find<Control>(audit, "txtConfigCksum").Text);
+                Assert.Equal("12-17-2026 10:30:45", Find<Control>(audit, "txtDateValue").Text);   // the newest config log's Cfg Date/Time
             }
             finally
             {

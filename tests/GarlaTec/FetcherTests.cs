@@ -122,6 +122,9 @@ namespace Tests.GarlaTec
                 Assert.Equal(kind.size, Files(kind.prefix).Length);
             }
 
+            // config.bin's Cfg Time 10:30:45, to the second (46 when this process took that log before: a clash adds one)
+            Assert.Matches(@"CBMConfigLog2026_12_17_10_30_4[56]\.dat$", Files("CBMConfigLog").Single());
+            Assert.Equal((ushort)0x4B37, Utils.fast_crc16_rev(System.Text.Encoding.ASCII.GetBytes("123456789"), 9));   // CRC-16/MODBUS check value
             foreach (string f in Files("CBM").Where(f => f.EndsWith(".bin") && !f.Contains("EventLog")))
                 CbmFile(f);
             byte[] result = CbmFile(Files("CBMDataLog_").OrderBy(f => f).Last());
@@ -211,6 +214,11 @@ namespace Tests.GarlaTec
             Assert.True(fetcher.WriteInputCalibration(4.0f, Fetcher.AnalogInputCal.AI1LowCurrent));
             Assert.Equal((ushort)3, HR(Fetcher.ANALOG_CAL_REG, (ushort)0));
             Assert.Equal(4.0f, HR(Fetcher.ANALOG_CAL_VAL1, 0f));
+            Assert.True(fetcher.AO1CalibrationStep1(20.3f));   // 0x41A26666: both words
+            Assert.Equal(20.3f, HR(Fetcher.IOPDAC1OVRDVAL_REGISTER, 0f));
+            Assert.True(fetcher.AO2CalibrationStep2(20.3f, Fetcher.AnalogOutput2Cal.AO2HighCurrent));
+            Assert.Equal(20.3f, HR(Fetcher.ANALOG_CAL_VAL1, 0f));
+            Assert.Equal((ushort)12, HR(Fetcher.ANALOG_CAL_REG, (ushort)0));
         }
 
         [Fact]

@@ -87,7 +87,7 @@ namespace GarlaTec
         private bool result_thread_done = false;
         private bool main_thread_done = false;
         private bool modbus_thread_done = false;
-        private bool SerialMB_Only = false;
+        public bool SerialMB_Only = false;
         public bool SerialCBMAcquisition = false;
         private bool verbose = false;
 
@@ -1262,7 +1262,7 @@ namespace GarlaTec
 				    ushort StepOne = 1;
 					modbus_client.WriteSingleRegister(Utils.ModbusTID(), IOPDAC1OVERRIDE_REGISTER, BitConverter.GetBytes(swap.Swap(StepOne)), ref iresult);
 					System.Threading.Thread.Sleep(250);
-					modbus_client.WriteSingleRegister(Utils.ModbusTID(),  IOPDAC1OVRDVAL_REGISTER,  BitConverter.GetBytes(swap.Swap(CalValue)), ref iresult);
+					modbus_client.WriteMultipleRegister(Utils.ModbusTID(),  IOPDAC1OVRDVAL_REGISTER,  BitConverter.GetBytes(swap.Swap(CalValue)), ref iresult);
 					Success = true;
 				}
 				catch
@@ -1297,7 +1297,7 @@ namespace GarlaTec
 				byte[] iresult = null;
 				try
 				{
-					modbus_client.WriteSingleRegister(Utils.ModbusTID(), ANALOG_CAL_VAL1, BitConverter.GetBytes(swap.Swap(CalCurrent)), ref iresult);
+					modbus_client.WriteMultipleRegister(Utils.ModbusTID(), ANALOG_CAL_VAL1, BitConverter.GetBytes(swap.Swap(CalCurrent)), ref iresult);
 					System.Threading.Thread.Sleep(250);
 					ushort AO_Calibrate = (ushort)HighOrLow;
 					Console.WriteLine((int)AO_Calibrate);
@@ -1373,7 +1373,7 @@ namespace GarlaTec
 				    ushort StepOne = 1;
 					modbus_client.WriteSingleRegister(Utils.ModbusTID(), IOPDAC2OVERRIDE_REGISTER, BitConverter.GetBytes(swap.Swap(StepOne)), ref iresult);
 					System.Threading.Thread.Sleep(250);
-					modbus_client.WriteSingleRegister(Utils.ModbusTID(),  IOPDAC2OVRDVAL_REGISTER,  BitConverter.GetBytes(swap.Swap(CalValue)), ref iresult);
+					modbus_client.WriteMultipleRegister(Utils.ModbusTID(),  IOPDAC2OVRDVAL_REGISTER,  BitConverter.GetBytes(swap.Swap(CalValue)), ref iresult);
 					Success = true;
 				}
 				catch
@@ -1408,9 +1408,9 @@ namespace GarlaTec
 				byte[] iresult =null;
 				try
 				{
-					modbus_client.WriteSingleRegister(Utils.ModbusTID(), ANALOG_CAL_VAL1, BitConverter.GetBytes(swap.Swap(CalCurrent)), ref iresult);
+					modbus_client.WriteMultipleRegister(Utils.ModbusTID(), ANALOG_CAL_VAL1, BitConverter.GetBytes(swap.Swap(CalCurrent)), ref iresult);
 					System.Threading.Thread.Sleep(250);
-					modbus_client.WriteSingleRegister(Utils.ModbusTID(),    ANALOG_CAL_REG,  BitConverter.GetBytes(swap.Swap((int)HighOrLow)),   ref iresult);
+					modbus_client.WriteSingleRegister(Utils.ModbusTID(),    ANALOG_CAL_REG,  BitConverter.GetBytes(swap.Swap((ushort)HighOrLow)),   ref iresult);
 					Success = true;
 				}
 				catch

@@ -113,12 +113,13 @@ namespace GarlaTec
 
                 //10 for length of "Cfg Date: "
                 //11 for length of 03-25-2011
+                //11 for length of "Cfg Time:  "
                 if (System.DateTime.TryParse(s.Substring(cfgDateIndex + 10, 11) 
-                    + " " + s.Substring(cfgTimeIndex + 10, 8),
+                    + " " + s.Substring(cfgTimeIndex + 11, 8),
                     out config))
                 {
                     config = System.DateTime.Parse(s.Substring(cfgDateIndex + 10, 11)
-                        + " " + s.Substring(cfgTimeIndex + 10, 8));
+                        + " " + s.Substring(cfgTimeIndex + 11, 8));
                 }
                 else
                 {

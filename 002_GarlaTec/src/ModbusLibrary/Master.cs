@@ -7,7 +7,7 @@ namespace ModbusLibrary
 {
     /// <summary>
     /// Modbus master: Modbus TCP (function codes 3, 4, 6, 16) when the host is an address,
-    /// Modbus RTU through ModbusProtocol when the host is a serial string "baud,databits,parity,stopbits,PORT".
+    /// Modbus RTU through ModbusProtocol when the host is a serial string "baud,databits,parity,stopbits,PORT,address".
     /// One request/reply at a time. Errors are reported through OnException (reads then return null):
     /// the slave's exception code, or 253 not connected, 254 connection lost, 255 timeout.
     /// </summary>
@@ -19,7 +19,6 @@ namespace ModbusLibrary
         private const byte excNotConnected = 253;
         private const byte excConnectionLost = 254;
         private const byte excTimeout = 255;
-        private const byte RTU_SLAVE_ADDRESS = 1;
         private const int TIMEOUT_MS = 5000;
 
         private string host;
@@ -27,6 +26,8 @@ namespace ModbusLibrary
         private TcpClient tcp;
         private NetworkStream stream;
         private ModbusProtocol rtu;
+        private SerialPort serial;
+        private byte slaveAddress = 1;
         private object sync = new object();
 
         public Master()
@@ -45,10 +46,11 @@ namespace ModbusLibrary
             if (host.Contains(","))
             {
                 string[] p = host.Split(',');
-                SerialPort sp = new SerialPort(p[4], int.Parse(p[0]),
+                serial = new SerialPort(p[4], int.Parse(p[0]),
                     p[2] == "E" ? Parity.Even : p[2] == "O" ? Parity.Odd : Parity.None,
-                    int.Parse(p[1]), (StopBits)int.Parse(p[3]));
-                rtu = new ModbusProtocol(sp);
+                    int.Parse(p[1]), p[3] == "1.5" ? StopBits.OnePointFive : (StopBits)int.Parse(p[3]));
+                slaveAddress = byte.Parse(p[5]);
+                rtu = new ModbusProtocol(serial);
             }
             else
             {
@@ -141,18 +143,8 @@ namespace ModbusLibrary
             if (rtu != null)
             {
                 byte[] values = null;
-                bool ok;
-                lock (sync)
-                {
-                    ok = function == 3 ? rtu.ReadHoldingRegister(RTU_SLAVE_ADDRESS, startAddress, numRegs, ref values)
-                                       : rtu.ReadInputRegister(RTU_SLAVE_ADDRESS, startAddress, numRegs, ref values);
-                }
-                if (!ok)
-                {
-                    Raise(id, function, excTimeout);
-                    return null;
-                }
-                return values;
+                return Rtu(id, function, () => function == 3 ? rtu.ReadHoldingRegister(slaveAddress, startAddress, numRegs, ref values)
+                                                             : rtu.ReadInputRegister(slaveAddress, startAddress, numRegs, ref values)) ? values : null;
             }
             byte[] reply = Request(id, function, new byte[] { (byte)(startAddress >> 8), (byte)startAddress, (byte)(numRegs >> 8), (byte)numRegs });
             if (reply == null)
@@ -166,17 +158,46 @@ namespace ModbusLibrary
 
         private byte[] WriteRtu(ushort id, byte function, ushort startAddress, ushort numRegs, byte[] values)
         {
-            bool ok;
+            return Rtu(id, function, () => rtu.WriteHoldingRegisters(slaveAddress, startAddress, numRegs, values)) ? new byte[] { values[0], values[1] } : null;
+        }
+
+        // runs one RTU request/reply on the serial port; false after OnException (the port won't open: not connected,
+        // a port error on the way: connection lost, no valid reply in time: timeout)
+        private bool Rtu(ushort id, byte function, Func<bool> exchange)
+        {
+            byte exception = excTimeout;
             lock (sync)
             {
-                ok = rtu.WriteHoldingRegisters(RTU_SLAVE_ADDRESS, startAddress, numRegs, values);
+                try
+                {
+                    if (!serial.IsOpen)
+                    {
+                        serial.Open();
+                    }
+                }
+                catch (Exception)
+                {
+                    exception = excNotConnected;
+                    goto failed;
+                }
+                try
+                {
+                    if (exchange())
+                    {
+                        return true;
+                    }
+                }
+                catch (TimeoutException)
+                {
+                }
+                catch (Exception e) when (e is IOException || e is InvalidOperationException)
+                {
+                    exception = excConnectionLost;
+                }
             }
-            if (!ok)
-            {
-                Raise(id, function, excTimeout);
-                return null;
-            }
-            return new byte[] { values[0], values[1] };
+        failed:
+            Raise(id, function, exception);
+            return false;
         }
 
         // sends one Modbus TCP request and returns the reply's PDU (function code first), or null after OnException
@@ -203,7 +224,7 @@ namespace ModbusLibrary
                 frame[1] = (byte)id;
                 frame[4] = (byte)((data.Length + 2) >> 8);
                 frame[5] = (byte)(data.Length + 2);
-                frame[6] = RTU_SLAVE_ADDRESS;
+                frame[6] = slaveAddress;
                 frame[7] = function;
                 Array.Copy(data, 0, frame, 8, data.Length);
                 try
