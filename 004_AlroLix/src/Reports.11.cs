@@ -144,8 +144,9 @@ namespace AlroLix
         #region Generate Report
 
         // The reports ticked on the screen, each from stored data: the health report (PDF of the last
-        // samples of the live ring), the calibration comparison (loads the chosen calibration log) and
-        // the configuration change summary (text or PDF of the stored configuration logs).
+        // samples of the live ring), the calibration comparison (PDF of the live record against the
+        // chosen calibration log) and the configuration change summary (text or PDF of the stored
+        // configuration logs).
         private void btnGenerateReport_Click(object sender, EventArgs e)
         {
             if (chkHealthReport.Checked)
@@ -161,9 +162,25 @@ namespace AlroLix
             }
             if (chkCalibrationComparison.Checked)
             {
-                ImportData();
+                if (comboBoxHistoricCalDate.SelectedIndex < 0)
+                {
+                    MessageBox.Show("No Calibration Log Chosen to Compare.", "Log",
+                        MessageBoxButtons.OK, MessageBoxIcon.None);
+                }
+                else
+                {
+                    ImportData();
+                    saveFileDialog1.InitialDirectory = myMainScreen3G.AlroLixRootDir + "\\" + myMainScreen3G.AlroLixLogDir + "\\";
+                    saveFileDialog1.Title = "Select Calibration Comparison Report File to Save to.";
+                    saveFileDialog1.Filter = "PDF files (*.pdf)|*.pdf";
+                    saveFileDialog1.FileName = "Calibration Comparison" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss") + ".pdf";
+                    if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+                    {
+                        CreateComparisonReport(saveFileDialog1.FileName, comboBoxHistoricCalDate.SelectedIndex);
+                    }
+                }
             }
-            if (chkConfigurationReport.Checked)
+            if (chkConfigurationReport.Checked || chkConfigurationChangeSummary.Checked)
             {
                 // Both names are unused: every consecutive pair of stored configuration logs is compared.
                 ConstructTheConfigurationDifferenceArray(null, null);
@@ -208,6 +225,57 @@ namespace AlroLix
                 try
                 {
                     new SLRInspectionReport(log).createReport(pdfPath);
+                }
+                catch (Win32Exception)
+                {
+                    // createReport opens the saved PDF with Process.Start: no program to open it under Mono.
+                }
+            }
+        }
+
+        // Writes the comparison report's input beside the PDF (.txt): the live record (MeterData) against
+        // the chosen calibration log (loaded into CalibrationMeterData), on the lines where the report's
+        // parser reads them (it counts lines, the example input's layout); the lines of values it does
+        // not draw stay empty. Each side is one record, so its standard deviation is 0. A comment goes
+        // without the "Comment:" label the parser drops: the label alone (an empty comment) makes it throw.
+        private void CreateComparisonReport(string pdfPath, int choice)
+        {
+            string logPath = Path.ChangeExtension(pdfPath, "txt");
+            RegisterData now = myMainScreen3G.MeterData, cal = CalibrationMeterData;
+            RegisterData[] records = { now, cal };
+            string[] lines = Enumerable.Repeat("", 253).ToArray();
+            lines[0] = myMainScreen3G.MeterName.Text.Trim();
+            lines[1] = "Current: " + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
+            lines[5] = "Reference: " + TimeStrings[choice];
+            lines[6] = Comments[choice];
+            Func<string, float, float, string, string> meter = (name, a, b, units) => name + " " + a + " " + b + " " + (a - b) + " " + units;
+            lines[11] = meter("Average Flow", now.METER_FLOW, cal.METER_FLOW, lblFlowUnits.Text);
+            lines[16] = meter("Average Temp", now.METER_TEMPERATURE_FLUID, cal.METER_TEMPERATURE_FLUID, lblTemperatureUnits.Text);
+            lines[26] = meter("Average VOS", now.METER_VOS_AVERAGE, cal.METER_VOS_AVERAGE, lblVOSUnits.Text);
+            lines[43] = meter("Average FR", now.METER_FLATNESS_RATIO, cal.METER_FLATNESS_RATIO, "");
+            lines[49] = meter("Average Swirl", now.METER_VSWIRL, cal.METER_VSWIRL, "");
+            lines[55] = meter("Average AR", now.METER_ASYMMETRY_RATIO_SKEW, cal.METER_ASYMMETRY_RATIO_SKEW, "");
+            lines[61] = meter("Average PB", now.METER_PLANE_BALANCE_RATIO, cal.METER_PLANE_BALANCE_RATIO, "");
+            // Path lines: the current record's, then the reference's 10 lines on (19 for gains and SNRs).
+            for (int r = 0; r < 2; r++)
+            {
+                RegisterData d = records[r];
+                int ten = 10 * r, nineteen = 19 * r;
+                lines[93 + ten] = "Average VOS " + string.Join(" ", d.PATH_VOS_PATH_1_TO_8);
+                lines[118 + ten] = "Average VNorm " + string.Join(" ", d.PATH_VNORM_PATH_1_TO_8);
+                lines[124 + ten] = "Std Dev VNorm 0 0 0 0 0 0 0 0";
+                lines[146 + nineteen] = "Average Gain Up " + string.Join(" ", d.PATH_GAIN_UP_PATH_1_TO_8);
+                lines[155 + nineteen] = "Average Gain Down " + string.Join(" ", d.PATH_GAIN_DOWN_PATH_1_TO_8);
+                lines[193 + nineteen] = "Average SNR Up " + string.Join(" ", d.PATH_SNR_UP_PATH_1_TO_8);
+                lines[202 + nineteen] = "Average SNR Down " + string.Join(" ", d.PATH_SNR_DOWN_PATH_1_TO_8);
+                lines[236 + ten] = "Average Performance " + string.Join(" ", d.PATH_PERCENT_GOOD_PATH_1_TO_8);
+            }
+            File.WriteAllLines(logPath, lines);
+            using (FileStream log = File.OpenRead(logPath))
+            {
+                try
+                {
+                    new SLRComparisonReport(log).createReport(pdfPath);
                 }
                 catch (Win32Exception)
                 {

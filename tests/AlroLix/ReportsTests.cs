@@ -11,8 +11,7 @@ using Xunit;
 namespace Tests.AlroLix
 {
     // The Reports screen of 004, opened from the main screen connected to the simulator: log exports (Data Download)
-    // and the Generate Report button. Where the screen's code opens a save dialog, the test sets the dialog's file
-    // name and calls what its OK leads to; where the dialog sits inside the method, App.Accepting() clicks Save / OK.
+    // and the Generate Report button, clicked as a user does; App.Accepting() clicks the save dialog's Save / OK.
     [Collection("Simulator")]
     public class ReportsTests
     {
@@ -26,8 +25,6 @@ namespace Tests.AlroLix
 
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
         static T Get<T>(object o, string name) { return (T)o.GetType().GetField(name, Any).GetValue(o); }
-        static void Set(object o, string name, object value) { o.GetType().GetField(name, Any).SetValue(o, value); }
-        static object Call(object o, string name, params object[] args) { return o.GetType().GetMethod(name, Any).Invoke(o, args); }
         static T Find<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true)[0]; }
 
         static global::AlroLix.Reports Open(MainScreen3G main)
@@ -45,29 +42,40 @@ namespace Tests.AlroLix
             return lines.Where(l => l.Length > 0 && char.IsDigit(l[0])).Select(l => double.Parse(l.Split('\t')[c], CultureInfo.InvariantCulture)).ToArray();
         }
 
-        static string Temp(string name)
+        // The file written where a save dialog, accepted as offered, put it: under the program's root folder.
+        static string Saved(MainScreen3G main, string pattern)
         {
-            string file = Path.Combine(Path.GetTempPath(), "alrolix-" + name);
-            File.Delete(file);
-            return file;
+            return Directory.GetFiles(main.AlroLixRootDir, pattern, SearchOption.AllDirectories).SingleOrDefault();
+        }
+
+        // The METER_FLOW column of a log that Download's thread writes, read once the file is whole: the
+        // given number of records, every line ended.
+        static double[] Downloaded(MainScreen3G main, string pattern, int records)
+        {
+            double[] flows = null;
+            App.Pump(() =>
+            {
+                string file = Saved(main, pattern);
+                if (file == null || !File.ReadAllText(file).EndsWith("\n")) return false;
+                flows = Column(file, "METER_FLOW");
+                return flows.Length == records;
+            });
+            return flows;
         }
 
         [Theory]
-        [InlineData("WriteDailyFileThread", "resultDaily", 128.0, 127.5)]
-        [InlineData("WriteHourlyFileThread", "resultHourly", 85.5, 85.0)]
-        [InlineData("WriteFileThread", "resultMinute", 43.0, 42.5)]
-        public void DataDownload_StoredLog_WritesHeaderAndOneRowPerRecord(string writer, string result, double older, double newer)
+        [InlineData(0, "DailyLog*.txt", 128.0, 127.5)]
+        [InlineData(1, "HourlyLog*.txt", 85.5, 85.0)]
+        [InlineData(2, "MinuteLog*.txt", 43.0, 42.5)]
+        public void DataDownload_StoredLog_WritesHeaderAndOneRowPerRecord(int log, string file, double older, double newer)
         {
             MainScreen3G main = App.Connect(sim);
             try
             {
                 global::AlroLix.Reports reports = Open(main);
-                string file = Temp(writer + ".txt");
-                main.BinaryDataInitializations2Export(main.ExportXMLFile);   // what Download maps with no export file chosen
-                Get<SaveFileDialog>(reports, "saveFileDialog2").FileName = file;
-                Set(reports, result, DialogResult.OK);
-                Call(reports, writer);
-                Assert.Equal(new[] { older, newer }, Column(file, "METER_FLOW"));   // oldest first
+                Find<ComboBox>(reports, "comboBox1").SelectedIndex = log;
+                App.Accepting(() => Find<Button>(reports, "btnDownload").PerformClick());
+                Assert.Equal(new[] { older, newer }, Downloaded(main, file, 2));   // oldest first
             }
             finally { App.Close(main); }
         }
@@ -79,15 +87,13 @@ namespace Tests.AlroLix
             try
             {
                 global::AlroLix.Reports reports = Open(main);
-                string file = Temp("minute-empty.txt");
-                main.BinaryDataInitializations2Export(main.ExportXMLFile);
+                Find<ComboBox>(reports, "comboBox1").SelectedIndex = 2;   // Minute
+                Find<CheckBox>(reports, "checkBox2").Checked = true;       // between the start and stop days
                 Find<MonthCalendar>(reports, "monthCalendar1").SetDate(new DateTime(2001, 1, 1));
                 Find<MonthCalendar>(reports, "monthCalendar2").SetDate(new DateTime(2001, 1, 2));
-                Get<SaveFileDialog>(reports, "saveFileDialog2").FileName = file;
-                Set(reports, "resultMinute", DialogResult.OK);
-                Call(reports, "WriteFileMinutesWithTimeSelectThread");
-                Assert.Contains("METER_FLOW", File.ReadAllLines(file)[0]);
-                Assert.Empty(Column(file, "METER_FLOW"));
+                App.Accepting(() => Find<Button>(reports, "btnDownload").PerformClick());
+                Assert.Empty(Downloaded(main, "MinuteLog*.txt", 0));
+                Assert.Contains("METER_FLOW", File.ReadAllLines(Saved(main, "MinuteLog*.txt"))[0]);
             }
             finally { App.Close(main); }
         }
@@ -118,8 +124,9 @@ namespace Tests.AlroLix
             {
                 App.Pump(() => main.CurrentDataIndexUnwrapped >= 4);
                 global::AlroLix.Reports reports = Open(main);
-                string pdf = Temp("health.pdf");
-                Call(reports, "CreateHealthReport", pdf);   // what Generate Report's save dialog leads to
+                Find<CheckBox>(reports, "chkHealthReport").Checked = true;
+                App.Accepting(() => Find<Button>(reports, "btnGenerateReport").PerformClick());
+                string pdf = Saved(main, "Health Report*.pdf");
                 Assert.Contains(42.5, Column(Path.ChangeExtension(pdf, "txt"), "METER_FLOW"));
                 Assert.StartsWith("%PDF", File.ReadAllText(pdf));
             }
@@ -127,24 +134,37 @@ namespace Tests.AlroLix
         }
 
         [Fact]
-        public void GenerateReport_CalibrationComparison_LoadsTheChosenCalibrationLog()
+        public void GenerateReport_CalibrationComparison_ComparesTheLiveRecordWithTheChosenCalibrationLog()
         {
             MainScreen3G main = App.Connect(sim);
             try
             {
-                // A stored calibration log, written from the velocity-profile screen: comment line, then the live record.
+                // A stored calibration log, written from the velocity-profile screen (comment line, then the live
+                // record), its flow (the record's first value) then set to 40, as a reference point of another day.
+                App.Pump(() => main.MeterData.METER_FLOW != 0);
                 Find<Button>(main, "btnVelocityProfile").PerformClick();
                 App.Pump(() => main.VelocityProfile1 != null && main.VelocityProfile1.Visible, 10);
                 Find<TextBox>(main.VelocityProfile1, "txtComments").Text = "After cleaning";
                 Directory.CreateDirectory(main.AlroLixRootDir + "\\" + main.AlroLixCalibrationDir + "\\" + App.Meter + "-" + main.MeterName.Text.Trim());
-                float flow = main.MeterData.METER_FLOW;
                 Find<Button>(main.VelocityProfile1, "btnWriteDatalog").PerformClick();
+                string cal = Saved(main, "Calibration CBMDataLog*.txt");
+                string[] log = File.ReadAllLines(cal);
+                log[1] = "40" + log[1].Substring(log[1].IndexOf('\t'));
+                File.WriteAllLines(cal, log);
                 global::AlroLix.Reports reports = Open(main);
 
                 Assert.Equal(DateTime.Now.ToString("yyyy/MM/dd"), Find<ComboBox>(reports, "comboBoxHistoricCalDate").Text.Substring(0, 10));
                 Find<CheckBox>(reports, "chkCalibrationComparison").Checked = true;
-                Find<Button>(reports, "btnGenerateReport").PerformClick();
-                Assert.Equal(flow, reports.CalibrationMeterData.METER_FLOW);
+                App.Accepting(() => Find<Button>(reports, "btnGenerateReport").PerformClick());
+                string pdf = Saved(main, "Calibration Comparison*.pdf");
+                string[] input = File.ReadAllLines(Path.ChangeExtension(pdf, "txt"));
+                Assert.Equal("After cleaning", input[6]);
+                Assert.Equal("Average Flow 42.5 40 2.5 ACFH", input[11]);   // now, reference, difference, units
+                // The report's parser counts lines: each value line stands where the example input has the same values.
+                string[] example = File.ReadAllLines(Tests.Reports.ReportTests.Data("comparison_report.txt"));
+                Assert.All(Enumerable.Range(7, input.Length - 7).Where(i => input[i] != ""),
+                    i => Assert.StartsWith(new string(input[i].TakeWhile(c => !char.IsDigit(c) && c != '-').ToArray()), example[i]));
+                Assert.StartsWith("%PDF", File.ReadAllText(pdf));
             }
             finally { App.Close(main); }
         }
@@ -165,7 +185,7 @@ namespace Tests.AlroLix
 
                 SaveFileDialog dialog = Get<SaveFileDialog>(reports, "saveFileDialog1");
                 dialog.FilterIndex = 3;   // PDF
-                Find<CheckBox>(reports, "chkConfigurationReport").Checked = true;
+                Find<CheckBox>(reports, "chkConfigurationChangeSummary").Checked = true;   // either configuration box asks for the summary
                 App.Accepting(() => Find<Button>(reports, "btnGenerateReport").PerformClick());
                 string text = File.ReadAllText(dialog.FileName);
                 Assert.Contains("KFactor", text);

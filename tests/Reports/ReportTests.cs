@@ -31,7 +31,7 @@ namespace Tests.Reports
             SLRUtilities.NumPaths = 9;
         }
 
-        static string Data(string name)
+        internal static string Data(string name)
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(dir, "data", "reports")))
