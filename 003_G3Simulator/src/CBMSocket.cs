@@ -185,11 +185,12 @@ namespace G3Simulator
                 switch (requestArray[2])
                 {
                     case "res":
-                        if (responses.res.Entries > 0)
+                        if (responses.res.Entries > Math.Max(0, Convert.ToInt32(requestArray[3])))
                         {
                             CBMSocket.OpenLogFlag = requestArray[2];
                             statusString_s = "OK";
                             responses.res.NumProcessed = Convert.ToInt32(requestArray[3]);
+                            responses.res.Entries -= Math.Max(0, responses.res.NumProcessed);   //an order above 0 passes over the newer records
                         }
                         else
                         {
@@ -198,11 +199,12 @@ namespace G3Simulator
                         }
                         break;
                     case "min":
-                        if (responses.min.Entries>0)
+                        if (responses.min.Entries > Math.Max(0, Convert.ToInt32(requestArray[3])))
                         {
                             CBMSocket.OpenLogFlag = requestArray[2];
                             statusString_s = "OK";
                             responses.min.NumProcessed = Convert.ToInt32(requestArray[3]);
+                            responses.min.Entries -= Math.Max(0, responses.min.NumProcessed);   //an order above 0 passes over the newer records
                         }
                         else
                         {
@@ -211,11 +213,12 @@ namespace G3Simulator
                         }
                         break;
                     case "hour":
-                        if (responses.hour.Entries > 0)
+                        if (responses.hour.Entries > Math.Max(0, Convert.ToInt32(requestArray[3])))
                          {
                             CBMSocket.OpenLogFlag = requestArray[2];
                             statusString_s = "OK";
                             responses.hour.NumProcessed = Convert.ToInt32(requestArray[3]);
+                            responses.hour.Entries -= Math.Max(0, responses.hour.NumProcessed);   //an order above 0 passes over the newer records
                         }
                         else
                         {
@@ -224,11 +227,12 @@ namespace G3Simulator
                         }
                         break;
                     case "day":
-                        if (responses.day.Entries > 0)
+                        if (responses.day.Entries > Math.Max(0, Convert.ToInt32(requestArray[3])))
                         {
                             CBMSocket.OpenLogFlag = requestArray[2];
                             statusString_s = "OK";
                             responses.day.NumProcessed = Convert.ToInt32(requestArray[3]);
+                            responses.day.Entries -= Math.Max(0, responses.day.NumProcessed);   //an order above 0 passes over the newer records
                         }
                         else
                         {
@@ -973,7 +977,7 @@ namespace G3Simulator
 
                         DateTime dt2 = dt.AddDays(-x);
                         string timeString = dt2.ToString("MMM dd yyyy HH:mm:ss");
-                        string desc_s = String.Format("// {0} ..// Apr 11 2016, 16:44:24 ..// Sample Size: 52 ..ZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZ", timeString);
+                        string desc_s = String.Format("// {0} ..// Apr 11 2016, 16:44:24 ..// Sample Size: 52 ..ZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZ", timeString);
                         desc = System.Text.Encoding.ASCII.GetBytes(desc_s);
                         System.Buffer.BlockCopy(desc, 0, responses.day.Data[x], 0, desc.Length);
                     }

@@ -60,10 +60,20 @@ namespace G3Simulator
             s.HR[103] = (ushort)now.Hour; s.HR[104] = (ushort)now.Minute; s.HR[105] = (ushort)now.Second;
             s.Write(4, 200, 42.5f); s.Write(4, 202, 3.25f); s.Write(4, 204, 1400f); s.Write(4, 206, 21.5f); s.Write(4, 208, 50f);
             //meter settings 004 reads by CBM name: NUM_METERS, METER_NUMBER_OF_PATHS, unit codes (HR 300-308), METER_SERIAL_NUMBER (HR 310-311), chart limits (HR 320-335)
-            s.HR[300] = 1; s.HR[301] = 4; s.HR[311] = 12345;
+            s.HR[300] = 1; s.HR[301] = 8; s.HR[311] = 12345;   //an 8-path meter: two planes of four paths
             s.HR[312] = 0xC0DE; s.HR[313] = 0x1A2B;   //firmware and configuration checksums (HR 312-313), shown by 004's health audit
+            s.HR[314] = 20304;   //METER_FIRMWARE_VERSION, the version 02.03.04 as one word (major*10000 + minor*100 + build)
             s.Write(4, 320, -10f); s.Write(4, 322, 10f); s.Write(4, 324, 0.9f); s.Write(4, 326, 1.1f);
             s.Write(4, 328, 0.9f); s.Write(4, 330, 1.1f); s.Write(4, 332, 0.9f); s.Write(4, 334, 1.1f);
+            //per-path points of G3_DEFAULT.xml, path 1..8: PATH_FLUID_VELOCITY, PATH_VNORM, PATH_VOS (HR 400-447, floats),
+            //PATH_SNR_UP, PATH_SNR_DOWN (HR 448-463), PATH_GAIN_UP, PATH_GAIN_DOWN (HR 464-495, floats), PATH_PERCENT_GOOD (HR 496-503)
+            float[] vnorm = { 0.94f, 0.96f, 0.98f, 1.00f, 1.02f, 1.04f, 1.06f, 1.08f };
+            for (int p = 0; p < 8; p++)
+            {
+                s.Write(4, (ushort)(400 + 2 * p), 3f + p / 4f); s.Write(4, (ushort)(416 + 2 * p), vnorm[p]); s.Write(4, (ushort)(432 + 2 * p), 1401f + p);
+                s.HR[448 + p] = (ushort)(41 + p); s.HR[456 + p] = (ushort)(51 + p);
+                s.Write(4, (ushort)(464 + 2 * p), 21f + p); s.Write(4, (ushort)(480 + 2 * p), 31f + p); s.HR[496 + p] = (ushort)(91 + p);
+            }
             //setup points of 002_GarlaTec/xml/SETUP_DEFAULT.xml: PipeInsideDiameter, NumberOfPaths, ZeroFlowOffset, KFactor
             s.Write(4, 1000, 0.3f); s.HR[1002] = 4; s.HR[1003] = unchecked((ushort)-3); s.Write(4, 1010, 1.25f);
         }

@@ -396,7 +396,7 @@ namespace AlroLix
             }
         }
 
-        /// <summary>Sets the RegisterData fields named like the points (scalars only).</summary>
+        /// <summary>Sets the RegisterData fields named like the points; a point NAME_n sets element n-1 of the array NAME (a per-path point).</summary>
         private static Reports.RegisterData SetPoints(Reports.RegisterData d, Dictionary<string, object> points)
         {
             object record = d;
@@ -406,6 +406,12 @@ namespace AlroLix
                 if (f != null && !f.FieldType.IsArray && p.Value != null)
                 {
                     f.SetValue(record, Cast(p.Value, f.FieldType));
+                }
+                int cut = p.Key.LastIndexOf('_'), n = 0;
+                FieldInfo a = f == null && cut > 0 && int.TryParse(p.Key.Substring(cut + 1), out n) ? typeof(Reports.RegisterData).GetField(p.Key.Substring(0, cut)) : null;
+                if (a != null && a.FieldType.IsArray && p.Value != null)
+                {
+                    ((Array)a.GetValue(record)).SetValue(Cast(p.Value, a.FieldType.GetElementType()), n - 1);
                 }
             }
             return (Reports.RegisterData)record;

@@ -35,9 +35,10 @@ namespace Tests.AlroLix
                 Assert.Equal("12345", main.MeterData.METER_SERIAL_NUMBER);
                 Assert.Equal("LINK NORMAL", main.SystemLinkStatusLabel.Text);
                 Assert.False(main.lblNoConnection.Visible);
-                Assert.Equal((ushort)4, main.ReadPointByCBMNameMETER_NUMBER_OF_PATHS);
+                Assert.Equal((ushort)8, main.ReadPointByCBMNameMETER_NUMBER_OF_PATHS);
                 Assert.True(App.Pump(() => main.MeterData.METER_FLOW == 42.5f));
                 Assert.Equal(1400f, main.MeterData.METER_VOS_AVERAGE);
+                Assert.Equal(new[] { 1401f, 1402f, 1403f, 1404f, 1405f, 1406f, 1407f, 1408f }, main.MeterData.PATH_VOS_PATH_1_TO_8);   // per path
 
                 // live data: one sample a tick, with its time
                 ulong before = main.CurrentDataIndexUnwrapped;
@@ -66,6 +67,8 @@ namespace Tests.AlroLix
                     var chart = (System.Windows.Forms.DataVisualization.Charting.Chart)opened.Controls.Find(screen.chart, true)[0];
                     Assert.True(App.Pump(() => chart.Series.Any(x => x.Points.Count > 0), 10), screen.chart);
                 }
+                var snr = (System.Windows.Forms.DataVisualization.Charting.Chart)main.ChartsAndGraphs1.Controls.Find("chtSNR", true)[0];
+                Assert.Equal(new double[] { 48, 47, 46, 45, 44, 43, 42, 41 }, snr.Series[0].Points.Select(p => p.YValues[0]));   // SNR up, paths 8 .. 1
 
                 // events and configuration
                 Assert.True(Count(main.EventLogG3FetchDir, "EventLog*.bin") >= 1);

@@ -59,7 +59,7 @@ namespace Tests.AlroLix
             try
             {
                 App.Commit(main, App.Meter);
-                Assert.True(App.Pump(() => main.myFetch != null && main.SystemLinkStatusLabel.Text == "LINK NORMAL" && main.MeterData.METER_NUMBER_OF_PATHS == 4, 30));
+                Assert.True(App.Pump(() => main.myFetch != null && main.SystemLinkStatusLabel.Text == "LINK NORMAL" && main.MeterData.METER_NUMBER_OF_PATHS == 8, 30));
                 Click(main, "btnDeviceUtilities");
                 DeviceUtilities du = main.DeviceUtilitiesScreen1;
 

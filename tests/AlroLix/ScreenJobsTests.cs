@@ -85,19 +85,20 @@ namespace Tests.AlroLix
                 VelocityProfile profile = main.VelocityProfile1;
                 Chart vnorm = Find<Chart>(profile, "chtVNorm");
                 Chart axial = Find<Chart>(profile, "chtAxialVelocityProfile");
-                // The meter's path velocities (normalised), written between two polls; three ticks of the screen's
-                // clock redraw the charts once, and the record is saved with its comment.
-                float[] v = { 0.95f, 0.97f, 0.99f, 1.01f, 0.97f, 0.99f, 1.01f, 1.03f };
-                Action meter = () => { v.CopyTo(main.MeterData.PATH_VNORM_PATH_1_TO_8, 0); main.MeterData.METER_VSWIRL = 0.05f; };
-                for (int i = 0; i < 9 && (i < 6 || Math.Round(vnorm.Series[0].Points[0].YValues[0], 3) != 1.02); i++)   // again if a poll came between
+                // The meter's path velocities (normalised, polled: the simulator's paths 1-8 are 0.94 .. 1.08), its swirl
+                // written between two polls; three ticks of the screen's clock redraw the charts once, and the record is
+                // saved with its comment.
+                Action meter = () => main.MeterData.METER_VSWIRL = 0.05f;
+                Assert.True(App.Pump(() => main.MeterData.PATH_VNORM_PATH_1_TO_8[7] != 0));   // a poll after the downloads
+                for (int i = 0; i < 6; i++)
                 {
                     meter();
                     Tick(profile, "ClockTimer_Tick");
                 }
                 Assert.Single(Find<Chart>(profile, "chtSwirl").Series[0].Points);   // swirl limits ±10 (outside ±1): one live point per redraw
-                Assert.Equal(new double[] { 1.02, 1.0, 0.98, 0.96 }, vnorm.Series[0].Points.Select(p => Math.Round(p.YValues[0], 3)));
-                Assert.Equal("1.02", Find<Label>(profile, "lblVNormValue1").Text);
-                Assert.Equal(new double[] { 1.01f, 0.99f, 0.97f, 0.95f }, axial.Series[0].Points.Select(p => p.XValue));
+                Assert.Equal(new double[] { 1.04, 1.02, 1.0, 0.98 }, vnorm.Series[0].Points.Select(p => Math.Round(p.YValues[0], 3)));   // paths 4+8 .. 1+5
+                Assert.Equal("1.04", Find<Label>(profile, "lblVNormValue1").Text);
+                Assert.Equal(new double[] { 1.00f, 0.98f, 0.96f, 0.94f }, axial.Series[0].Points.Select(p => p.XValue));
                 Find<TextBox>(profile, "txtComments").Text = "before cleaning";
                 meter();
                 Click(profile, "btnWriteDatalog");
@@ -111,7 +112,7 @@ namespace Tests.AlroLix
                 string file = Directory.GetFiles(main.AlroLixRootDir, "Calibration CBMDataLog*.txt", SearchOption.AllDirectories).Single();
                 Assert.Equal("before cleaning", File.ReadAllLines(file)[0]);
                 records.SelectedIndex = 0;
-                Assert.Equal(new double[] { 1.02, 1.0, 0.98, 0.96 }, Find<Chart>(profile, "chtVNorm").Series[1].Points.Select(p => Math.Round(p.YValues[0], 3)));
+                Assert.Equal(new double[] { 1.04, 1.02, 1.0, 0.98 }, Find<Chart>(profile, "chtVNorm").Series[1].Points.Select(p => Math.Round(p.YValues[0], 3)));
                 Assert.Equal(0.05, Find<Chart>(profile, "chtSwirl").Series[1].Points.Single().YValues[0], 5);
                 Assert.Equal("5.0% Swirl", Find<Label>(profile, "lblSwirlPercentReference").Text);
             }
@@ -165,9 +166,9 @@ namespace Tests.AlroLix
             {
                 Click(main, "btnConfigurationAudit");
                 ConfigurationAudit audit = main.ConfigurationAuditScreen1;
-                // The simulator's version word 1 and checksums C0DE / 1A2B (003_G3Simulator Preset).
+                // The simulator's version word 20304 (SW00001-02.03.04) and checksums C0DE / 1A2B (003_G3Simulator Preset).
                 App.Pump(() => Find<Control>(audit, "txtCksumValue").Text == "C0DE", 5);
-                Assert.Equal("0.00.01", Find<Control>(audit, "txtFirmwareVersionValue").Text);
+                Assert.Equal("2.03.04", Find<Control>(audit, "txtFirmwareVersionValue").Text);
                 Assert.Equal("C0DE", Find<Control>(audit, "txtCksumValue").Text);
                 Assert.Equal("1A2B", Find<Control>(audit, "txtConfigCksum").Text);
             }

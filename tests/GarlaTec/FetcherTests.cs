@@ -112,20 +112,23 @@ namespace Tests.GarlaTec
                 new { size = fetcher.GetConfigSize(), get = (Func<Func<int, int>, int, int, int>)fetcher.GetConfigFiles, prefix = "CBMConfigLog" },
             };
 
+            // the data logs from order 1 (the second newest record) on: one record fewer than the log holds
             foreach (var kind in kinds)
             {
-                Assert.True(kind.size >= (kind.prefix.EndsWith("_") ? 2 : 1), kind.prefix + " count " + kind.size);
+                bool data = kind.prefix.EndsWith("_");
+                Assert.True(kind.size >= (data ? 2 : 1), kind.prefix + " count " + kind.size);
                 int progress = 1;
-                kind.get(n => progress = n, -1, -1);
+                kind.get(n => progress = n, data ? 1 : -1, data ? kind.size : -1);
                 WaitUntil(() => progress <= 0, 30);
                 Assert.Equal(0, progress);
-                Assert.Equal(kind.size, Files(kind.prefix).Length);
+                Assert.Equal(data ? kind.size - 1 : kind.size, Files(kind.prefix).Length);
             }
 
             foreach (string f in Files("CBM").Where(f => f.EndsWith(".bin") && !f.Contains("EventLog")))
                 CbmFile(f);
             byte[] result = CbmFile(Files("CBMDataLog_").OrderBy(f => f).Last());
-            Assert.Equal(42.5f, BitConverter.ToSingle(result, 2));   // the first point: METER_FLOW of the newest record
+            Assert.Equal(43.0f, BitConverter.ToSingle(result, 2));   // the first point: METER_FLOW of the second newest record
+            Assert.Equal(125.5f, BitConverter.ToSingle(CbmFile(Files("CBMDailyAverage_").Single()), 2));   // its min series' METER_FLOW (FlowRateMin)
         }
 
         [Fact]

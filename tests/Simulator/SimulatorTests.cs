@@ -98,7 +98,7 @@ namespace Tests.Simulator
                 {
                     Assert.Equal("OK", Cbm(s, "@openlog,3,res," + (i == 0 ? 0 : -1) + ",0", out data)[2]);
                     string[] blk = Cbm(s, "@getblk,4,,,0", out data);
-                    Assert.Equal(new[] { "OK", "last", "44" }, new[] { blk[2], blk[3], blk[4] });
+                    Assert.Equal(new[] { "OK", "last", "300" }, new[] { blk[2], blk[3], blk[4] });   // 11 points, then 8 per-path points of 8 paths each
                     Array.Reverse(data, 24, 4);
                     flow[i] = BitConverter.ToSingle(data, 24);
                 }
