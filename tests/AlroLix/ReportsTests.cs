@@ -160,6 +160,7 @@ namespace Tests.AlroLix
                 string[] input = File.ReadAllLines(Path.ChangeExtension(pdf, "txt"));
                 Assert.Equal("After cleaning", input[6]);
                 Assert.Equal("Average Flow 42.5 40 2.5 ACFH", input[11]);   // now, reference, difference, units
+                Assert.Equal("Average VNorm 0.94 0.96 0.98 1 1.02 1.04 1.06 1.08", input[118]);   // the meter's eight paths
                 // The report's parser counts lines: each value line stands where the example input has the same values.
                 string[] example = File.ReadAllLines(Tests.Reports.ReportTests.Data("comparison_report.txt"));
                 Assert.All(Enumerable.Range(7, input.Length - 7).Where(i => input[i] != ""),
