@@ -156,7 +156,7 @@ namespace AlroLix
             // 
             // buttonpanel: the side menu, shown open on this screen
             // 
-            this.buttonpanel.Location = new System.Drawing.Point(0, 88);
+            this.buttonpanel.Location = new System.Drawing.Point(0, 24);
             this.buttonpanel.Name = "buttonpanel";
             this.buttonpanel.Size = new System.Drawing.Size(226, 680);
             this.btnHealthOverview = MenuButton("btnHealthOverview", "Health Overview", 15, 59, this.btnHealthOverview_Click);

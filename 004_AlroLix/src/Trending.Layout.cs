@@ -1,5 +1,5 @@
-// InitializeComponent of the Trending screen (none was in the tree): the side menu, title/menu bars, status row and
-// bottom bar follow ConfigurationAudit's and ChartsAndGraphs' designer code; the strip-chart panel holds the controls the bodies use.
+// InitializeComponent of the Trending screen: the side menu, title/menu bars, status row and bottom bar as on
+// ConfigurationAudit and ChartsAndGraphs; the strip-chart panel with its chart, search dates, calendar and legends.
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -508,6 +508,7 @@ namespace AlroLix
             // 
             // pnlStripChartOuter
             // 
+            this.pnlStripChartOuter.Controls.Add(this.monthCalendar2);
             this.pnlStripChartOuter.Location = new System.Drawing.Point(262, 172);
             this.pnlStripChartOuter.Name = "pnlStripChartOuter";
             this.pnlStripChartOuter.Size = new System.Drawing.Size(748, 536);
@@ -1077,7 +1078,6 @@ namespace AlroLix
             // 
             // monthCalendar2
             // 
-            this.pnlStripChartOuter.Controls.Add(this.monthCalendar2);
             this.monthCalendar2.Location = new System.Drawing.Point(60, 300);
             this.monthCalendar2.Name = "monthCalendar2";
             this.monthCalendar2.Size = new System.Drawing.Size(227, 162);
