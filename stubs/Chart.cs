@@ -16,12 +16,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public enum SeriesChartType { Point, Line, Spline, Bar, Column, RangeBar, RangeColumn }
     public enum MarkerStyle { None, Square, Circle, Diamond }
     public enum ChartDashStyle { NotSet, Dash, Solid }
-    public enum Docking { Top, Right, Bottom, Left }
+    public enum Docking { Right, Bottom }
     public enum ChartImageFormat { Png }
     public enum GradientStyle { None }
     public enum TextOrientation { Auto, Rotated270 }
     public enum ChartColorPalette { None, Fire }
-    public enum ChartImageWrapMode { Tile, TileFlipX, TileFlipXY, TileFlipY, Unscaled, Scaled }
+    public enum ChartImageWrapMode { Tile, Scaled }
 
     public class ChartNamedElement
     {
@@ -34,8 +34,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             get { return this.First(e => e.Name == name); }
         }
-        public T FindByName(string name) { return this.FirstOrDefault(e => e.Name == name); }
-        public int IndexOf(string name) { return this.ToList().FindIndex(e => e.Name == name); }
         public virtual T Add(string name)
         {
             T e = new T();
@@ -139,9 +137,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public double[] YValues { get; set; } = new double[1];
         public Color Color { get; set; } = Color.Empty;
         public MarkerStyle MarkerStyle { get; set; }
-        public bool IsEmpty { get; set; }
-        public string Label { get; set; } = "";
-        public string AxisLabel { get; set; } = "";
         public void SetValueXY(object xValue, params object[] yValue)
         {
             DataPointCollection c = new DataPointCollection();
@@ -160,6 +155,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
             return Convert.ToDouble(o);
         }
         internal bool XDates; // x values given as DateTime: the axis labels show them as dates
+        internal Chart Chart; // the chart showing these points: repainted when points are added or cleared
+        protected override void InsertItem(int index, DataPoint item) { base.InsertItem(index, item); Chart?.Invalidate(); }
+        protected override void ClearItems() { base.ClearItems(); Chart?.Invalidate(); }
         public int AddXY(object xValue, params object[] yValue)
         {
             if (xValue is DateTime) XDates = true;
@@ -203,7 +201,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Font Font { get; set; }
         public MarkerStyle MarkerStyle { get; set; }
         public int MarkerSize { get; set; } = 5;
-        public Color MarkerColor { get; set; } = Color.Empty;
         public string MarkerImage { get; set; } = "";
         public Color MarkerImageTransparentColor { get; set; }
         public string CustomProperties { get; set; } = "";
@@ -217,12 +214,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class Legend : ChartNamedElement
     {
         public Legend() { }
-        public Legend(string name) { Name = name; }
         public bool Enabled { get; set; } = true;
         public Docking Docking { get; set; } = Docking.Right;
         public StringAlignment Alignment { get; set; }
         public bool IsDockedInsideChartArea { get; set; }
-        public Font Font { get; set; } = new Font("Tahoma", 8f);
         public Color BackColor { get; set; } = Color.Transparent;
         public ElementPosition Position { get; set; } = new ElementPosition();
     }
@@ -233,12 +228,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Title(string text) { Text = text; }
         public string Text { get; set; } = "";
         public Font Font { get; set; } = new Font("Tahoma", 10f);
-        public Color ForeColor { get; set; } = Color.Black;
-        public Docking Docking { get; set; } = Docking.Top;
     }
 
     public class ChartAreaCollection : ChartNamedElementCollection<ChartArea> { }
-    public class SeriesCollection : ChartNamedElementCollection<Series> { }
+    public class SeriesCollection : ChartNamedElementCollection<Series>
+    {
+        internal Chart Chart;
+        protected override void InsertItem(int index, Series item) { base.InsertItem(index, item); item.Points.Chart = Chart; }
+    }
     public class LegendCollection : ChartNamedElementCollection<Legend> { }
     public class TitleCollection : ChartNamedElementCollection<Title>
     {
@@ -269,9 +266,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
             BackColor = Color.White;
+            Series = new SeriesCollection { Chart = this };
         }
         public ChartAreaCollection ChartAreas { get; } = new ChartAreaCollection();
-        public SeriesCollection Series { get; } = new SeriesCollection();
+        public SeriesCollection Series { get; }
         public LegendCollection Legends { get; } = new LegendCollection();
         public TitleCollection Titles { get; } = new TitleCollection();
         public object DataSource { get; set; }
@@ -285,6 +283,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         /// <summary>Raised on each on-screen paint once the chart is drawn, so a handler can draw over it.</summary>
         public event EventHandler<ChartPaintEventArgs> PrePaint;
 
+        static readonly Font legendFont = new Font("Tahoma", 8f);
         static readonly Color[] palette = { Color.SteelBlue, Color.Chocolate, Color.YellowGreen, Color.Purple, Color.Teal, Color.Goldenrod, Color.Crimson, Color.Gray };
 
         /// <summary>Fills each series that names data members from the DataTable in DataSource.</summary>
@@ -317,11 +316,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
             imageStream.Position = 0;
         }
 
-        public void SaveImage(string imageFileName, ChartImageFormat format)
-        {
-            using (FileStream fs = File.Create(imageFileName)) SaveImage(fs, format);
-        }
-
         protected override void OnPaint(PaintEventArgs e)
         {
             Draw(e.Graphics, ClientRectangle);
@@ -336,8 +330,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             foreach (Title t in Titles)
             {
                 SizeF sz = g.MeasureString(t.Text, t.Font);
-                using (Brush b = new SolidBrush(t.ForeColor))
-                    g.DrawString(t.Text, t.Font, b, r.X + (r.Width - sz.Width) / 2, r.Y);
+                g.DrawString(t.Text, t.Font, Brushes.Black, r.X + (r.Width - sz.Width) / 2, r.Y);
                 r = new Rectangle(r.X, r.Y + (int)sz.Height, r.Width, r.Height - (int)sz.Height);
             }
             List<Series> shown = Series.Where(s => s.Enabled && s.IsVisibleInLegend).ToList();
@@ -357,7 +350,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 else
                     ar = new RectangleF(bounds.X + bounds.Width * a.Position.X / 100f, bounds.Y + bounds.Height * a.Position.Y / 100f,
                         bounds.Width * a.Position.Width / 100f, bounds.Height * a.Position.Height / 100f);
-                DrawArea(g, a, ar, Series.Where(s => s.Enabled && (s.ChartArea == a.Name || (i == 0 && ChartAreas.FindByName(s.ChartArea) == null))).ToList());
+                DrawArea(g, a, ar, Series.Where(s => s.Enabled && (s.ChartArea == a.Name || (i == 0 && ChartAreas.All(c => c.Name != s.ChartArea)))).ToList());
             }
             if (legend && Legends[0].IsDockedInsideChartArea) // drawn over the chart area
                 DrawLegend(g, r, Legends[0], shown);
@@ -367,9 +360,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         Rectangle DrawLegend(Graphics g, Rectangle r, Legend lg, List<Series> shown)
         {
-            float rowH = g.MeasureString("Ag", lg.Font).Height;
-            float w = shown.Max(s => g.MeasureString(Text(s), lg.Font).Width) + 20;
-            bool bottom = lg.Docking == Docking.Bottom || lg.Docking == Docking.Top;
+            float rowH = g.MeasureString("Ag", legendFont).Height;
+            float w = shown.Max(s => g.MeasureString(Text(s), legendFont).Width) + 20;
+            bool bottom = lg.Docking == Docking.Bottom;
             int perRow = bottom ? Math.Max(1, (int)(r.Width / w)) : 1;
             int rows = (shown.Count + perRow - 1) / perRow;
             float x0 = bottom ? r.X + (r.Width - Math.Min(shown.Count, perRow) * w) / 2 : r.Right - w;
@@ -378,7 +371,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             {
                 float x = x0 + (i % perRow) * w, y = y0 + (i / perRow) * rowH;
                 using (Brush b = new SolidBrush(ColorOf(shown[i]))) g.FillRectangle(b, x, y + rowH / 4, 12, rowH / 2);
-                g.DrawString(Text(shown[i]), lg.Font, Brushes.Black, x + 15, y);
+                g.DrawString(Text(shown[i]), legendFont, Brushes.Black, x + 15, y);
             }
             if (lg.IsDockedInsideChartArea) return r;
             return bottom ? new Rectangle(r.X, r.Y, r.Width, r.Height - (int)(rows * rowH)) : new Rectangle(r.X, r.Y, r.Width - (int)w, r.Height);
@@ -409,7 +402,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Func<Series, DataPoint, int, double> xOf = (s, p, i) => s.IsXValueIndexed ? i + 1 : p.XValue;
             double xmin, xmax, ymin, ymax;
             Range(a.AxisX, series.SelectMany(s => s.Points.Select((p, i) => xOf(s, p, i))), out xmin, out xmax);
-            Range(a.AxisY, series.SelectMany(s => s.Points.Where(p => !p.IsEmpty).SelectMany(p => p.YValues)), out ymin, out ymax);
+            Range(a.AxisY, series.SelectMany(s => s.Points.SelectMany(p => p.YValues)), out ymin, out ymax);
             bool columns = series.Any(s => s.ChartType == SeriesChartType.Column || s.ChartType == SeriesChartType.Bar
                 || s.ChartType == SeriesChartType.RangeBar || s.ChartType == SeriesChartType.RangeColumn);
             if (columns && double.IsNaN(a.AxisX.Minimum)) { xmin -= 0.5; xmax += 0.5; }
@@ -445,7 +438,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     for (int i = 0; i < s.Points.Count; i++)
                     {
                         DataPoint p = s.Points[i];
-                        if (p.IsEmpty || p.YValues.Length == 0 || double.IsNaN(p.YValues[0])) continue;
+                        if (p.YValues.Length == 0 || double.IsNaN(p.YValues[0])) continue;
                         float cx = px(xOf(s, p, i)), cy = py(p.YValues[0]);
                         Color pc = p.Color != Color.Empty ? p.Color : c;
                         switch (s.ChartType)
@@ -466,7 +459,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                                 line.Add(pt(cx, cy));
                                 if (s.Label != "") using (Brush lb = new SolidBrush(s.LabelForeColor)) g.DrawString(s.Label, f, lb, cx + 4, cy - 12);
                                 if (s.ChartType == SeriesChartType.Point || s.MarkerStyle != MarkerStyle.None)
-                                    using (Brush pb = new SolidBrush(s.MarkerColor != Color.Empty ? s.MarkerColor : pc))
+                                    using (Brush pb = new SolidBrush(pc))
                                         g.FillEllipse(pb, line[line.Count - 1].X - s.MarkerSize / 2f, line[line.Count - 1].Y - s.MarkerSize / 2f, s.MarkerSize, s.MarkerSize);
                                 break;
                         }
