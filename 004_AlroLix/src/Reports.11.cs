@@ -1,5 +1,5 @@
 /*
- * Members of the reports screen that its files call and no file held: InitializeComponent for the
+ * The reports screen's layout, log writers and Generate Report: InitializeComponent for the
  * controls Reports.cs declares (side menu and chrome as the other screens), the two-meter read-out,
  * the writers of the daily, hourly and minute logs that btnDownload_Click starts on threads, the
  * Generate Report button (health report through SystemLinkReport's inspection report, calibration log
@@ -233,457 +233,1514 @@ namespace AlroLix
             return "{0,-14}{1,-14}{2,-15:0}{3,-0}{4,-" + NameWidth + "}{5,-" + NewWidth + "}{6,-" + OldWidth + "}";
         }
 
-        private static Label NewLabel(string name, string text, int x, int y)
-        {
-            Label label = new Label();
-            label.AutoSize = true;
-            label.Font = new Font("Calibri", 11F);
-            label.Location = new Point(x, y);
-            label.Name = name;
-            label.Text = text;
-            return label;
-        }
-
-        private static Button NewButton(string name, string text, int x, int y, int width)
-        {
-            Button button = new Button();
-            button.BackColor = Color.WhiteSmoke;
-            button.Location = new Point(x, y);
-            button.Name = name;
-            button.Size = new Size(width, 26);
-            button.Text = text;
-            button.UseVisualStyleBackColor = false;
-            return button;
-        }
-
-        private static Panel NewPanel(string name, int x, int y, int width, int height)
-        {
-            Panel panel = new Panel();
-            panel.Location = new Point(x, y);
-            panel.Name = name;
-            panel.Size = new Size(width, height);
-            return panel;
-        }
-
-        private static CheckBox NewCheckBox(string name, string text, int x, int y)
-        {
-            CheckBox checkBox = new CheckBox();
-            checkBox.AutoSize = true;
-            checkBox.Location = new Point(x, y);
-            checkBox.Name = name;
-            checkBox.Text = text;
-            return checkBox;
-        }
-
-        private static ComboBox NewComboBox(string name, int x, int y, int width)
-        {
-            ComboBox comboBox = new ComboBox();
-            comboBox.Location = new Point(x, y);
-            comboBox.Name = name;
-            comboBox.Size = new Size(width, 21);
-            return comboBox;
-        }
-
-        private static TextBox NewTextBox(string name, int x, int y, int width)
-        {
-            TextBox textBox = new TextBox();
-            textBox.Location = new Point(x, y);
-            textBox.Name = name;
-            textBox.Size = new Size(width, 20);
-            return textBox;
-        }
-
-        private static DomainUpDown NewDomainUpDown(string name, int x, int y, params string[] items)
-        {
-            DomainUpDown upDown = new DomainUpDown();
-            upDown.Items.AddRange(items);
-            upDown.Location = new Point(x, y);
-            upDown.Name = name;
-            upDown.Size = new Size(44, 20);
-            upDown.Visible = false;
-            return upDown;
-        }
-
-        private static PictureBox NewPictureBox(string name, int x, int y, Image image)
-        {
-            PictureBox pictureBox = new PictureBox();
-            pictureBox.BackColor = Color.Transparent;
-            pictureBox.Image = image;
-            pictureBox.Location = new Point(x, y);
-            pictureBox.Name = name;
-            pictureBox.Size = new Size(25, 25);
-            pictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
-            return pictureBox;
-        }
-
-        private Button NewMenuButton(string name, string text, int y, bool large, EventHandler click)
-        {
-            Button button = new Button();
-            button.BackColor = Color.Transparent;
-            button.BackgroundImage = Properties.Resources.UnselectedMainButton;
-            button.BackgroundImageLayout = ImageLayout.Stretch;
-            button.FlatAppearance.BorderSize = 0;
-            button.FlatStyle = FlatStyle.Flat;
-            button.Font = large ? new Font("Arial", 16F, FontStyle.Bold, GraphicsUnit.Pixel) : new Font("Arial", 14F, FontStyle.Regular, GraphicsUnit.Pixel);
-            button.Location = new Point(9, y);
-            button.Name = name;
-            button.Size = new Size(208, large ? 59 : 31);
-            button.Text = text;
-            button.UseVisualStyleBackColor = false;
-            button.Click += click;
-            button.MouseHover += new EventHandler(this.btnButtonsAndPanels_MouseHover);
-            button.MouseLeave += new EventHandler(this.btnButtonsAndPanels_MouseLeave);
-            this.buttonpanel.Controls.Add(button);
-            return button;
-        }
-
-        // One read-out box (flow, temperature, pressure, VOS): name, units and value labels.
-        private static Panel NewReadOut(string name, Label title, Label units, Label value, int x)
-        {
-            Panel panel = NewPanel(name, x, 94, 170, 32);
-            panel.BackColor = Color.FromArgb(55, 70, 120);
-            title.ForeColor = Color.White;
-            units.ForeColor = Color.White;
-            value.ForeColor = Color.White;
-            units.Font = new Font("Calibri", 8F);
-            value.Font = new Font("Calibri", 14F);
-            panel.Controls.Add(title);
-            panel.Controls.Add(units);
-            panel.Controls.Add(value);
-            return panel;
-        }
-
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea1 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
+            System.Windows.Forms.DataVisualization.Charting.Series series1 = new System.Windows.Forms.DataVisualization.Charting.Series();
+            this.pnlTitle = new System.Windows.Forms.Panel();
+            this.lblCBM = new System.Windows.Forms.Label();
+            this.lblTalvalor = new System.Windows.Forms.Label();
+            this.pnlMenu = new System.Windows.Forms.Panel();
+            this.HomeButton = new System.Windows.Forms.Button();
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.menu1ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.sERVICESToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.lANGUAGEToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.hELPToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnToggleMeter1 = new System.Windows.Forms.Button();
+            this.btnToggleMeter2 = new System.Windows.Forms.Button();
+            this.pnlCurrentMeter = new System.Windows.Forms.Panel();
+            this.lblCurrentMeter = new System.Windows.Forms.Label();
+            this.buttonpanel = new System.Windows.Forms.Panel();
+            this.btnHealthOverview = new System.Windows.Forms.Button();
+            this.btnChartsandGraphs = new System.Windows.Forms.Button();
+            this.btnEventsandDatabase = new System.Windows.Forms.Button();
+            this.btnReports = new System.Windows.Forms.Button();
+            this.btnTrending = new System.Windows.Forms.Button();
+            this.btnWaveform = new System.Windows.Forms.Button();
+            this.btnAGA10 = new System.Windows.Forms.Button();
+            this.btnDiagnostics2 = new System.Windows.Forms.Button();
+            this.btnConfigurationAudit = new System.Windows.Forms.Button();
+            this.btnDeviceUtilities = new System.Windows.Forms.Button();
+            this.btnConfigurationWizard = new System.Windows.Forms.Button();
+            this.btnReference = new System.Windows.Forms.Button();
+            this.btnVelocityProfile = new System.Windows.Forms.Button();
+            this.sliderpanel = new System.Windows.Forms.Panel();
+            this.sliderpaneltop = new System.Windows.Forms.Panel();
+            this.btnRightArrow = new System.Windows.Forms.Button();
+            this.btnLeftArrow = new System.Windows.Forms.Button();
+            this.lblFlow = new System.Windows.Forms.Label();
+            this.lblFlowUnits = new System.Windows.Forms.Label();
+            this.txtFlow = new System.Windows.Forms.Label();
+            this.pnlFlow = new System.Windows.Forms.Panel();
+            this.lblTemperature = new System.Windows.Forms.Label();
+            this.lblTemperatureUnits = new System.Windows.Forms.Label();
+            this.txtTemperature = new System.Windows.Forms.Label();
+            this.pnlTemperature = new System.Windows.Forms.Panel();
+            this.lblPressure = new System.Windows.Forms.Label();
+            this.lblPressureUnits = new System.Windows.Forms.Label();
+            this.txtPressure = new System.Windows.Forms.Label();
+            this.pnlPressure = new System.Windows.Forms.Panel();
+            this.lblVOS = new System.Windows.Forms.Label();
+            this.lblVOSUnits = new System.Windows.Forms.Label();
+            this.txtVOS = new System.Windows.Forms.Label();
+            this.pnlVOS = new System.Windows.Forms.Panel();
+            this.pnlVOSLabel = new System.Windows.Forms.Panel();
+            this.panel34 = new System.Windows.Forms.Panel();
+            this.lblMeterStatus = new System.Windows.Forms.Label();
+            this.pbNormal = new System.Windows.Forms.PictureBox();
+            this.pbMaintenance = new System.Windows.Forms.PictureBox();
+            this.pbFail = new System.Windows.Forms.PictureBox();
+            this.StatusLabel = new System.Windows.Forms.Label();
+            this.MeterName = new System.Windows.Forms.Label();
+            this.lblSN = new System.Windows.Forms.Label();
+            this.lblSystemLinkTests = new System.Windows.Forms.Label();
+            this.pbLinkNormal = new System.Windows.Forms.PictureBox();
+            this.pbLinkMaintenance = new System.Windows.Forms.PictureBox();
+            this.pbLinkFail = new System.Windows.Forms.PictureBox();
+            this.SystemLinkStatusLabel = new System.Windows.Forms.Label();
+            this.pnlCMBReportOuter = new System.Windows.Forms.Panel();
+            this.lblCBMReport = new System.Windows.Forms.Label();
+            this.pnlHealthReport = new System.Windows.Forms.Panel();
+            this.chkHealthReport = new System.Windows.Forms.CheckBox();
+            this.btnHealthReport = new System.Windows.Forms.Button();
+            this.comboBoxHealthReportSamples = new System.Windows.Forms.ComboBox();
+            this.pnlTrendAnalysis = new System.Windows.Forms.Panel();
+            this.chkTrendAnalysis = new System.Windows.Forms.CheckBox();
+            this.btnTrendAnalysis = new System.Windows.Forms.Button();
+            this.pnlEventLog = new System.Windows.Forms.Panel();
+            this.chkEventLog = new System.Windows.Forms.CheckBox();
+            this.btnEventLog = new System.Windows.Forms.Button();
+            this.pnlCalibrationComparison = new System.Windows.Forms.Panel();
+            this.chkCalibrationComparison = new System.Windows.Forms.CheckBox();
+            this.btnCalibrationComparison = new System.Windows.Forms.Button();
+            this.comboBoxHistoricCalDate = new System.Windows.Forms.ComboBox();
+            this.comboBoxHistoricCalText = new System.Windows.Forms.ComboBox();
+            this.pnlConfigurationReport = new System.Windows.Forms.Panel();
+            this.chkConfigurationReport = new System.Windows.Forms.CheckBox();
+            this.btnConfigurationReport = new System.Windows.Forms.Button();
+            this.comboBoxHistoricConfigDate = new System.Windows.Forms.ComboBox();
+            this.comboBoxHistoricConfigText = new System.Windows.Forms.ComboBox();
+            this.chkConfigurationChangeSummary = new System.Windows.Forms.CheckBox();
+            this.btnConfigurationChangeSummary = new System.Windows.Forms.Button();
+            this.pnlStartStopTimes = new System.Windows.Forms.Panel();
+            this.lblStart = new System.Windows.Forms.Label();
+            this.txtStartDateBox = new System.Windows.Forms.TextBox();
+            this.btnStartCalendar = new System.Windows.Forms.Button();
+            this.lblStartTime = new System.Windows.Forms.TextBox();
+            this.lblEnd = new System.Windows.Forms.Label();
+            this.lblEndDateBox = new System.Windows.Forms.TextBox();
+            this.lblEndCalendar = new System.Windows.Forms.Button();
+            this.lblEndTime = new System.Windows.Forms.TextBox();
+            this.btnGenerateReport = new System.Windows.Forms.Button();
+            this.button4 = new System.Windows.Forms.Button();
+            this.pnlDataDownloadOuter = new System.Windows.Forms.Panel();
+            this.pnlDataDownload = new System.Windows.Forms.Panel();
+            this.lblDataDownload = new System.Windows.Forms.Label();
+            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.txtDataDownloadDate = new System.Windows.Forms.TextBox();
+            this.btnCalendar = new System.Windows.Forms.Button();
+            this.txtDataDownloadStopDate = new System.Windows.Forms.TextBox();
+            this.btnCalendar2 = new System.Windows.Forms.Button();
+            this.btnDownload = new System.Windows.Forms.Button();
+            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.checkBox2 = new System.Windows.Forms.CheckBox();
+            this.lblWarning = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.lblSelectDate = new System.Windows.Forms.Label();
+            this.monthCalendar1 = new System.Windows.Forms.MonthCalendar();
+            this.dateTimePicker1 = new System.Windows.Forms.DateTimePicker();
+            this.lblSelectStopDate = new System.Windows.Forms.Label();
+            this.monthCalendar2 = new System.Windows.Forms.MonthCalendar();
+            this.dateTimePicker2 = new System.Windows.Forms.DateTimePicker();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.domainUpDownHours = new System.Windows.Forms.DomainUpDown();
+            this.domainUpDownMinutes = new System.Windows.Forms.DomainUpDown();
+            this.domainUpDownAMPM = new System.Windows.Forms.DomainUpDown();
+            this.domainUpDownHours2 = new System.Windows.Forms.DomainUpDown();
+            this.domainUpDownMinutes2 = new System.Windows.Forms.DomainUpDown();
+            this.domainUpDownAMPM2 = new System.Windows.Forms.DomainUpDown();
+            this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+            this.saveFileDialog2 = new System.Windows.Forms.SaveFileDialog();
+            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
+            this.folderBrowserDialog2 = new System.Windows.Forms.FolderBrowserDialog();
+            this.chart1 = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            this.button1 = new System.Windows.Forms.Button();
+            this.button2 = new System.Windows.Forms.Button();
+            this.panel7 = new System.Windows.Forms.Panel();
+            this.lblNoConnection = new System.Windows.Forms.Label();
+            this.lblDate = new System.Windows.Forms.Label();
+            this.CollapseTimer = new System.Windows.Forms.Timer(this.components);
+            this.ExpandTimer = new System.Windows.Forms.Timer(this.components);
+            this.CollapseDelayTimer = new System.Windows.Forms.Timer(this.components);
+            this.OtherDisplaysWaitTimer = new System.Windows.Forms.Timer(this.components);
+            this.ClockTimer = new System.Windows.Forms.Timer(this.components);
             this.SuspendLayout();
             // 
-            // pnlTitle, pnlMenu (menu strip, home, meter toggles), pnlCurrentMeter
+            // pnlTitle
             // 
-            this.pnlTitle = NewPanel("pnlTitle", 0, 0, 1280, 44);
-            this.pnlTitle.BackColor = Color.FromArgb(55, 70, 120);
-            this.lblCBM = NewLabel("lblCBM", "REPORTS", 28, 8);
-            this.lblCBM.Font = new Font("Calibri", 18F);
-            this.lblCBM.ForeColor = Color.White;
-            this.lblTalvalor = NewLabel("lblTalvalor", "", 300, 12);
-            this.lblTalvalor.ForeColor = Color.White;
+            this.pnlTitle.BackColor = System.Drawing.Color.FromArgb(55, 70, 120);
             this.pnlTitle.Controls.Add(this.lblCBM);
             this.pnlTitle.Controls.Add(this.lblTalvalor);
-            this.pnlMenu = NewPanel("pnlMenu", 0, 44, 1280, 44);
-            this.pnlMenu.BackColor = Color.Transparent;
-            this.pnlMenu.BackgroundImage = Properties.Resources.MenuBarBackground;
-            this.HomeButton = new Button();
-            this.HomeButton.BackgroundImage = Properties.Resources.HomeButton;
-            this.HomeButton.FlatAppearance.BorderSize = 0;
-            this.HomeButton.FlatStyle = FlatStyle.Flat;
-            this.HomeButton.Location = new Point(28, 9);
-            this.HomeButton.Name = "HomeButton";
-            this.HomeButton.Size = new Size(27, 25);
-            this.HomeButton.Click += new EventHandler(this.HomeButton_Click);
-            this.menuStrip1 = new MenuStrip();
-            this.menu1ToolStripMenuItem1 = new ToolStripMenuItem("MENU");
-            this.sERVICESToolStripMenuItem = new ToolStripMenuItem("SERVICES");
-            this.lANGUAGEToolStripMenuItem = new ToolStripMenuItem("LANGUAGE");
-            this.hELPToolStripMenuItem = new ToolStripMenuItem("HELP");
-            this.menuStrip1.BackColor = Color.Transparent;
-            this.menuStrip1.Dock = DockStyle.None;
-            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.menu1ToolStripMenuItem1, this.sERVICESToolStripMenuItem, this.lANGUAGEToolStripMenuItem, this.hELPToolStripMenuItem });
-            this.menuStrip1.Location = new Point(70, 10);
-            this.menuStrip1.Name = "menuStrip1";
-            this.btnToggleMeter1 = NewButton("btnToggleMeter1", "Go To Meter 1", 714, 5, 97);
-            this.btnToggleMeter1.Height = 33;
-            this.btnToggleMeter1.Visible = false;
-            this.btnToggleMeter2 = NewButton("btnToggleMeter2", "Go To Meter 2", 813, 5, 97);
-            this.btnToggleMeter2.Height = 33;
-            this.btnToggleMeter2.Visible = false;
+            this.pnlTitle.Location = new System.Drawing.Point(0, 0);
+            this.pnlTitle.Name = "pnlTitle";
+            this.pnlTitle.Size = new System.Drawing.Size(1280, 44);
+            // 
+            // lblCBM
+            // 
+            this.lblCBM.AutoSize = true;
+            this.lblCBM.Font = new System.Drawing.Font("Calibri", 18F);
+            this.lblCBM.ForeColor = System.Drawing.Color.White;
+            this.lblCBM.Location = new System.Drawing.Point(28, 8);
+            this.lblCBM.Name = "lblCBM";
+            this.lblCBM.Text = "REPORTS";
+            // 
+            // lblTalvalor
+            // 
+            this.lblTalvalor.AutoSize = true;
+            this.lblTalvalor.Font = new System.Drawing.Font("Calibri", 11F);
+            this.lblTalvalor.ForeColor = System.Drawing.Color.White;
+            this.lblTalvalor.Location = new System.Drawing.Point(300, 12);
+            this.lblTalvalor.Name = "lblTalvalor";
+            this.lblTalvalor.Text = "";
+            // 
+            // pnlMenu
+            // 
+            this.pnlMenu.BackColor = System.Drawing.Color.Transparent;
+            this.pnlMenu.BackgroundImage = global::AlroLix.Properties.Resources.MenuBarBackground;
             this.pnlMenu.Controls.Add(this.HomeButton);
             this.pnlMenu.Controls.Add(this.menuStrip1);
             this.pnlMenu.Controls.Add(this.btnToggleMeter1);
             this.pnlMenu.Controls.Add(this.btnToggleMeter2);
-            this.pnlCurrentMeter = NewPanel("pnlCurrentMeter", 916, 88, 97, 33);
-            this.pnlCurrentMeter.BackColor = Color.Transparent;
-            this.pnlCurrentMeter.Visible = false;
-            this.lblCurrentMeter = NewLabel("lblCurrentMeter", "Meter 1 Shown", 3, 8);
-            this.lblCurrentMeter.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold);
+            this.pnlMenu.Location = new System.Drawing.Point(0, 44);
+            this.pnlMenu.Name = "pnlMenu";
+            this.pnlMenu.Size = new System.Drawing.Size(1280, 44);
+            // 
+            // HomeButton
+            // 
+            this.HomeButton.BackgroundImage = global::AlroLix.Properties.Resources.HomeButton;
+            this.HomeButton.FlatAppearance.BorderSize = 0;
+            this.HomeButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.HomeButton.Location = new System.Drawing.Point(28, 9);
+            this.HomeButton.Name = "HomeButton";
+            this.HomeButton.Size = new System.Drawing.Size(27, 25);
+            this.HomeButton.Click += new System.EventHandler(this.HomeButton_Click);
+            // 
+            // menuStrip1
+            // 
+            this.menuStrip1.BackColor = System.Drawing.Color.Transparent;
+            this.menuStrip1.Dock = System.Windows.Forms.DockStyle.None;
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.menu1ToolStripMenuItem1, this.sERVICESToolStripMenuItem, this.lANGUAGEToolStripMenuItem, this.hELPToolStripMenuItem });
+            this.menuStrip1.Location = new System.Drawing.Point(70, 10);
+            this.menuStrip1.Name = "menuStrip1";
+            // 
+            // menu1ToolStripMenuItem1
+            // 
+            this.menu1ToolStripMenuItem1.Text = "MENU";
+            // 
+            // sERVICESToolStripMenuItem
+            // 
+            this.sERVICESToolStripMenuItem.Text = "SERVICES";
+            // 
+            // lANGUAGEToolStripMenuItem
+            // 
+            this.lANGUAGEToolStripMenuItem.Text = "LANGUAGE";
+            // 
+            // hELPToolStripMenuItem
+            // 
+            this.hELPToolStripMenuItem.Text = "HELP";
+            // 
+            // btnToggleMeter1
+            // 
+            this.btnToggleMeter1.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnToggleMeter1.Location = new System.Drawing.Point(714, 5);
+            this.btnToggleMeter1.Name = "btnToggleMeter1";
+            this.btnToggleMeter1.Size = new System.Drawing.Size(97, 33);
+            this.btnToggleMeter1.Text = "Go To Meter 1";
+            this.btnToggleMeter1.UseVisualStyleBackColor = false;
+            this.btnToggleMeter1.Visible = false;
+            // 
+            // btnToggleMeter2
+            // 
+            this.btnToggleMeter2.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnToggleMeter2.Location = new System.Drawing.Point(813, 5);
+            this.btnToggleMeter2.Name = "btnToggleMeter2";
+            this.btnToggleMeter2.Size = new System.Drawing.Size(97, 33);
+            this.btnToggleMeter2.Text = "Go To Meter 2";
+            this.btnToggleMeter2.UseVisualStyleBackColor = false;
+            this.btnToggleMeter2.Visible = false;
+            // 
+            // pnlCurrentMeter
+            // 
+            this.pnlCurrentMeter.BackColor = System.Drawing.Color.Transparent;
             this.pnlCurrentMeter.Controls.Add(this.lblCurrentMeter);
+            this.pnlCurrentMeter.Location = new System.Drawing.Point(916, 88);
+            this.pnlCurrentMeter.Name = "pnlCurrentMeter";
+            this.pnlCurrentMeter.Size = new System.Drawing.Size(97, 33);
+            this.pnlCurrentMeter.Visible = false;
+            // 
+            // lblCurrentMeter
+            // 
+            this.lblCurrentMeter.AutoSize = true;
+            this.lblCurrentMeter.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
+            this.lblCurrentMeter.Location = new System.Drawing.Point(3, 8);
+            this.lblCurrentMeter.Name = "lblCurrentMeter";
+            this.lblCurrentMeter.Text = "Meter 1 Shown";
             // 
             // buttonpanel: the side menu
             // 
-            this.buttonpanel = NewPanel("buttonpanel", 0, 88, 226, 624);
-            this.buttonpanel.BackColor = Color.Transparent;
-            this.buttonpanel.BackgroundImage = Properties.Resources.Slider_bar1;
-            this.buttonpanel.MouseHover += new EventHandler(this.btnButtonsAndPanels_MouseHover);
-            this.buttonpanel.MouseLeave += new EventHandler(this.btnButtonsAndPanels_MouseLeave);
-            this.btnHealthOverview = NewMenuButton("btnHealthOverview", "Health Overview", 15, true, new EventHandler(this.btnHealthOverview_Click));
-            this.btnChartsandGraphs = NewMenuButton("btnChartsandGraphs", "Charts and Graphs", 74, true, new EventHandler(this.btnChartsandGraphs_Click));
-            this.btnEventsandDatabase = NewMenuButton("btnEventsandDatabase", "Events and Database", 133, true, new EventHandler(this.btnEventsandDatabase_Click));
-            this.btnReports = NewMenuButton("btnReports", "Reports", 192, true, new EventHandler(this.btnReports_Click));
-            this.btnTrending = NewMenuButton("btnTrending", "TRENDING", 293, false, new EventHandler(this.btnTrending_Click));
-            this.btnWaveform = NewMenuButton("btnWaveform", "WAVEFORM", 324, false, new EventHandler(this.btnWaveform_Click));
-            this.btnAGA10 = NewMenuButton("btnAGA10", "AGA 10", 355, false, new EventHandler(this.btnAGA10_Click));
-            this.btnDiagnostics2 = NewMenuButton("btnDiagnostics2", "DIAGNOSTICS", 386, false, new EventHandler(this.btnDiagnostics2_Click));
-            this.btnConfigurationAudit = NewMenuButton("btnConfigurationAudit", "HEALTH AUDIT", 417, false, new EventHandler(this.btnConfigurationAudit_Click));
-            this.btnDeviceUtilities = NewMenuButton("btnDeviceUtilities", "DEVICE UTILITIES", 448, false, new EventHandler(this.btnDeviceUtilities_Click));
-            this.btnConfigurationWizard = NewMenuButton("btnConfigurationWizard", "CONFIGURATION WIZARD", 479, false, new EventHandler(this.btnConfigurationWizard_Click));
-            this.btnReference = NewMenuButton("btnReference", "REFERENCE", 510, false, new EventHandler(this.btnReference_Click));
-            this.btnVelocityProfile = NewMenuButton("btnVelocityProfile", "VELOCITY PROFILE", 541, false, new EventHandler(this.btnVelocityProfile_Click));
-            this.btnReports.BackgroundImage = Properties.Resources.SelectedMainButton;
+            this.buttonpanel.BackColor = System.Drawing.Color.Transparent;
+            this.buttonpanel.BackgroundImage = global::AlroLix.Properties.Resources.Slider_bar1;
+            this.buttonpanel.Controls.Add(this.btnHealthOverview);
+            this.buttonpanel.Controls.Add(this.btnChartsandGraphs);
+            this.buttonpanel.Controls.Add(this.btnEventsandDatabase);
+            this.buttonpanel.Controls.Add(this.btnReports);
+            this.buttonpanel.Controls.Add(this.btnTrending);
+            this.buttonpanel.Controls.Add(this.btnWaveform);
+            this.buttonpanel.Controls.Add(this.btnAGA10);
+            this.buttonpanel.Controls.Add(this.btnDiagnostics2);
+            this.buttonpanel.Controls.Add(this.btnConfigurationAudit);
+            this.buttonpanel.Controls.Add(this.btnDeviceUtilities);
+            this.buttonpanel.Controls.Add(this.btnConfigurationWizard);
+            this.buttonpanel.Controls.Add(this.btnReference);
+            this.buttonpanel.Controls.Add(this.btnVelocityProfile);
+            this.buttonpanel.Location = new System.Drawing.Point(0, 88);
+            this.buttonpanel.Name = "buttonpanel";
+            this.buttonpanel.Size = new System.Drawing.Size(226, 624);
+            this.buttonpanel.MouseHover += new System.EventHandler(this.btnButtonsAndPanels_MouseHover);
+            this.buttonpanel.MouseLeave += new System.EventHandler(this.btnButtonsAndPanels_MouseLeave);
             // 
-            // sliderpanel with the arrows
+            // btnHealthOverview
             // 
-            this.sliderpanel = NewPanel("sliderpanel", 226, 88, 36, 624);
-            this.sliderpanel.BackColor = Color.GhostWhite;
-            this.sliderpanel.MouseHover += new EventHandler(this.CollapseButtons_MouseHover);
-            this.sliderpaneltop = NewPanel("sliderpaneltop", 1, 0, 33, 624);
-            this.sliderpaneltop.BackColor = Color.DarkBlue;
-            this.sliderpaneltop.BackgroundImage = Properties.Resources.Slider_bar;
-            this.sliderpaneltop.MouseHover += new EventHandler(this.btnButtonsAndPanels_MouseHover);
-            this.sliderpaneltop.MouseLeave += new EventHandler(this.btnButtonsAndPanels_MouseLeave);
-            this.btnRightArrow = new Button();
-            this.btnRightArrow.BackColor = Color.Transparent;
-            this.btnRightArrow.FlatAppearance.BorderSize = 0;
-            this.btnRightArrow.FlatStyle = FlatStyle.Flat;
-            this.btnRightArrow.Image = Properties.Resources.Bally_Right_Arrows;
-            this.btnRightArrow.Location = new Point(-5, 192);
-            this.btnRightArrow.Name = "btnRightArrow";
-            this.btnRightArrow.Size = new Size(33, 35);
-            this.btnRightArrow.Visible = false;
-            this.btnRightArrow.MouseHover += new EventHandler(this.btnRightArrow_MouseHover);
-            this.btnLeftArrow = new Button();
-            this.btnLeftArrow.BackColor = Color.Transparent;
-            this.btnLeftArrow.FlatAppearance.BorderSize = 0;
-            this.btnLeftArrow.FlatStyle = FlatStyle.Flat;
-            this.btnLeftArrow.Image = Properties.Resources.Bally_Left_Arrows;
-            this.btnLeftArrow.Location = new Point(-1, 192);
-            this.btnLeftArrow.Name = "btnLeftArrow";
-            this.btnLeftArrow.Size = new Size(33, 35);
+            this.btnHealthOverview.BackColor = System.Drawing.Color.Transparent;
+            this.btnHealthOverview.BackgroundImage = global::AlroLix.Properties.Resources.UnselectedMainButton;
+            this.btnHealthOverview.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnHealthOverview.FlatAppearance.BorderSize = 0;
+            this.btnHealthOverview.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnHealthOverview.Font = new System.Drawing.Font("Arial", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.btnHealthOverview.Location = new System.Drawing.Point(9, 15);
+            this.btnHealthOverview.Name = "btnHealthOverview";
+            this.btnHealthOverview.Size = new System.Drawing.Size(208, 59);
+            this.btnHealthOverview.Text = "Health Overview";
+            this.btnHealthOverview.UseVisualStyleBackColor = false;
+            this.btnHealthOverview.Click += new System.EventHandler(this.btnHealthOverview_Click);
+            this.btnHealthOverview.MouseHover += new System.EventHandler(this.btnButtonsAndPanels_MouseHover);
+            this.btnHealthOverview.MouseLeave += new System.EventHandler(this.btnButtonsAndPanels_MouseLeave);
+            // 
+            // btnChartsandGraphs
+            // 
+            this.btnChartsandGraphs.BackColor = System.Drawing.Color.Transparent;
+            this.btnChartsandGraphs.BackgroundImage = global::AlroLix.Properties.Resources.UnselectedMainButton;
+            this.btnChartsandGraphs.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnChartsandGraphs.FlatAppearance.BorderSize = 0;
+            this.btnChartsandGraphs.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnChartsandGraphs.Font = new System.Drawing.Font("Arial", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.btnChartsandGraphs.Location = new System.Drawing.Point(9, 74);
+            this.btnChartsandGraphs.Name = "btnChartsandGraphs";
+            this.btnChartsandGraphs.Size = new System.Drawing.Size(208, 59);
+            this.btnChartsandGraphs.Text = "Charts and Graphs";
+            this.btnChartsandGraphs.UseVisualStyleBackColor = false;
+            this.btnChartsandGraphs.Click += new System.EventHandler(this.btnChartsandGraphs_Click);
+            this.btnChartsandGraphs.MouseHover += new System.EventHandler(this.btnButtonsAndPanels_MouseHover);
+            this.btnChartsandGraphs.MouseLeave += new System.EventHandler(this.btnButtonsAndPanels_MouseLeave);
+            // 
+            // btnEventsandDatabase
+            // 
+            this.btnEventsandDatabase.BackColor = System.Drawing.Color.Transparent;
+            this.btnEventsandDatabase.BackgroundImage = global::AlroLix.Properties.Resources.UnselectedMainButton;
+            this.btnEventsandDatabase.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnEventsandDatabase.FlatAppearance.BorderSize = 0;
+            this.btnEventsandDatabase.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnEventsandDatabase.Font = new System.Drawing.Font("Arial", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.btnEventsandDatabase.Location = new System.Drawing.Point(9, 133);
+            this.btnEventsandDatabase.Name = "btnEventsandDatabase";
+            this.btnEventsandDatabase.Size = new System.Drawing.Size(208, 59);
+            this.btnEventsandDatabase.Text = "Events and Database";
+            this.btnEventsandDatabase.UseVisualStyleBackColor = false;
+            this.btnEventsandDatabase.Click += new System.EventHandler(this.btnEventsandDatabase_Click);
+            this.btnEventsandDatabase.MouseHover += new System.EventHandler(this.btnButtonsAndPanels_MouseHover);
+            this.btnEventsandDatabase.MouseLeave += new System.EventHandler(this.btnButtonsAndPanels_MouseLeave);
+            // 
+            // btnReports
+            // 
+            this.btnReports.BackColor = System.Drawing.Color.Transparent;
+            this.btnReports.BackgroundImage = global::AlroLix.Properties.Resources.SelectedMainButton;
+            this.btnReports.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnReports.FlatAppearance.BorderSize = 0;
+            this.btnReports.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnReports.Font = new System.Drawing.Font("Arial", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.btnReports.Location = new System.Drawing.Point(9, 192);
+            this.btnReports.Name = "btnReports";
+            this.btnReports.Size = new System.Drawing.Size(208, 59);
+            this.btnReports.Text = "Reports";
+            this.btnReports.UseVisualStyleBackColor = false;
+            this.btnReports.Click += new System.EventHandler(this.btnReports_Click);
+            this.btnReports.MouseHover += new System.EventHandler(this.btnButtonsAndPanels_MouseHover);
+            this.btnReports.MouseLeave += new System.EventHandler(this.btnButtonsAndPanels_MouseLeave);
+            // 
+            // btnTrending
+            // 
+            this.btnTrending.BackColor = System.Drawing.Color.Transparent;
+            this.btnTrending.BackgroundImage = global::AlroLix.Properties.Resources.UnselectedMainButton;
+            this.btnTrending.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnTrending.FlatAppearance.BorderSize = 0;
+            this.btnTrending.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnTrending.Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.btnTrending.Location = new System.Drawing.Point(9, 293);
+            this.btnTrending.Name = "btnTrending";
+            this.btnTrending.Size = new System.Drawing.Size(208, 31);
+            this.btnTrending.Text = "TRENDING";
+            this.btnTrending.UseVisualStyleBackColor = false;
+            this.btnTrending.Click += new System.EventHandler(this.btnTrending_Click);
+            this.btnTrending.MouseHover += new System.EventHandler(this.btnButtonsAndPanels_MouseHover);
+            this.btnTrending.MouseLeave += new System.EventHandler(this.btnButtonsAndPanels_MouseLeave);
+            // 
+            // btnWaveform
+            // 
+            this.btnWaveform.BackColor = System.Drawing.Color.Transparent;
+            this.btnWaveform.BackgroundImage = global::AlroLix.Properties.Resources.UnselectedMainButton;
+            this.btnWaveform.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnWaveform.FlatAppearance.BorderSize = 0;
+            this.btnWaveform.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnWaveform.Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.btnWaveform.Location = new System.Drawing.Point(9, 324);
+            this.btnWaveform.Name = "btnWaveform";
+            this.btnWaveform.Size = new System.Drawing.Size(208, 31);
+            this.btnWaveform.Text = "WAVEFORM";
+            this.btnWaveform.UseVisualStyleBackColor = false;
+            this.btnWaveform.Click += new System.EventHandler(this.btnWaveform_Click);
+            this.btnWaveform.MouseHover += new System.EventHandler(this.btnButtonsAndPanels_MouseHover);
+            this.btnWaveform.MouseLeave += new System.EventHandler(this.btnButtonsAndPanels_MouseLeave);
+            // 
+            // btnAGA10
+            // 
+            this.btnAGA10.BackColor = System.Drawing.Color.Transparent;
+            this.btnAGA10.BackgroundImage = global::AlroLix.Properties.Resources.UnselectedMainButton;
+            this.btnAGA10.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnAGA10.FlatAppearance.BorderSize = 0;
+            this.btnAGA10.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnAGA10.Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.btnAGA10.Location = new System.Drawing.Point(9, 355);
+            this.btnAGA10.Name = "btnAGA10";
+            this.btnAGA10.Size = new System.Drawing.Size(208, 31);
+            this.btnAGA10.Text = "AGA 10";
+            this.btnAGA10.UseVisualStyleBackColor = false;
+            this.btnAGA10.Click += new System.EventHandler(this.btnAGA10_Click);
+            this.btnAGA10.MouseHover += new System.EventHandler(this.btnButtonsAndPanels_MouseHover);
+            this.btnAGA10.MouseLeave += new System.EventHandler(this.btnButtonsAndPanels_MouseLeave);
+            // 
+            // btnDiagnostics2
+            // 
+            this.btnDiagnostics2.BackColor = System.Drawing.Color.Transparent;
+            this.btnDiagnostics2.BackgroundImage = global::AlroLix.Properties.Resources.UnselectedMainButton;
+            this.btnDiagnostics2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnDiagnostics2.FlatAppearance.BorderSize = 0;
+            this.btnDiagnostics2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnDiagnostics2.Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.btnDiagnostics2.Location = new System.Drawing.Point(9, 386);
+            this.btnDiagnostics2.Name = "btnDiagnostics2";
+            this.btnDiagnostics2.Size = new System.Drawing.Size(208, 31);
+            this.btnDiagnostics2.Text = "DIAGNOSTICS";
+            this.btnDiagnostics2.UseVisualStyleBackColor = false;
+            this.btnDiagnostics2.Click += new System.EventHandler(this.btnDiagnostics2_Click);
+            this.btnDiagnostics2.MouseHover += new System.EventHandler(this.btnButtonsAndPanels_MouseHover);
+            this.btnDiagnostics2.MouseLeave += new System.EventHandler(this.btnButtonsAndPanels_MouseLeave);
+            // 
+            // btnConfigurationAudit
+            // 
+            this.btnConfigurationAudit.BackColor = System.Drawing.Color.Transparent;
+            this.btnConfigurationAudit.BackgroundImage = global::AlroLix.Properties.Resources.UnselectedMainButton;
+            this.btnConfigurationAudit.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnConfigurationAudit.FlatAppearance.BorderSize = 0;
+            this.btnConfigurationAudit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnConfigurationAudit.Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.btnConfigurationAudit.Location = new System.Drawing.Point(9, 417);
+            this.btnConfigurationAudit.Name = "btnConfigurationAudit";
+            this.btnConfigurationAudit.Size = new System.Drawing.Size(208, 31);
+            this.btnConfigurationAudit.Text = "HEALTH AUDIT";
+            this.btnConfigurationAudit.UseVisualStyleBackColor = false;
+            this.btnConfigurationAudit.Click += new System.EventHandler(this.btnConfigurationAudit_Click);
+            this.btnConfigurationAudit.MouseHover += new System.EventHandler(this.btnButtonsAndPanels_MouseHover);
+            this.btnConfigurationAudit.MouseLeave += new System.EventHandler(this.btnButtonsAndPanels_MouseLeave);
+            // 
+            // btnDeviceUtilities
+            // 
+            this.btnDeviceUtilities.BackColor = System.Drawing.Color.Transparent;
+            this.btnDeviceUtilities.BackgroundImage = global::AlroLix.Properties.Resources.UnselectedMainButton;
+            this.btnDeviceUtilities.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnDeviceUtilities.FlatAppearance.BorderSize = 0;
+            this.btnDeviceUtilities.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnDeviceUtilities.Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.btnDeviceUtilities.Location = new System.Drawing.Point(9, 448);
+            this.btnDeviceUtilities.Name = "btnDeviceUtilities";
+            this.btnDeviceUtilities.Size = new System.Drawing.Size(208, 31);
+            this.btnDeviceUtilities.Text = "DEVICE UTILITIES";
+            this.btnDeviceUtilities.UseVisualStyleBackColor = false;
+            this.btnDeviceUtilities.Click += new System.EventHandler(this.btnDeviceUtilities_Click);
+            this.btnDeviceUtilities.MouseHover += new System.EventHandler(this.btnButtonsAndPanels_MouseHover);
+            this.btnDeviceUtilities.MouseLeave += new System.EventHandler(this.btnButtonsAndPanels_MouseLeave);
+            // 
+            // btnConfigurationWizard
+            // 
+            this.btnConfigurationWizard.BackColor = System.Drawing.Color.Transparent;
+            this.btnConfigurationWizard.BackgroundImage = global::AlroLix.Properties.Resources.UnselectedMainButton;
+            this.btnConfigurationWizard.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnConfigurationWizard.FlatAppearance.BorderSize = 0;
+            this.btnConfigurationWizard.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnConfigurationWizard.Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.btnConfigurationWizard.Location = new System.Drawing.Point(9, 479);
+            this.btnConfigurationWizard.Name = "btnConfigurationWizard";
+            this.btnConfigurationWizard.Size = new System.Drawing.Size(208, 31);
+            this.btnConfigurationWizard.Text = "CONFIGURATION WIZARD";
+            this.btnConfigurationWizard.UseVisualStyleBackColor = false;
+            this.btnConfigurationWizard.Click += new System.EventHandler(this.btnConfigurationWizard_Click);
+            this.btnConfigurationWizard.MouseHover += new System.EventHandler(this.btnButtonsAndPanels_MouseHover);
+            this.btnConfigurationWizard.MouseLeave += new System.EventHandler(this.btnButtonsAndPanels_MouseLeave);
+            // 
+            // btnReference
+            // 
+            this.btnReference.BackColor = System.Drawing.Color.Transparent;
+            this.btnReference.BackgroundImage = global::AlroLix.Properties.Resources.UnselectedMainButton;
+            this.btnReference.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnReference.FlatAppearance.BorderSize = 0;
+            this.btnReference.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnReference.Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.btnReference.Location = new System.Drawing.Point(9, 510);
+            this.btnReference.Name = "btnReference";
+            this.btnReference.Size = new System.Drawing.Size(208, 31);
+            this.btnReference.Text = "REFERENCE";
+            this.btnReference.UseVisualStyleBackColor = false;
+            this.btnReference.Click += new System.EventHandler(this.btnReference_Click);
+            this.btnReference.MouseHover += new System.EventHandler(this.btnButtonsAndPanels_MouseHover);
+            this.btnReference.MouseLeave += new System.EventHandler(this.btnButtonsAndPanels_MouseLeave);
+            // 
+            // btnVelocityProfile
+            // 
+            this.btnVelocityProfile.BackColor = System.Drawing.Color.Transparent;
+            this.btnVelocityProfile.BackgroundImage = global::AlroLix.Properties.Resources.UnselectedMainButton;
+            this.btnVelocityProfile.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnVelocityProfile.FlatAppearance.BorderSize = 0;
+            this.btnVelocityProfile.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnVelocityProfile.Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.btnVelocityProfile.Location = new System.Drawing.Point(9, 541);
+            this.btnVelocityProfile.Name = "btnVelocityProfile";
+            this.btnVelocityProfile.Size = new System.Drawing.Size(208, 31);
+            this.btnVelocityProfile.Text = "VELOCITY PROFILE";
+            this.btnVelocityProfile.UseVisualStyleBackColor = false;
+            this.btnVelocityProfile.Click += new System.EventHandler(this.btnVelocityProfile_Click);
+            this.btnVelocityProfile.MouseHover += new System.EventHandler(this.btnButtonsAndPanels_MouseHover);
+            this.btnVelocityProfile.MouseLeave += new System.EventHandler(this.btnButtonsAndPanels_MouseLeave);
+            // 
+            // sliderpanel: the slider with the arrows
+            // 
+            this.sliderpanel.BackColor = System.Drawing.Color.GhostWhite;
+            this.sliderpanel.Controls.Add(this.sliderpaneltop);
+            this.sliderpanel.Location = new System.Drawing.Point(226, 88);
+            this.sliderpanel.Name = "sliderpanel";
+            this.sliderpanel.Size = new System.Drawing.Size(36, 624);
+            this.sliderpanel.MouseHover += new System.EventHandler(this.CollapseButtons_MouseHover);
+            // 
+            // sliderpaneltop
+            // 
+            this.sliderpaneltop.BackColor = System.Drawing.Color.DarkBlue;
+            this.sliderpaneltop.BackgroundImage = global::AlroLix.Properties.Resources.Slider_bar;
             this.sliderpaneltop.Controls.Add(this.btnRightArrow);
             this.sliderpaneltop.Controls.Add(this.btnLeftArrow);
-            this.sliderpanel.Controls.Add(this.sliderpaneltop);
+            this.sliderpaneltop.Location = new System.Drawing.Point(1, 0);
+            this.sliderpaneltop.Name = "sliderpaneltop";
+            this.sliderpaneltop.Size = new System.Drawing.Size(33, 624);
+            this.sliderpaneltop.MouseHover += new System.EventHandler(this.btnButtonsAndPanels_MouseHover);
+            this.sliderpaneltop.MouseLeave += new System.EventHandler(this.btnButtonsAndPanels_MouseLeave);
             // 
-            // Read-outs and meter status
+            // btnRightArrow
             // 
-            this.lblFlow = NewLabel("lblFlow", "FLOW", 3, 1);
-            this.lblFlowUnits = NewLabel("lblFlowUnits", "", 3, 17);
-            this.txtFlow = NewLabel("txtFlow", "", 70, 4);
-            this.pnlFlow = NewReadOut("pnlFlow", this.lblFlow, this.lblFlowUnits, this.txtFlow, 270);
-            this.lblTemperature = NewLabel("lblTemperature", "TEMP", 3, 1);
-            this.lblTemperatureUnits = NewLabel("lblTemperatureUnits", "", 3, 17);
-            this.txtTemperature = NewLabel("txtTemperature", "", 70, 4);
-            this.pnlTemperature = NewReadOut("pnlTemperature", this.lblTemperature, this.lblTemperatureUnits, this.txtTemperature, 445);
-            this.lblPressure = NewLabel("lblPressure", "PRESS", 3, 1);
-            this.lblPressureUnits = NewLabel("lblPressureUnits", "", 3, 17);
-            this.txtPressure = NewLabel("txtPressure", "", 70, 4);
-            this.pnlPressure = NewReadOut("pnlPressure", this.lblPressure, this.lblPressureUnits, this.txtPressure, 620);
-            this.lblVOS = NewLabel("lblVOS", "VOS", 3, 1);
-            this.lblVOSUnits = NewLabel("lblVOSUnits", "", 3, 17);
-            this.txtVOS = NewLabel("txtVOS", "", 70, 4);
-            this.pnlVOS = NewReadOut("pnlVOS", this.lblVOS, this.lblVOSUnits, this.txtVOS, 795);
-            this.pnlVOSLabel = NewPanel("pnlVOSLabel", 0, 0, 0, 0);
+            this.btnRightArrow.BackColor = System.Drawing.Color.Transparent;
+            this.btnRightArrow.FlatAppearance.BorderSize = 0;
+            this.btnRightArrow.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnRightArrow.Image = global::AlroLix.Properties.Resources.Bally_Right_Arrows;
+            this.btnRightArrow.Location = new System.Drawing.Point(-5, 192);
+            this.btnRightArrow.Name = "btnRightArrow";
+            this.btnRightArrow.Size = new System.Drawing.Size(33, 35);
+            this.btnRightArrow.Visible = false;
+            this.btnRightArrow.MouseHover += new System.EventHandler(this.btnRightArrow_MouseHover);
+            // 
+            // btnLeftArrow
+            // 
+            this.btnLeftArrow.BackColor = System.Drawing.Color.Transparent;
+            this.btnLeftArrow.FlatAppearance.BorderSize = 0;
+            this.btnLeftArrow.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnLeftArrow.Image = global::AlroLix.Properties.Resources.Bally_Left_Arrows;
+            this.btnLeftArrow.Location = new System.Drawing.Point(-1, 192);
+            this.btnLeftArrow.Name = "btnLeftArrow";
+            this.btnLeftArrow.Size = new System.Drawing.Size(33, 35);
+            // 
+            // lblFlow
+            // 
+            this.lblFlow.AutoSize = true;
+            this.lblFlow.Font = new System.Drawing.Font("Calibri", 11F);
+            this.lblFlow.ForeColor = System.Drawing.Color.White;
+            this.lblFlow.Location = new System.Drawing.Point(3, 1);
+            this.lblFlow.Name = "lblFlow";
+            this.lblFlow.Text = "FLOW";
+            // 
+            // lblFlowUnits
+            // 
+            this.lblFlowUnits.AutoSize = true;
+            this.lblFlowUnits.Font = new System.Drawing.Font("Calibri", 8F);
+            this.lblFlowUnits.ForeColor = System.Drawing.Color.White;
+            this.lblFlowUnits.Location = new System.Drawing.Point(3, 17);
+            this.lblFlowUnits.Name = "lblFlowUnits";
+            this.lblFlowUnits.Text = "";
+            // 
+            // txtFlow
+            // 
+            this.txtFlow.AutoSize = true;
+            this.txtFlow.Font = new System.Drawing.Font("Calibri", 14F);
+            this.txtFlow.ForeColor = System.Drawing.Color.White;
+            this.txtFlow.Location = new System.Drawing.Point(70, 4);
+            this.txtFlow.Name = "txtFlow";
+            this.txtFlow.Text = "";
+            // 
+            // pnlFlow
+            // 
+            this.pnlFlow.BackColor = System.Drawing.Color.FromArgb(55, 70, 120);
+            this.pnlFlow.Controls.Add(this.lblFlow);
+            this.pnlFlow.Controls.Add(this.lblFlowUnits);
+            this.pnlFlow.Controls.Add(this.txtFlow);
+            this.pnlFlow.Location = new System.Drawing.Point(270, 94);
+            this.pnlFlow.Name = "pnlFlow";
+            this.pnlFlow.Size = new System.Drawing.Size(170, 32);
+            // 
+            // lblTemperature
+            // 
+            this.lblTemperature.AutoSize = true;
+            this.lblTemperature.Font = new System.Drawing.Font("Calibri", 11F);
+            this.lblTemperature.ForeColor = System.Drawing.Color.White;
+            this.lblTemperature.Location = new System.Drawing.Point(3, 1);
+            this.lblTemperature.Name = "lblTemperature";
+            this.lblTemperature.Text = "TEMP";
+            // 
+            // lblTemperatureUnits
+            // 
+            this.lblTemperatureUnits.AutoSize = true;
+            this.lblTemperatureUnits.Font = new System.Drawing.Font("Calibri", 8F);
+            this.lblTemperatureUnits.ForeColor = System.Drawing.Color.White;
+            this.lblTemperatureUnits.Location = new System.Drawing.Point(3, 17);
+            this.lblTemperatureUnits.Name = "lblTemperatureUnits";
+            this.lblTemperatureUnits.Text = "";
+            // 
+            // txtTemperature
+            // 
+            this.txtTemperature.AutoSize = true;
+            this.txtTemperature.Font = new System.Drawing.Font("Calibri", 14F);
+            this.txtTemperature.ForeColor = System.Drawing.Color.White;
+            this.txtTemperature.Location = new System.Drawing.Point(70, 4);
+            this.txtTemperature.Name = "txtTemperature";
+            this.txtTemperature.Text = "";
+            // 
+            // pnlTemperature
+            // 
+            this.pnlTemperature.BackColor = System.Drawing.Color.FromArgb(55, 70, 120);
+            this.pnlTemperature.Controls.Add(this.lblTemperature);
+            this.pnlTemperature.Controls.Add(this.lblTemperatureUnits);
+            this.pnlTemperature.Controls.Add(this.txtTemperature);
+            this.pnlTemperature.Location = new System.Drawing.Point(445, 94);
+            this.pnlTemperature.Name = "pnlTemperature";
+            this.pnlTemperature.Size = new System.Drawing.Size(170, 32);
+            // 
+            // lblPressure
+            // 
+            this.lblPressure.AutoSize = true;
+            this.lblPressure.Font = new System.Drawing.Font("Calibri", 11F);
+            this.lblPressure.ForeColor = System.Drawing.Color.White;
+            this.lblPressure.Location = new System.Drawing.Point(3, 1);
+            this.lblPressure.Name = "lblPressure";
+            this.lblPressure.Text = "PRESS";
+            // 
+            // lblPressureUnits
+            // 
+            this.lblPressureUnits.AutoSize = true;
+            this.lblPressureUnits.Font = new System.Drawing.Font("Calibri", 8F);
+            this.lblPressureUnits.ForeColor = System.Drawing.Color.White;
+            this.lblPressureUnits.Location = new System.Drawing.Point(3, 17);
+            this.lblPressureUnits.Name = "lblPressureUnits";
+            this.lblPressureUnits.Text = "";
+            // 
+            // txtPressure
+            // 
+            this.txtPressure.AutoSize = true;
+            this.txtPressure.Font = new System.Drawing.Font("Calibri", 14F);
+            this.txtPressure.ForeColor = System.Drawing.Color.White;
+            this.txtPressure.Location = new System.Drawing.Point(70, 4);
+            this.txtPressure.Name = "txtPressure";
+            this.txtPressure.Text = "";
+            // 
+            // pnlPressure
+            // 
+            this.pnlPressure.BackColor = System.Drawing.Color.FromArgb(55, 70, 120);
+            this.pnlPressure.Controls.Add(this.lblPressure);
+            this.pnlPressure.Controls.Add(this.lblPressureUnits);
+            this.pnlPressure.Controls.Add(this.txtPressure);
+            this.pnlPressure.Location = new System.Drawing.Point(620, 94);
+            this.pnlPressure.Name = "pnlPressure";
+            this.pnlPressure.Size = new System.Drawing.Size(170, 32);
+            // 
+            // lblVOS
+            // 
+            this.lblVOS.AutoSize = true;
+            this.lblVOS.Font = new System.Drawing.Font("Calibri", 11F);
+            this.lblVOS.ForeColor = System.Drawing.Color.White;
+            this.lblVOS.Location = new System.Drawing.Point(3, 1);
+            this.lblVOS.Name = "lblVOS";
+            this.lblVOS.Text = "VOS";
+            // 
+            // lblVOSUnits
+            // 
+            this.lblVOSUnits.AutoSize = true;
+            this.lblVOSUnits.Font = new System.Drawing.Font("Calibri", 8F);
+            this.lblVOSUnits.ForeColor = System.Drawing.Color.White;
+            this.lblVOSUnits.Location = new System.Drawing.Point(3, 17);
+            this.lblVOSUnits.Name = "lblVOSUnits";
+            this.lblVOSUnits.Text = "";
+            // 
+            // txtVOS
+            // 
+            this.txtVOS.AutoSize = true;
+            this.txtVOS.Font = new System.Drawing.Font("Calibri", 14F);
+            this.txtVOS.ForeColor = System.Drawing.Color.White;
+            this.txtVOS.Location = new System.Drawing.Point(70, 4);
+            this.txtVOS.Name = "txtVOS";
+            this.txtVOS.Text = "";
+            // 
+            // pnlVOS
+            // 
+            this.pnlVOS.BackColor = System.Drawing.Color.FromArgb(55, 70, 120);
+            this.pnlVOS.Controls.Add(this.lblVOS);
+            this.pnlVOS.Controls.Add(this.lblVOSUnits);
+            this.pnlVOS.Controls.Add(this.txtVOS);
+            this.pnlVOS.Location = new System.Drawing.Point(795, 94);
+            this.pnlVOS.Name = "pnlVOS";
+            this.pnlVOS.Size = new System.Drawing.Size(170, 32);
+            // 
+            // pnlVOSLabel
+            // 
+            this.pnlVOSLabel.Location = new System.Drawing.Point(0, 0);
+            this.pnlVOSLabel.Name = "pnlVOSLabel";
+            this.pnlVOSLabel.Size = new System.Drawing.Size(0, 0);
             this.pnlVOSLabel.Visible = false;
-            this.panel34 = NewPanel("panel34", 0, 0, 0, 0);
+            // 
+            // panel34
+            // 
+            this.panel34.Location = new System.Drawing.Point(0, 0);
+            this.panel34.Name = "panel34";
+            this.panel34.Size = new System.Drawing.Size(0, 0);
             this.panel34.Visible = false;
-            this.lblMeterStatus = NewLabel("lblMeterStatus", "Meter Status", 270, 132);
-            this.pbNormal = NewPictureBox("pbNormal", 370, 130, Properties.Resources.GrayStatusTransparentSmall);
-            this.pbMaintenance = NewPictureBox("pbMaintenance", 397, 130, Properties.Resources.GrayStatusTransparentSmall);
-            this.pbFail = NewPictureBox("pbFail", 424, 130, Properties.Resources.GrayStatusTransparentSmall);
-            this.StatusLabel = NewLabel("StatusLabel", "", 455, 132);
-            this.MeterName = NewLabel("MeterName", "", 540, 132);
-            this.lblSN = NewLabel("lblSN", "", 700, 132);
-            this.lblSystemLinkTests = NewLabel("lblSystemLinkTests", "SystemLink", 800, 132);
-            this.pbLinkNormal = NewPictureBox("pbLinkNormal", 890, 130, null);
-            this.pbLinkMaintenance = NewPictureBox("pbLinkMaintenance", 917, 130, null);
-            this.pbLinkFail = NewPictureBox("pbLinkFail", 944, 130, null);
-            this.SystemLinkStatusLabel = NewLabel("SystemLinkStatusLabel", "", 972, 132);
+            // 
+            // lblMeterStatus
+            // 
+            this.lblMeterStatus.AutoSize = true;
+            this.lblMeterStatus.Font = new System.Drawing.Font("Calibri", 11F);
+            this.lblMeterStatus.Location = new System.Drawing.Point(270, 132);
+            this.lblMeterStatus.Name = "lblMeterStatus";
+            this.lblMeterStatus.Text = "Meter Status";
+            // 
+            // pbNormal
+            // 
+            this.pbNormal.BackColor = System.Drawing.Color.Transparent;
+            this.pbNormal.Image = global::AlroLix.Properties.Resources.GrayStatusTransparentSmall;
+            this.pbNormal.Location = new System.Drawing.Point(370, 130);
+            this.pbNormal.Name = "pbNormal";
+            this.pbNormal.Size = new System.Drawing.Size(25, 25);
+            this.pbNormal.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            // 
+            // pbMaintenance
+            // 
+            this.pbMaintenance.BackColor = System.Drawing.Color.Transparent;
+            this.pbMaintenance.Image = global::AlroLix.Properties.Resources.GrayStatusTransparentSmall;
+            this.pbMaintenance.Location = new System.Drawing.Point(397, 130);
+            this.pbMaintenance.Name = "pbMaintenance";
+            this.pbMaintenance.Size = new System.Drawing.Size(25, 25);
+            this.pbMaintenance.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            // 
+            // pbFail
+            // 
+            this.pbFail.BackColor = System.Drawing.Color.Transparent;
+            this.pbFail.Image = global::AlroLix.Properties.Resources.GrayStatusTransparentSmall;
+            this.pbFail.Location = new System.Drawing.Point(424, 130);
+            this.pbFail.Name = "pbFail";
+            this.pbFail.Size = new System.Drawing.Size(25, 25);
+            this.pbFail.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            // 
+            // StatusLabel
+            // 
+            this.StatusLabel.AutoSize = true;
+            this.StatusLabel.Font = new System.Drawing.Font("Calibri", 11F);
+            this.StatusLabel.Location = new System.Drawing.Point(455, 132);
+            this.StatusLabel.Name = "StatusLabel";
+            this.StatusLabel.Text = "";
+            // 
+            // MeterName
+            // 
+            this.MeterName.AutoSize = true;
+            this.MeterName.Font = new System.Drawing.Font("Calibri", 11F);
+            this.MeterName.Location = new System.Drawing.Point(540, 132);
+            this.MeterName.Name = "MeterName";
+            this.MeterName.Text = "";
+            // 
+            // lblSN
+            // 
+            this.lblSN.AutoSize = true;
+            this.lblSN.Font = new System.Drawing.Font("Calibri", 11F);
+            this.lblSN.Location = new System.Drawing.Point(700, 132);
+            this.lblSN.Name = "lblSN";
+            this.lblSN.Text = "";
+            // 
+            // lblSystemLinkTests
+            // 
+            this.lblSystemLinkTests.AutoSize = true;
+            this.lblSystemLinkTests.Font = new System.Drawing.Font("Calibri", 11F);
+            this.lblSystemLinkTests.Location = new System.Drawing.Point(800, 132);
+            this.lblSystemLinkTests.Name = "lblSystemLinkTests";
+            this.lblSystemLinkTests.Text = "SystemLink";
+            // 
+            // pbLinkNormal
+            // 
+            this.pbLinkNormal.BackColor = System.Drawing.Color.Transparent;
+            this.pbLinkNormal.Image = null;
+            this.pbLinkNormal.Location = new System.Drawing.Point(890, 130);
+            this.pbLinkNormal.Name = "pbLinkNormal";
+            this.pbLinkNormal.Size = new System.Drawing.Size(25, 25);
+            this.pbLinkNormal.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            // 
+            // pbLinkMaintenance
+            // 
+            this.pbLinkMaintenance.BackColor = System.Drawing.Color.Transparent;
+            this.pbLinkMaintenance.Image = null;
+            this.pbLinkMaintenance.Location = new System.Drawing.Point(917, 130);
+            this.pbLinkMaintenance.Name = "pbLinkMaintenance";
+            this.pbLinkMaintenance.Size = new System.Drawing.Size(25, 25);
+            this.pbLinkMaintenance.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            // 
+            // pbLinkFail
+            // 
+            this.pbLinkFail.BackColor = System.Drawing.Color.Transparent;
+            this.pbLinkFail.Image = null;
+            this.pbLinkFail.Location = new System.Drawing.Point(944, 130);
+            this.pbLinkFail.Name = "pbLinkFail";
+            this.pbLinkFail.Size = new System.Drawing.Size(25, 25);
+            this.pbLinkFail.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            // 
+            // SystemLinkStatusLabel
+            // 
+            this.SystemLinkStatusLabel.AutoSize = true;
+            this.SystemLinkStatusLabel.Font = new System.Drawing.Font("Calibri", 11F);
+            this.SystemLinkStatusLabel.Location = new System.Drawing.Point(972, 132);
+            this.SystemLinkStatusLabel.Name = "SystemLinkStatusLabel";
+            this.SystemLinkStatusLabel.Text = "";
             this.SystemLinkStatusLabel.Visible = false;
             // 
             // pnlCMBReportOuter: the report choices
             // 
-            this.pnlCMBReportOuter = NewPanel("pnlCMBReportOuter", 270, 160, 740, 290);
-            this.lblCBMReport = NewLabel("lblCBMReport", "CBM REPORT", 5, 3);
-            this.lblCBMReport.Font = new Font("Calibri", 14F, FontStyle.Bold);
-            this.pnlHealthReport = NewPanel("pnlHealthReport", 5, 30, 360, 36);
-            this.chkHealthReport = NewCheckBox("chkHealthReport", "", 5, 9);
-            this.btnHealthReport = NewButton("btnHealthReport", "Health Report", 30, 4, 150);
-            this.comboBoxHealthReportSamples = NewComboBox("comboBoxHealthReportSamples", 190, 6, 150);
+            this.pnlCMBReportOuter.Controls.Add(this.lblCBMReport);
+            this.pnlCMBReportOuter.Controls.Add(this.pnlHealthReport);
+            this.pnlCMBReportOuter.Controls.Add(this.pnlTrendAnalysis);
+            this.pnlCMBReportOuter.Controls.Add(this.pnlEventLog);
+            this.pnlCMBReportOuter.Controls.Add(this.pnlCalibrationComparison);
+            this.pnlCMBReportOuter.Controls.Add(this.pnlConfigurationReport);
+            this.pnlCMBReportOuter.Controls.Add(this.pnlStartStopTimes);
+            this.pnlCMBReportOuter.Controls.Add(this.btnGenerateReport);
+            this.pnlCMBReportOuter.Controls.Add(this.button4);
+            this.pnlCMBReportOuter.Location = new System.Drawing.Point(270, 160);
+            this.pnlCMBReportOuter.Name = "pnlCMBReportOuter";
+            this.pnlCMBReportOuter.Size = new System.Drawing.Size(740, 290);
+            // 
+            // lblCBMReport
+            // 
+            this.lblCBMReport.AutoSize = true;
+            this.lblCBMReport.Font = new System.Drawing.Font("Calibri", 14F, System.Drawing.FontStyle.Bold);
+            this.lblCBMReport.Location = new System.Drawing.Point(5, 3);
+            this.lblCBMReport.Name = "lblCBMReport";
+            this.lblCBMReport.Text = "CBM REPORT";
+            // 
+            // pnlHealthReport
+            // 
+            this.pnlHealthReport.Controls.Add(this.chkHealthReport);
+            this.pnlHealthReport.Controls.Add(this.btnHealthReport);
+            this.pnlHealthReport.Controls.Add(this.comboBoxHealthReportSamples);
+            this.pnlHealthReport.Location = new System.Drawing.Point(5, 30);
+            this.pnlHealthReport.Name = "pnlHealthReport";
+            this.pnlHealthReport.Size = new System.Drawing.Size(360, 36);
+            // 
+            // chkHealthReport
+            // 
+            this.chkHealthReport.AutoSize = true;
+            this.chkHealthReport.Location = new System.Drawing.Point(5, 9);
+            this.chkHealthReport.Name = "chkHealthReport";
+            this.chkHealthReport.Text = "";
+            // 
+            // btnHealthReport
+            // 
+            this.btnHealthReport.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnHealthReport.Location = new System.Drawing.Point(30, 4);
+            this.btnHealthReport.Name = "btnHealthReport";
+            this.btnHealthReport.Size = new System.Drawing.Size(150, 26);
+            this.btnHealthReport.Text = "Health Report";
+            this.btnHealthReport.UseVisualStyleBackColor = false;
+            // 
+            // comboBoxHealthReportSamples
+            // 
             this.comboBoxHealthReportSamples.Items.Add("100 SAMPLES");
-            this.pnlHealthReport.Controls.AddRange(new Control[] { this.chkHealthReport, this.btnHealthReport, this.comboBoxHealthReportSamples });
-            this.pnlTrendAnalysis = NewPanel("pnlTrendAnalysis", 5, 70, 360, 36);
-            this.chkTrendAnalysis = NewCheckBox("chkTrendAnalysis", "", 5, 9);
-            this.btnTrendAnalysis = NewButton("btnTrendAnalysis", "Trend Analysis", 30, 4, 150);
-            this.btnTrendAnalysis.Click += new EventHandler(this.btnTrendAnalysis_Click);
-            this.pnlTrendAnalysis.Controls.AddRange(new Control[] { this.chkTrendAnalysis, this.btnTrendAnalysis });
-            this.pnlEventLog = NewPanel("pnlEventLog", 5, 110, 360, 36);
-            this.chkEventLog = NewCheckBox("chkEventLog", "", 5, 9);
-            this.btnEventLog = NewButton("btnEventLog", "Event Log", 30, 4, 150);
-            this.pnlEventLog.Controls.AddRange(new Control[] { this.chkEventLog, this.btnEventLog });
-            this.pnlCalibrationComparison = NewPanel("pnlCalibrationComparison", 5, 150, 730, 36);
-            this.chkCalibrationComparison = NewCheckBox("chkCalibrationComparison", "", 5, 9);
-            this.btnCalibrationComparison = NewButton("btnCalibrationComparison", "Calibration Comparison", 30, 4, 150);
-            this.comboBoxHistoricCalDate = NewComboBox("comboBoxHistoricCalDate", 190, 6, 150);
-            this.comboBoxHistoricCalText = NewComboBox("comboBoxHistoricCalText", 350, 6, 370);
-            this.pnlCalibrationComparison.Controls.AddRange(new Control[] { this.chkCalibrationComparison, this.btnCalibrationComparison, this.comboBoxHistoricCalDate, this.comboBoxHistoricCalText });
-            this.pnlConfigurationReport = NewPanel("pnlConfigurationReport", 5, 190, 730, 72);
-            this.chkConfigurationReport = NewCheckBox("chkConfigurationReport", "", 5, 9);
-            this.btnConfigurationReport = NewButton("btnConfigurationReport", "Configuration Report", 30, 4, 150);
-            this.comboBoxHistoricConfigDate = NewComboBox("comboBoxHistoricConfigDate", 190, 6, 150);
-            this.comboBoxHistoricConfigText = NewComboBox("comboBoxHistoricConfigText", 350, 6, 370);
-            this.chkConfigurationChangeSummary = NewCheckBox("chkConfigurationChangeSummary", "", 5, 45);
-            this.btnConfigurationChangeSummary = NewButton("btnConfigurationChangeSummary", "Configuration Change Summary", 30, 40, 200);
-            this.pnlConfigurationReport.Controls.AddRange(new Control[] { this.chkConfigurationReport, this.btnConfigurationReport, this.comboBoxHistoricConfigDate, this.comboBoxHistoricConfigText, this.chkConfigurationChangeSummary, this.btnConfigurationChangeSummary });
-            this.pnlStartStopTimes = NewPanel("pnlStartStopTimes", 375, 30, 360, 116);
-            this.lblStart = NewLabel("lblStart", "START", 5, 8);
-            this.txtStartDateBox = NewTextBox("txtStartDateBox", 60, 6, 110);
-            this.btnStartCalendar = NewButton("btnStartCalendar", "", 175, 4, 30);
-            this.btnStartCalendar.Image = Properties.Resources.Calendar_30x21;
-            this.lblStartTime = NewTextBox("lblStartTime", 210, 6, 80);
-            this.lblEnd = NewLabel("lblEnd", "END", 5, 48);
-            this.lblEndDateBox = NewTextBox("lblEndDateBox", 60, 46, 110);
-            this.lblEndCalendar = NewButton("lblEndCalendar", "", 175, 44, 30);
-            this.lblEndCalendar.Image = Properties.Resources.Calendar_30x21;
-            this.lblEndTime = NewTextBox("lblEndTime", 210, 46, 80);
-            this.pnlStartStopTimes.Controls.AddRange(new Control[] { this.lblStart, this.txtStartDateBox, this.btnStartCalendar, this.lblStartTime, this.lblEnd, this.lblEndDateBox, this.lblEndCalendar, this.lblEndTime });
-            this.btnGenerateReport = NewButton("btnGenerateReport", "GENERATE REPORT", 560, 255, 170);
-            this.btnGenerateReport.Click += new EventHandler(this.btnGenerateReport_Click);
-            this.button4 = NewButton("button4", "button4", 470, 255, 80);
+            this.comboBoxHealthReportSamples.Location = new System.Drawing.Point(190, 6);
+            this.comboBoxHealthReportSamples.Name = "comboBoxHealthReportSamples";
+            this.comboBoxHealthReportSamples.Size = new System.Drawing.Size(150, 21);
+            // 
+            // pnlTrendAnalysis
+            // 
+            this.pnlTrendAnalysis.Controls.Add(this.chkTrendAnalysis);
+            this.pnlTrendAnalysis.Controls.Add(this.btnTrendAnalysis);
+            this.pnlTrendAnalysis.Location = new System.Drawing.Point(5, 70);
+            this.pnlTrendAnalysis.Name = "pnlTrendAnalysis";
+            this.pnlTrendAnalysis.Size = new System.Drawing.Size(360, 36);
+            // 
+            // chkTrendAnalysis
+            // 
+            this.chkTrendAnalysis.AutoSize = true;
+            this.chkTrendAnalysis.Location = new System.Drawing.Point(5, 9);
+            this.chkTrendAnalysis.Name = "chkTrendAnalysis";
+            this.chkTrendAnalysis.Text = "";
+            // 
+            // btnTrendAnalysis
+            // 
+            this.btnTrendAnalysis.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnTrendAnalysis.Location = new System.Drawing.Point(30, 4);
+            this.btnTrendAnalysis.Name = "btnTrendAnalysis";
+            this.btnTrendAnalysis.Size = new System.Drawing.Size(150, 26);
+            this.btnTrendAnalysis.Text = "Trend Analysis";
+            this.btnTrendAnalysis.UseVisualStyleBackColor = false;
+            this.btnTrendAnalysis.Click += new System.EventHandler(this.btnTrendAnalysis_Click);
+            // 
+            // pnlEventLog
+            // 
+            this.pnlEventLog.Controls.Add(this.chkEventLog);
+            this.pnlEventLog.Controls.Add(this.btnEventLog);
+            this.pnlEventLog.Location = new System.Drawing.Point(5, 110);
+            this.pnlEventLog.Name = "pnlEventLog";
+            this.pnlEventLog.Size = new System.Drawing.Size(360, 36);
+            // 
+            // chkEventLog
+            // 
+            this.chkEventLog.AutoSize = true;
+            this.chkEventLog.Location = new System.Drawing.Point(5, 9);
+            this.chkEventLog.Name = "chkEventLog";
+            this.chkEventLog.Text = "";
+            // 
+            // btnEventLog
+            // 
+            this.btnEventLog.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnEventLog.Location = new System.Drawing.Point(30, 4);
+            this.btnEventLog.Name = "btnEventLog";
+            this.btnEventLog.Size = new System.Drawing.Size(150, 26);
+            this.btnEventLog.Text = "Event Log";
+            this.btnEventLog.UseVisualStyleBackColor = false;
+            // 
+            // pnlCalibrationComparison
+            // 
+            this.pnlCalibrationComparison.Controls.Add(this.chkCalibrationComparison);
+            this.pnlCalibrationComparison.Controls.Add(this.btnCalibrationComparison);
+            this.pnlCalibrationComparison.Controls.Add(this.comboBoxHistoricCalDate);
+            this.pnlCalibrationComparison.Controls.Add(this.comboBoxHistoricCalText);
+            this.pnlCalibrationComparison.Location = new System.Drawing.Point(5, 150);
+            this.pnlCalibrationComparison.Name = "pnlCalibrationComparison";
+            this.pnlCalibrationComparison.Size = new System.Drawing.Size(730, 36);
+            // 
+            // chkCalibrationComparison
+            // 
+            this.chkCalibrationComparison.AutoSize = true;
+            this.chkCalibrationComparison.Location = new System.Drawing.Point(5, 9);
+            this.chkCalibrationComparison.Name = "chkCalibrationComparison";
+            this.chkCalibrationComparison.Text = "";
+            // 
+            // btnCalibrationComparison
+            // 
+            this.btnCalibrationComparison.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnCalibrationComparison.Location = new System.Drawing.Point(30, 4);
+            this.btnCalibrationComparison.Name = "btnCalibrationComparison";
+            this.btnCalibrationComparison.Size = new System.Drawing.Size(150, 26);
+            this.btnCalibrationComparison.Text = "Calibration Comparison";
+            this.btnCalibrationComparison.UseVisualStyleBackColor = false;
+            // 
+            // comboBoxHistoricCalDate
+            // 
+            this.comboBoxHistoricCalDate.Location = new System.Drawing.Point(190, 6);
+            this.comboBoxHistoricCalDate.Name = "comboBoxHistoricCalDate";
+            this.comboBoxHistoricCalDate.Size = new System.Drawing.Size(150, 21);
+            // 
+            // comboBoxHistoricCalText
+            // 
+            this.comboBoxHistoricCalText.Location = new System.Drawing.Point(350, 6);
+            this.comboBoxHistoricCalText.Name = "comboBoxHistoricCalText";
+            this.comboBoxHistoricCalText.Size = new System.Drawing.Size(370, 21);
+            // 
+            // pnlConfigurationReport
+            // 
+            this.pnlConfigurationReport.Controls.Add(this.chkConfigurationReport);
+            this.pnlConfigurationReport.Controls.Add(this.btnConfigurationReport);
+            this.pnlConfigurationReport.Controls.Add(this.comboBoxHistoricConfigDate);
+            this.pnlConfigurationReport.Controls.Add(this.comboBoxHistoricConfigText);
+            this.pnlConfigurationReport.Controls.Add(this.chkConfigurationChangeSummary);
+            this.pnlConfigurationReport.Controls.Add(this.btnConfigurationChangeSummary);
+            this.pnlConfigurationReport.Location = new System.Drawing.Point(5, 190);
+            this.pnlConfigurationReport.Name = "pnlConfigurationReport";
+            this.pnlConfigurationReport.Size = new System.Drawing.Size(730, 72);
+            // 
+            // chkConfigurationReport
+            // 
+            this.chkConfigurationReport.AutoSize = true;
+            this.chkConfigurationReport.Location = new System.Drawing.Point(5, 9);
+            this.chkConfigurationReport.Name = "chkConfigurationReport";
+            this.chkConfigurationReport.Text = "";
+            // 
+            // btnConfigurationReport
+            // 
+            this.btnConfigurationReport.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnConfigurationReport.Location = new System.Drawing.Point(30, 4);
+            this.btnConfigurationReport.Name = "btnConfigurationReport";
+            this.btnConfigurationReport.Size = new System.Drawing.Size(150, 26);
+            this.btnConfigurationReport.Text = "Configuration Report";
+            this.btnConfigurationReport.UseVisualStyleBackColor = false;
+            // 
+            // comboBoxHistoricConfigDate
+            // 
+            this.comboBoxHistoricConfigDate.Location = new System.Drawing.Point(190, 6);
+            this.comboBoxHistoricConfigDate.Name = "comboBoxHistoricConfigDate";
+            this.comboBoxHistoricConfigDate.Size = new System.Drawing.Size(150, 21);
+            // 
+            // comboBoxHistoricConfigText
+            // 
+            this.comboBoxHistoricConfigText.Location = new System.Drawing.Point(350, 6);
+            this.comboBoxHistoricConfigText.Name = "comboBoxHistoricConfigText";
+            this.comboBoxHistoricConfigText.Size = new System.Drawing.Size(370, 21);
+            // 
+            // chkConfigurationChangeSummary
+            // 
+            this.chkConfigurationChangeSummary.AutoSize = true;
+            this.chkConfigurationChangeSummary.Location = new System.Drawing.Point(5, 45);
+            this.chkConfigurationChangeSummary.Name = "chkConfigurationChangeSummary";
+            this.chkConfigurationChangeSummary.Text = "";
+            // 
+            // btnConfigurationChangeSummary
+            // 
+            this.btnConfigurationChangeSummary.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnConfigurationChangeSummary.Location = new System.Drawing.Point(30, 40);
+            this.btnConfigurationChangeSummary.Name = "btnConfigurationChangeSummary";
+            this.btnConfigurationChangeSummary.Size = new System.Drawing.Size(200, 26);
+            this.btnConfigurationChangeSummary.Text = "Configuration Change Summary";
+            this.btnConfigurationChangeSummary.UseVisualStyleBackColor = false;
+            // 
+            // pnlStartStopTimes
+            // 
+            this.pnlStartStopTimes.Controls.Add(this.lblStart);
+            this.pnlStartStopTimes.Controls.Add(this.txtStartDateBox);
+            this.pnlStartStopTimes.Controls.Add(this.btnStartCalendar);
+            this.pnlStartStopTimes.Controls.Add(this.lblStartTime);
+            this.pnlStartStopTimes.Controls.Add(this.lblEnd);
+            this.pnlStartStopTimes.Controls.Add(this.lblEndDateBox);
+            this.pnlStartStopTimes.Controls.Add(this.lblEndCalendar);
+            this.pnlStartStopTimes.Controls.Add(this.lblEndTime);
+            this.pnlStartStopTimes.Location = new System.Drawing.Point(375, 30);
+            this.pnlStartStopTimes.Name = "pnlStartStopTimes";
+            this.pnlStartStopTimes.Size = new System.Drawing.Size(360, 116);
+            // 
+            // lblStart
+            // 
+            this.lblStart.AutoSize = true;
+            this.lblStart.Font = new System.Drawing.Font("Calibri", 11F);
+            this.lblStart.Location = new System.Drawing.Point(5, 8);
+            this.lblStart.Name = "lblStart";
+            this.lblStart.Text = "START";
+            // 
+            // txtStartDateBox
+            // 
+            this.txtStartDateBox.Location = new System.Drawing.Point(60, 6);
+            this.txtStartDateBox.Name = "txtStartDateBox";
+            this.txtStartDateBox.Size = new System.Drawing.Size(110, 20);
+            // 
+            // btnStartCalendar
+            // 
+            this.btnStartCalendar.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnStartCalendar.Image = global::AlroLix.Properties.Resources.Calendar_30x21;
+            this.btnStartCalendar.Location = new System.Drawing.Point(175, 4);
+            this.btnStartCalendar.Name = "btnStartCalendar";
+            this.btnStartCalendar.Size = new System.Drawing.Size(30, 26);
+            this.btnStartCalendar.Text = "";
+            this.btnStartCalendar.UseVisualStyleBackColor = false;
+            // 
+            // lblStartTime
+            // 
+            this.lblStartTime.Location = new System.Drawing.Point(210, 6);
+            this.lblStartTime.Name = "lblStartTime";
+            this.lblStartTime.Size = new System.Drawing.Size(80, 20);
+            // 
+            // lblEnd
+            // 
+            this.lblEnd.AutoSize = true;
+            this.lblEnd.Font = new System.Drawing.Font("Calibri", 11F);
+            this.lblEnd.Location = new System.Drawing.Point(5, 48);
+            this.lblEnd.Name = "lblEnd";
+            this.lblEnd.Text = "END";
+            // 
+            // lblEndDateBox
+            // 
+            this.lblEndDateBox.Location = new System.Drawing.Point(60, 46);
+            this.lblEndDateBox.Name = "lblEndDateBox";
+            this.lblEndDateBox.Size = new System.Drawing.Size(110, 20);
+            // 
+            // lblEndCalendar
+            // 
+            this.lblEndCalendar.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.lblEndCalendar.Image = global::AlroLix.Properties.Resources.Calendar_30x21;
+            this.lblEndCalendar.Location = new System.Drawing.Point(175, 44);
+            this.lblEndCalendar.Name = "lblEndCalendar";
+            this.lblEndCalendar.Size = new System.Drawing.Size(30, 26);
+            this.lblEndCalendar.Text = "";
+            this.lblEndCalendar.UseVisualStyleBackColor = false;
+            // 
+            // lblEndTime
+            // 
+            this.lblEndTime.Location = new System.Drawing.Point(210, 46);
+            this.lblEndTime.Name = "lblEndTime";
+            this.lblEndTime.Size = new System.Drawing.Size(80, 20);
+            // 
+            // btnGenerateReport
+            // 
+            this.btnGenerateReport.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnGenerateReport.Location = new System.Drawing.Point(560, 255);
+            this.btnGenerateReport.Name = "btnGenerateReport";
+            this.btnGenerateReport.Size = new System.Drawing.Size(170, 26);
+            this.btnGenerateReport.Text = "GENERATE REPORT";
+            this.btnGenerateReport.UseVisualStyleBackColor = false;
+            this.btnGenerateReport.Click += new System.EventHandler(this.btnGenerateReport_Click);
+            // 
+            // button4
+            // 
+            this.button4.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.button4.Location = new System.Drawing.Point(470, 255);
+            this.button4.Name = "button4";
+            this.button4.Size = new System.Drawing.Size(80, 26);
+            this.button4.Text = "button4";
+            this.button4.UseVisualStyleBackColor = false;
             this.button4.Visible = false;
-            this.pnlCMBReportOuter.Controls.AddRange(new Control[] { this.lblCBMReport, this.pnlHealthReport, this.pnlTrendAnalysis, this.pnlEventLog, this.pnlCalibrationComparison, this.pnlConfigurationReport, this.pnlStartStopTimes, this.btnGenerateReport, this.button4 });
             // 
             // pnlDataDownloadOuter: the log download
             // 
-            this.pnlDataDownloadOuter = NewPanel("pnlDataDownloadOuter", 270, 460, 740, 240);
-            this.pnlDataDownload = NewPanel("pnlDataDownload", 0, 0, 740, 240);
-            this.lblDataDownload = NewLabel("lblDataDownload", "DATA DOWNLOAD", 5, 3);
-            this.lblDataDownload.Font = new Font("Calibri", 14F, FontStyle.Bold);
-            this.comboBox1 = NewComboBox("comboBox1", 10, 36, 120);
-            this.comboBox1.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.pnlDataDownloadOuter.Controls.Add(this.pnlDataDownload);
+            this.pnlDataDownloadOuter.Location = new System.Drawing.Point(270, 460);
+            this.pnlDataDownloadOuter.Name = "pnlDataDownloadOuter";
+            this.pnlDataDownloadOuter.Size = new System.Drawing.Size(740, 240);
+            // 
+            // pnlDataDownload
+            // 
+            this.pnlDataDownload.Controls.Add(this.lblDataDownload);
+            this.pnlDataDownload.Controls.Add(this.comboBox1);
+            this.pnlDataDownload.Controls.Add(this.label1);
+            this.pnlDataDownload.Controls.Add(this.label2);
+            this.pnlDataDownload.Controls.Add(this.txtDataDownloadDate);
+            this.pnlDataDownload.Controls.Add(this.btnCalendar);
+            this.pnlDataDownload.Controls.Add(this.txtDataDownloadStopDate);
+            this.pnlDataDownload.Controls.Add(this.btnCalendar2);
+            this.pnlDataDownload.Controls.Add(this.btnDownload);
+            this.pnlDataDownload.Controls.Add(this.checkBox1);
+            this.pnlDataDownload.Controls.Add(this.checkBox2);
+            this.pnlDataDownload.Controls.Add(this.lblWarning);
+            this.pnlDataDownload.Controls.Add(this.lblSelectDate);
+            this.pnlDataDownload.Controls.Add(this.monthCalendar1);
+            this.pnlDataDownload.Controls.Add(this.dateTimePicker1);
+            this.pnlDataDownload.Controls.Add(this.lblSelectStopDate);
+            this.pnlDataDownload.Controls.Add(this.monthCalendar2);
+            this.pnlDataDownload.Controls.Add(this.dateTimePicker2);
+            this.pnlDataDownload.Controls.Add(this.label3);
+            this.pnlDataDownload.Controls.Add(this.label4);
+            this.pnlDataDownload.Controls.Add(this.domainUpDownHours);
+            this.pnlDataDownload.Controls.Add(this.domainUpDownMinutes);
+            this.pnlDataDownload.Controls.Add(this.domainUpDownAMPM);
+            this.pnlDataDownload.Controls.Add(this.domainUpDownHours2);
+            this.pnlDataDownload.Controls.Add(this.domainUpDownMinutes2);
+            this.pnlDataDownload.Controls.Add(this.domainUpDownAMPM2);
+            this.pnlDataDownload.Location = new System.Drawing.Point(0, 0);
+            this.pnlDataDownload.Name = "pnlDataDownload";
+            this.pnlDataDownload.Size = new System.Drawing.Size(740, 240);
+            // 
+            // lblDataDownload
+            // 
+            this.lblDataDownload.AutoSize = true;
+            this.lblDataDownload.Font = new System.Drawing.Font("Calibri", 14F, System.Drawing.FontStyle.Bold);
+            this.lblDataDownload.Location = new System.Drawing.Point(5, 3);
+            this.lblDataDownload.Name = "lblDataDownload";
+            this.lblDataDownload.Text = "DATA DOWNLOAD";
+            // 
+            // comboBox1
+            // 
+            this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox1.Items.AddRange(new object[] { "Daily", "Hourly", "Minute", "Current" });
+            this.comboBox1.Location = new System.Drawing.Point(10, 36);
+            this.comboBox1.Name = "comboBox1";
             this.comboBox1.SelectedIndex = 2;
-            this.txtDataDownloadDate = NewTextBox("txtDataDownloadDate", 140, 36, 110);
-            this.btnCalendar = NewButton("btnCalendar", "", 255, 33, 30);
-            this.btnCalendar.Image = Properties.Resources.Calendar_30x21;
-            this.btnCalendar.Click += new EventHandler(this.btnCalendar_Click);
-            this.txtDataDownloadStopDate = NewTextBox("txtDataDownloadStopDate", 295, 36, 110);
-            this.btnCalendar2 = NewButton("btnCalendar2", "", 410, 33, 30);
-            this.btnCalendar2.Image = Properties.Resources.Calendar_30x21;
-            this.btnCalendar2.Click += new EventHandler(this.btnCalendar2_Click);
-            this.btnDownload = NewButton("btnDownload", "DOWNLOAD", 600, 33, 130);
-            this.btnDownload.Click += new EventHandler(this.btnDownload_Click);
-            this.checkBox1 = NewCheckBox("checkBox1", "Map export columns (CBM*Export.xml)", 10, 70);
-            this.checkBox2 = NewCheckBox("checkBox2", "Start/stop time", 295, 70);
+            this.comboBox1.Size = new System.Drawing.Size(120, 21);
+            // 
+            // txtDataDownloadDate
+            // 
+            this.txtDataDownloadDate.Location = new System.Drawing.Point(140, 36);
+            this.txtDataDownloadDate.Name = "txtDataDownloadDate";
+            this.txtDataDownloadDate.Size = new System.Drawing.Size(110, 20);
+            // 
+            // btnCalendar
+            // 
+            this.btnCalendar.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnCalendar.Image = global::AlroLix.Properties.Resources.Calendar_30x21;
+            this.btnCalendar.Location = new System.Drawing.Point(255, 33);
+            this.btnCalendar.Name = "btnCalendar";
+            this.btnCalendar.Size = new System.Drawing.Size(30, 26);
+            this.btnCalendar.Text = "";
+            this.btnCalendar.UseVisualStyleBackColor = false;
+            this.btnCalendar.Click += new System.EventHandler(this.btnCalendar_Click);
+            // 
+            // txtDataDownloadStopDate
+            // 
+            this.txtDataDownloadStopDate.Location = new System.Drawing.Point(295, 36);
+            this.txtDataDownloadStopDate.Name = "txtDataDownloadStopDate";
+            this.txtDataDownloadStopDate.Size = new System.Drawing.Size(110, 20);
+            // 
+            // btnCalendar2
+            // 
+            this.btnCalendar2.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnCalendar2.Image = global::AlroLix.Properties.Resources.Calendar_30x21;
+            this.btnCalendar2.Location = new System.Drawing.Point(410, 33);
+            this.btnCalendar2.Name = "btnCalendar2";
+            this.btnCalendar2.Size = new System.Drawing.Size(30, 26);
+            this.btnCalendar2.Text = "";
+            this.btnCalendar2.UseVisualStyleBackColor = false;
+            this.btnCalendar2.Click += new System.EventHandler(this.btnCalendar2_Click);
+            // 
+            // btnDownload
+            // 
+            this.btnDownload.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnDownload.Location = new System.Drawing.Point(600, 33);
+            this.btnDownload.Name = "btnDownload";
+            this.btnDownload.Size = new System.Drawing.Size(130, 26);
+            this.btnDownload.Text = "DOWNLOAD";
+            this.btnDownload.UseVisualStyleBackColor = false;
+            this.btnDownload.Click += new System.EventHandler(this.btnDownload_Click);
+            // 
+            // checkBox1
+            // 
+            this.checkBox1.AutoSize = true;
+            this.checkBox1.Location = new System.Drawing.Point(10, 70);
+            this.checkBox1.Name = "checkBox1";
+            this.checkBox1.Text = "Map export columns (CBM*Export.xml)";
+            // 
+            // checkBox2
+            // 
+            this.checkBox2.AutoSize = true;
+            this.checkBox2.Location = new System.Drawing.Point(295, 70);
+            this.checkBox2.Name = "checkBox2";
+            this.checkBox2.Text = "Start/stop time";
             this.checkBox2.Visible = false;
-            this.lblWarning = NewLabel("lblWarning", "", 10, 95);
-            this.lblWarning.ForeColor = Color.Red;
-            this.label1 = NewLabel("label1", "Start", 140, 18);
-            this.label2 = NewLabel("label2", "Stop", 295, 18);
-            this.lblSelectDate = NewLabel("lblSelectDate", "Select Start Date", 10, 95);
+            // 
+            // lblWarning
+            // 
+            this.lblWarning.AutoSize = true;
+            this.lblWarning.Font = new System.Drawing.Font("Calibri", 11F);
+            this.lblWarning.ForeColor = System.Drawing.Color.Red;
+            this.lblWarning.Location = new System.Drawing.Point(10, 95);
+            this.lblWarning.Name = "lblWarning";
+            this.lblWarning.Text = "";
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Font = new System.Drawing.Font("Calibri", 11F);
+            this.label1.Location = new System.Drawing.Point(140, 18);
+            this.label1.Name = "label1";
+            this.label1.Text = "Start";
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Font = new System.Drawing.Font("Calibri", 11F);
+            this.label2.Location = new System.Drawing.Point(295, 18);
+            this.label2.Name = "label2";
+            this.label2.Text = "Stop";
+            // 
+            // lblSelectDate
+            // 
+            this.lblSelectDate.AutoSize = true;
+            this.lblSelectDate.Font = new System.Drawing.Font("Calibri", 11F);
+            this.lblSelectDate.Location = new System.Drawing.Point(10, 95);
+            this.lblSelectDate.Name = "lblSelectDate";
+            this.lblSelectDate.Text = "Select Start Date";
             this.lblSelectDate.Visible = false;
-            this.monthCalendar1 = new MonthCalendar();
-            this.monthCalendar1.Location = new Point(10, 115);
+            // 
+            // monthCalendar1
+            // 
+            this.monthCalendar1.Location = new System.Drawing.Point(10, 115);
             this.monthCalendar1.MaxSelectionCount = 1;
             this.monthCalendar1.Name = "monthCalendar1";
             this.monthCalendar1.Visible = false;
-            this.dateTimePicker1 = new DateTimePicker();
-            this.dateTimePicker1.Location = new Point(200, 115);
+            // 
+            // dateTimePicker1
+            // 
+            this.dateTimePicker1.Location = new System.Drawing.Point(200, 115);
             this.dateTimePicker1.Name = "dateTimePicker1";
-            this.dateTimePicker1.Size = new Size(70, 20);
+            this.dateTimePicker1.Size = new System.Drawing.Size(70, 20);
             this.dateTimePicker1.Visible = false;
-            this.lblSelectStopDate = NewLabel("lblSelectStopDate", "Select Stop Date", 295, 95);
+            // 
+            // lblSelectStopDate
+            // 
+            this.lblSelectStopDate.AutoSize = true;
+            this.lblSelectStopDate.Font = new System.Drawing.Font("Calibri", 11F);
+            this.lblSelectStopDate.Location = new System.Drawing.Point(295, 95);
+            this.lblSelectStopDate.Name = "lblSelectStopDate";
+            this.lblSelectStopDate.Text = "Select Stop Date";
             this.lblSelectStopDate.Visible = false;
-            this.monthCalendar2 = new MonthCalendar();
-            this.monthCalendar2.Location = new Point(295, 115);
+            // 
+            // monthCalendar2
+            // 
+            this.monthCalendar2.Location = new System.Drawing.Point(295, 115);
             this.monthCalendar2.MaxSelectionCount = 1;
             this.monthCalendar2.Name = "monthCalendar2";
             this.monthCalendar2.Visible = false;
-            this.dateTimePicker2 = new DateTimePicker();
-            this.dateTimePicker2.Location = new Point(485, 115);
+            // 
+            // dateTimePicker2
+            // 
+            this.dateTimePicker2.Location = new System.Drawing.Point(485, 115);
             this.dateTimePicker2.Name = "dateTimePicker2";
-            this.dateTimePicker2.Size = new Size(70, 20);
+            this.dateTimePicker2.Size = new System.Drawing.Size(70, 20);
             this.dateTimePicker2.Visible = false;
-            this.label3 = NewLabel("label3", ":", 0, 0);
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Font = new System.Drawing.Font("Calibri", 11F);
+            this.label3.Location = new System.Drawing.Point(0, 0);
+            this.label3.Name = "label3";
+            this.label3.Text = ":";
             this.label3.Visible = false;
-            this.label4 = NewLabel("label4", ":", 0, 0);
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Font = new System.Drawing.Font("Calibri", 11F);
+            this.label4.Location = new System.Drawing.Point(0, 0);
+            this.label4.Name = "label4";
+            this.label4.Text = ":";
             this.label4.Visible = false;
-            this.domainUpDownHours = NewDomainUpDown("domainUpDownHours", 0, 0, "12", "01", "02", "03", "04", "05", "06", "07", "08", "09", "10", "11");
-            this.domainUpDownMinutes = NewDomainUpDown("domainUpDownMinutes", 0, 0, "00", "15", "30", "45");
-            this.domainUpDownAMPM = NewDomainUpDown("domainUpDownAMPM", 0, 0, "AM", "PM");
-            this.domainUpDownHours2 = NewDomainUpDown("domainUpDownHours2", 0, 0, "12", "01", "02", "03", "04", "05", "06", "07", "08", "09", "10", "11");
-            this.domainUpDownMinutes2 = NewDomainUpDown("domainUpDownMinutes2", 0, 0, "00", "15", "30", "45");
-            this.domainUpDownAMPM2 = NewDomainUpDown("domainUpDownAMPM2", 0, 0, "AM", "PM");
-            this.pnlDataDownload.Controls.AddRange(new Control[] { this.lblDataDownload, this.comboBox1, this.label1, this.label2, this.txtDataDownloadDate, this.btnCalendar, this.txtDataDownloadStopDate, this.btnCalendar2, this.btnDownload, this.checkBox1, this.checkBox2, this.lblWarning, this.lblSelectDate, this.monthCalendar1, this.dateTimePicker1, this.lblSelectStopDate, this.monthCalendar2, this.dateTimePicker2, this.label3, this.label4, this.domainUpDownHours, this.domainUpDownMinutes, this.domainUpDownAMPM, this.domainUpDownHours2, this.domainUpDownMinutes2, this.domainUpDownAMPM2 });
-            this.pnlDataDownloadOuter.Controls.Add(this.pnlDataDownload);
             // 
-            // Dialogs, chart, spare buttons
+            // domainUpDownHours
             // 
-            this.saveFileDialog1 = new SaveFileDialog();
-            this.saveFileDialog2 = new SaveFileDialog();
-            this.openFileDialog1 = new OpenFileDialog();
-            this.folderBrowserDialog1 = new FolderBrowserDialog();
-            this.folderBrowserDialog2 = new FolderBrowserDialog();
-            this.chart1 = new Chart();
-            this.chart1.ChartAreas.Add(new ChartArea("ChartArea1"));
-            this.chart1.Series.Add(new Series("Series1"));
-            this.chart1.Location = new Point(0, 0);
+            this.domainUpDownHours.Items.Add("12");
+            this.domainUpDownHours.Items.Add("01");
+            this.domainUpDownHours.Items.Add("02");
+            this.domainUpDownHours.Items.Add("03");
+            this.domainUpDownHours.Items.Add("04");
+            this.domainUpDownHours.Items.Add("05");
+            this.domainUpDownHours.Items.Add("06");
+            this.domainUpDownHours.Items.Add("07");
+            this.domainUpDownHours.Items.Add("08");
+            this.domainUpDownHours.Items.Add("09");
+            this.domainUpDownHours.Items.Add("10");
+            this.domainUpDownHours.Items.Add("11");
+            this.domainUpDownHours.Location = new System.Drawing.Point(0, 0);
+            this.domainUpDownHours.Name = "domainUpDownHours";
+            this.domainUpDownHours.Size = new System.Drawing.Size(44, 20);
+            this.domainUpDownHours.Visible = false;
+            // 
+            // domainUpDownMinutes
+            // 
+            this.domainUpDownMinutes.Items.Add("00");
+            this.domainUpDownMinutes.Items.Add("15");
+            this.domainUpDownMinutes.Items.Add("30");
+            this.domainUpDownMinutes.Items.Add("45");
+            this.domainUpDownMinutes.Location = new System.Drawing.Point(0, 0);
+            this.domainUpDownMinutes.Name = "domainUpDownMinutes";
+            this.domainUpDownMinutes.Size = new System.Drawing.Size(44, 20);
+            this.domainUpDownMinutes.Visible = false;
+            // 
+            // domainUpDownAMPM
+            // 
+            this.domainUpDownAMPM.Items.Add("AM");
+            this.domainUpDownAMPM.Items.Add("PM");
+            this.domainUpDownAMPM.Location = new System.Drawing.Point(0, 0);
+            this.domainUpDownAMPM.Name = "domainUpDownAMPM";
+            this.domainUpDownAMPM.Size = new System.Drawing.Size(44, 20);
+            this.domainUpDownAMPM.Visible = false;
+            // 
+            // domainUpDownHours2
+            // 
+            this.domainUpDownHours2.Items.Add("12");
+            this.domainUpDownHours2.Items.Add("01");
+            this.domainUpDownHours2.Items.Add("02");
+            this.domainUpDownHours2.Items.Add("03");
+            this.domainUpDownHours2.Items.Add("04");
+            this.domainUpDownHours2.Items.Add("05");
+            this.domainUpDownHours2.Items.Add("06");
+            this.domainUpDownHours2.Items.Add("07");
+            this.domainUpDownHours2.Items.Add("08");
+            this.domainUpDownHours2.Items.Add("09");
+            this.domainUpDownHours2.Items.Add("10");
+            this.domainUpDownHours2.Items.Add("11");
+            this.domainUpDownHours2.Location = new System.Drawing.Point(0, 0);
+            this.domainUpDownHours2.Name = "domainUpDownHours2";
+            this.domainUpDownHours2.Size = new System.Drawing.Size(44, 20);
+            this.domainUpDownHours2.Visible = false;
+            // 
+            // domainUpDownMinutes2
+            // 
+            this.domainUpDownMinutes2.Items.Add("00");
+            this.domainUpDownMinutes2.Items.Add("15");
+            this.domainUpDownMinutes2.Items.Add("30");
+            this.domainUpDownMinutes2.Items.Add("45");
+            this.domainUpDownMinutes2.Location = new System.Drawing.Point(0, 0);
+            this.domainUpDownMinutes2.Name = "domainUpDownMinutes2";
+            this.domainUpDownMinutes2.Size = new System.Drawing.Size(44, 20);
+            this.domainUpDownMinutes2.Visible = false;
+            // 
+            // domainUpDownAMPM2
+            // 
+            this.domainUpDownAMPM2.Items.Add("AM");
+            this.domainUpDownAMPM2.Items.Add("PM");
+            this.domainUpDownAMPM2.Location = new System.Drawing.Point(0, 0);
+            this.domainUpDownAMPM2.Name = "domainUpDownAMPM2";
+            this.domainUpDownAMPM2.Size = new System.Drawing.Size(44, 20);
+            this.domainUpDownAMPM2.Visible = false;
+            // 
+            // chart1
+            // 
+            chartArea1.Name = "ChartArea1";
+            this.chart1.ChartAreas.Add(chartArea1);
+            this.chart1.Location = new System.Drawing.Point(0, 0);
             this.chart1.Name = "chart1";
-            this.chart1.Size = new Size(300, 200);
+            series1.Name = "Series1";
+            this.chart1.Series.Add(series1);
+            this.chart1.Size = new System.Drawing.Size(300, 200);
             this.chart1.Visible = false;
-            this.button1 = NewButton("button1", "button1", 0, 0, 75);
+            // 
+            // button1
+            // 
+            this.button1.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.button1.Location = new System.Drawing.Point(0, 0);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(75, 26);
+            this.button1.Text = "button1";
+            this.button1.UseVisualStyleBackColor = false;
             this.button1.Visible = false;
-            this.button2 = NewButton("button2", "button2", 0, 0, 75);
+            // 
+            // button2
+            // 
+            this.button2.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.button2.Location = new System.Drawing.Point(0, 0);
+            this.button2.Name = "button2";
+            this.button2.Size = new System.Drawing.Size(75, 26);
+            this.button2.Text = "button2";
+            this.button2.UseVisualStyleBackColor = false;
             this.button2.Visible = false;
             // 
             // panel7: the status bar
             // 
-            this.panel7 = NewPanel("panel7", 0, 712, 1024, 22);
-            this.panel7.BackColor = Color.Black;
-            this.panel7.Paint += new PaintEventHandler(this.panel7_Paint);
-            this.lblNoConnection = NewLabel("lblNoConnection", "OFFLINE", 724, 5);
-            this.lblNoConnection.Font = this.Font;
-            this.lblNoConnection.ForeColor = Color.Red;
-            this.lblNoConnection.Visible = false;
-            this.lblDate = NewLabel("lblDate", "", 875, 5);
-            this.lblDate.Font = this.Font;
-            this.lblDate.ForeColor = Color.White;
+            this.panel7.BackColor = System.Drawing.Color.Black;
             this.panel7.Controls.Add(this.lblNoConnection);
             this.panel7.Controls.Add(this.lblDate);
+            this.panel7.Location = new System.Drawing.Point(0, 712);
+            this.panel7.Name = "panel7";
+            this.panel7.Size = new System.Drawing.Size(1024, 22);
+            this.panel7.Paint += new System.Windows.Forms.PaintEventHandler(this.panel7_Paint);
             // 
-            // Timers
+            // lblNoConnection
             // 
-            this.CollapseTimer = new System.Windows.Forms.Timer(this.components);
+            this.lblNoConnection.AutoSize = true;
+            this.lblNoConnection.Font = this.Font;
+            this.lblNoConnection.ForeColor = System.Drawing.Color.Red;
+            this.lblNoConnection.Location = new System.Drawing.Point(724, 5);
+            this.lblNoConnection.Name = "lblNoConnection";
+            this.lblNoConnection.Text = "OFFLINE";
+            this.lblNoConnection.Visible = false;
+            // 
+            // lblDate
+            // 
+            this.lblDate.AutoSize = true;
+            this.lblDate.Font = this.Font;
+            this.lblDate.ForeColor = System.Drawing.Color.White;
+            this.lblDate.Location = new System.Drawing.Point(875, 5);
+            this.lblDate.Name = "lblDate";
+            this.lblDate.Text = "";
+            // 
+            // CollapseTimer
+            // 
             this.CollapseTimer.Interval = 200;
-            this.CollapseTimer.Tick += new EventHandler(this.CollapseTimer_Tick);
-            this.ExpandTimer = new System.Windows.Forms.Timer(this.components);
+            this.CollapseTimer.Tick += new System.EventHandler(this.CollapseTimer_Tick);
+            // 
+            // ExpandTimer
+            // 
             this.ExpandTimer.Interval = 25;
-            this.ExpandTimer.Tick += new EventHandler(this.ExpandTimer_Tick);
-            this.CollapseDelayTimer = new System.Windows.Forms.Timer(this.components);
-            this.CollapseDelayTimer.Tick += new EventHandler(this.CollapseDelayTimer_Tick);
-            this.OtherDisplaysWaitTimer = new System.Windows.Forms.Timer(this.components);
-            this.OtherDisplaysWaitTimer.Tick += new EventHandler(this.OtherDisplaysWaitTimer_Tick);
-            this.ClockTimer = new System.Windows.Forms.Timer(this.components);
+            this.ExpandTimer.Tick += new System.EventHandler(this.ExpandTimer_Tick);
+            // 
+            // CollapseDelayTimer
+            // 
+            this.CollapseDelayTimer.Tick += new System.EventHandler(this.CollapseDelayTimer_Tick);
+            // 
+            // OtherDisplaysWaitTimer
+            // 
+            this.OtherDisplaysWaitTimer.Tick += new System.EventHandler(this.OtherDisplaysWaitTimer_Tick);
+            // 
+            // ClockTimer
+            // 
             this.ClockTimer.Enabled = true;
             this.ClockTimer.Interval = 1000;
-            this.ClockTimer.Tick += new EventHandler(this.ClockTimer_Tick);
+            this.ClockTimer.Tick += new System.EventHandler(this.ClockTimer_Tick);
             // 
             // Reports
             // 
-            this.ClientSize = new Size(1016, 734);
+            this.ClientSize = new System.Drawing.Size(1016, 734);
             this.Controls.Add(this.pnlCurrentMeter);
             this.Controls.Add(this.sliderpanel);
             this.Controls.Add(this.buttonpanel);
-            this.Controls.AddRange(new Control[] { this.pnlFlow, this.pnlTemperature, this.pnlPressure, this.pnlVOS, this.pnlVOSLabel, this.panel34 });
-            this.Controls.AddRange(new Control[] { this.lblMeterStatus, this.pbNormal, this.pbMaintenance, this.pbFail, this.StatusLabel, this.MeterName, this.lblSN, this.lblSystemLinkTests, this.pbLinkNormal, this.pbLinkMaintenance, this.pbLinkFail, this.SystemLinkStatusLabel });
-            this.Controls.AddRange(new Control[] { this.pnlCMBReportOuter, this.pnlDataDownloadOuter, this.chart1, this.button1, this.button2 });
+            this.Controls.Add(this.pnlFlow);
+            this.Controls.Add(this.pnlTemperature);
+            this.Controls.Add(this.pnlPressure);
+            this.Controls.Add(this.pnlVOS);
+            this.Controls.Add(this.pnlVOSLabel);
+            this.Controls.Add(this.panel34);
+            this.Controls.Add(this.lblMeterStatus);
+            this.Controls.Add(this.pbNormal);
+            this.Controls.Add(this.pbMaintenance);
+            this.Controls.Add(this.pbFail);
+            this.Controls.Add(this.StatusLabel);
+            this.Controls.Add(this.MeterName);
+            this.Controls.Add(this.lblSN);
+            this.Controls.Add(this.lblSystemLinkTests);
+            this.Controls.Add(this.pbLinkNormal);
+            this.Controls.Add(this.pbLinkMaintenance);
+            this.Controls.Add(this.pbLinkFail);
+            this.Controls.Add(this.SystemLinkStatusLabel);
+            this.Controls.Add(this.pnlCMBReportOuter);
+            this.Controls.Add(this.pnlDataDownloadOuter);
+            this.Controls.Add(this.chart1);
+            this.Controls.Add(this.button1);
+            this.Controls.Add(this.button2);
             this.Controls.Add(this.panel7);
             this.Controls.Add(this.pnlMenu);
             this.Controls.Add(this.pnlTitle);
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "Reports";
-            this.StartPosition = FormStartPosition.Manual;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Reports";
-            this.Activated += new EventHandler(this.Reports_Activated);
-            this.FormClosed += new FormClosedEventHandler(this.Reports_FormClosed);
-            this.Load += new EventHandler(this.Reports_Load);
-            this.MouseHover += new EventHandler(this.Reports_MouseHover);
+            this.Activated += new System.EventHandler(this.Reports_Activated);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Reports_FormClosed);
+            this.Load += new System.EventHandler(this.Reports_Load);
+            this.MouseHover += new System.EventHandler(this.Reports_MouseHover);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
