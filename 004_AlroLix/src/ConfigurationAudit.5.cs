@@ -1,4 +1,4 @@
-// Members of ConfigurationAudit ("Health Audit") that its files call and no file held: the 14-argument
+// Constructor and window handlers of ConfigurationAudit ("Health Audit"): the 14-argument
 // ctor every screen uses, the menu/language fields, the per-path dot caches of UpdateDisplays, and the
 // handlers its InitializeComponent wires. Timers, close, home and meter toggles follow EventsandDatabase
 // and Trending, which share this screen's side menu and meter toggle buttons.

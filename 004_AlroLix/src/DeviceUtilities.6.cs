@@ -1,6 +1,6 @@
 /*
  * The Execute button of DeviceUtilities (runs the ticked task on the connected meter through the
- * main screen's Fetcher), the toggles of the four tasks whose handlers were missing, and the
+ * main screen's Fetcher), the toggles of four of the tasks, and the
  * averaging behind Save Calibration Point. The other toggles are in DeviceUtilities.2.cs/.3.cs.
  */
 using System;

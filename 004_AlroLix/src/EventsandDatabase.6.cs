@@ -1,6 +1,5 @@
-// Members of EventsandDatabase that its files call or need and no file held: the two-meter read-outs
-// (as UpdateDisplays in EventsandDatabase.3.cs, from the METER1_/METER2_ values) and the Export button,
-// which runs the existing Write*EventFileThread export of the shown list.
+// EventsandDatabase's two-meter read-outs (as UpdateDisplays in EventsandDatabase.3.cs, from the METER1_/METER2_
+// values) and its Export button, which runs the Write*EventFileThread export of the shown list.
 using System;
 using System.Threading;
 using System.Windows.Forms;

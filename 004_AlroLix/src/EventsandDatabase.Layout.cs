@@ -1,6 +1,5 @@
-// InitializeComponent of the Events and Database screen (none was in the tree): the side menu, title/menu bars, status row
-// and bottom bar follow ConfigurationAudit's and ChartsAndGraphs' designer code; event list, day calendar, search and export
-// hold the controls the bodies use.
+// InitializeComponent of the Events and Database screen: the side menu, title/menu bars, status row and bottom bar as on
+// ConfigurationAudit and ChartsAndGraphs; the event list, day calendar, search and export controls.
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -1,5 +1,5 @@
 /*
- * The five screens the side menus open that have no code of their own in the tree: Waveform,
+ * Five screens the side menus open: Waveform,
  * AGA10Screen, Diagnostics, Configuration (the configuration wizard) and Thresholds. Each is a plain
  * screen with the 14-argument constructor every menu uses; closing one clears its reference on the
  * main screen, so the next menu click makes a new one. Thresholds also holds the path warning
