@@ -2,8 +2,9 @@
  * The reports screen's layout, log writers and Generate Report: InitializeComponent for the
  * controls Reports.cs declares (side menu and chrome as the other screens), the two-meter read-out,
  * the writers of the daily, hourly and minute logs that btnDownload_Click starts on threads, the
- * Generate Report button (health report through SystemLinkReport's inspection report, calibration log
- * import, configuration change summary), and the column formats of the configuration change summary.
+ * Generate Report button (health report through SystemLinkReport's inspection report, calibration
+ * comparison through its comparison report, configuration change summary), and the column formats
+ * of the configuration change summary.
  */
 using System;
 using System.Collections.Generic;
