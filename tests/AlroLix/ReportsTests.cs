@@ -141,7 +141,7 @@ namespace Tests.AlroLix
             {
                 // A stored calibration log, written from the velocity-profile screen (comment line, then the live
                 // record), its flow (the record's first value) then set to 40, as a reference point of another day.
-                App.Pump(() => main.MeterData.METER_FLOW != 0);
+                App.Pump(() => main.MeterData.PATH_VNORM_PATH_1_TO_8[7] != 0);   // a poll after the downloads
                 Find<Button>(main, "btnVelocityProfile").PerformClick();
                 App.Pump(() => main.VelocityProfile1 != null && main.VelocityProfile1.Visible, 10);
                 Find<TextBox>(main.VelocityProfile1, "txtComments").Text = "After cleaning";
