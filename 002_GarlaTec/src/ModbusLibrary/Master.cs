@@ -165,7 +165,7 @@ namespace ModbusLibrary
         // a port error on the way: connection lost, no valid reply in time: timeout)
         private bool Rtu(ushort id, byte function, Func<bool> exchange)
         {
-            byte exception = excTimeout;
+            byte exception = excNotConnected;   // until the port is open
             lock (sync)
             {
                 try
@@ -174,20 +174,13 @@ namespace ModbusLibrary
                     {
                         serial.Open();
                     }
-                }
-                catch (Exception)
-                {
-                    exception = excNotConnected;
-                    goto failed;
-                }
-                try
-                {
+                    exception = excTimeout;
                     if (exchange())
                     {
                         return true;
                     }
                 }
-                catch (TimeoutException)
+                catch (Exception e) when (exception == excNotConnected || e is TimeoutException)
                 {
                 }
                 catch (Exception e) when (e is IOException || e is InvalidOperationException)
@@ -195,7 +188,6 @@ namespace ModbusLibrary
                     exception = excConnectionLost;
                 }
             }
-        failed:
             Raise(id, function, exception);
             return false;
         }
