@@ -381,12 +381,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         Color ColorOf(Series s) { return s.Color != Color.Empty ? s.Color : palette[Series.IndexOf(s) % palette.Length]; }
 
-        static void Range(Axis axis, IEnumerable<double> values, out double min, out double max)
+        // bars and columns: the value axis starts from zero, the category axis spans the points' positions
+        static void Range(Axis axis, IEnumerable<double> values, bool columns, bool valueAxis, out double min, out double max)
         {
             List<double> v = values.Where(d => !double.IsNaN(d) && !double.IsInfinity(d)).ToList();
-            min = !double.IsNaN(axis.Minimum) ? axis.Minimum : (v.Count > 0 ? Math.Min(0, v.Min()) : 0);
-            max = !double.IsNaN(axis.Maximum) ? axis.Maximum : (v.Count > 0 ? v.Max() : 1);
-            if (double.IsNaN(axis.Minimum) && v.Count > 0 && v.Min() > 0 && v.Max() > 0 && v.Min() > v.Max() / 2) min = v.Min();
+            min = !double.IsNaN(axis.Minimum) ? axis.Minimum : (v.Count > 0 ? (columns && !valueAxis ? v.Min() : Math.Min(0, v.Min())) : 0);
+            max = !double.IsNaN(axis.Maximum) ? axis.Maximum : (v.Count > 0 ? (columns && valueAxis ? Math.Max(0, v.Max()) : v.Max()) : 1);
+            if (!columns && double.IsNaN(axis.Minimum) && v.Count > 0 && v.Min() > 0 && v.Max() > 0 && v.Min() > v.Max() / 2) min = v.Min();
             if (max <= min) max = min + 1;
         }
 
@@ -399,12 +400,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
             if (pr.Width < 2 || pr.Height < 2) return;
             using (Brush b = new SolidBrush(a.BackColor)) g.FillRectangle(b, pr);
             bool horizontal = series.Any(s => s.ChartType == SeriesChartType.Bar || s.ChartType == SeriesChartType.RangeBar);
-            Func<Series, DataPoint, int, double> xOf = (s, p, i) => s.IsXValueIndexed ? i + 1 : p.XValue;
-            double xmin, xmax, ymin, ymax;
-            Range(a.AxisX, series.SelectMany(s => s.Points.Select((p, i) => xOf(s, p, i))), out xmin, out xmax);
-            Range(a.AxisY, series.SelectMany(s => s.Points.SelectMany(p => p.YValues)), out ymin, out ymax);
+            // a series whose points all have X value 0 is plotted by the points' index
+            HashSet<Series> byIndex = new HashSet<Series>(series.Where(s => s.IsXValueIndexed || s.Points.All(p => p.XValue == 0)));
+            Func<Series, DataPoint, int, double> xOf = (s, p, i) => byIndex.Contains(s) ? i + 1 : p.XValue;
             bool columns = series.Any(s => s.ChartType == SeriesChartType.Column || s.ChartType == SeriesChartType.Bar
                 || s.ChartType == SeriesChartType.RangeBar || s.ChartType == SeriesChartType.RangeColumn);
+            double xmin, xmax, ymin, ymax;
+            Range(a.AxisX, series.SelectMany(s => s.Points.Select((p, i) => xOf(s, p, i))), columns, false, out xmin, out xmax);
+            Range(a.AxisY, series.SelectMany(s => s.Points.SelectMany(p => p.YValues)), columns, true, out ymin, out ymax);
             if (columns && double.IsNaN(a.AxisX.Minimum)) { xmin -= 0.5; xmax += 0.5; }
             // value to pixel: along the category axis (x) and along the value axis (y)
             Func<double, float> px = x => horizontal ? (float)(pr.Bottom - (x - xmin) / (xmax - xmin) * pr.Height) : (float)(pr.X + (x - xmin) / (xmax - xmin) * pr.Width);

@@ -149,7 +149,7 @@ namespace AlroLix
                 CalPaths = myMainScreen3G.AlroLixRootDir + "\\" + myMainScreen3G.AlroLixCalibrationDir + "\\";
             }
 
-            TxtFileArray = Directory.GetFiles(CalPaths, "Calibration CBMDataLog*.txt").OrderByDescending(file => file).ToArray();
+            TxtFileArray = Directory.GetFiles(CalPaths, "Calibration CBMDataLog*.txt").Select(file => CalPaths + Path.GetFileName(file)).OrderByDescending(file => file).ToArray();
             int FileNum = TxtFileArray.Length;
             TimeStrings = new string[FileNum];
             Comments = new string[FileNum];

@@ -790,29 +790,29 @@ namespace AlroLix
 						{
 							if(k >= 4)
 							{
-								this.chtVOS.Series[0].Points.Add(new double[] { arrayVOSDiff[k] });
+								this.chtVOS.Series[0].Points.Add(new double[] { 0, arrayVOSDiff[k] });
 							}
 							else
 							{
-								this.chtVOS.Series[0].Points.Add(new double[] { 0 });
+								this.chtVOS.Series[0].Points.Add(new[] { 0d, 0d });
 							}
 						}
 						else if (myMainScreen3G.METER_NUMBER_SELECTED == 1) //Meter B
 						{
 							if(k >= 4)
 							{
-								this.chtVOS.Series[0].Points.Add(new double[] { 0 });
+								this.chtVOS.Series[0].Points.Add(new[] { 0d, 0d });
 							}
 							else
 							{
-								this.chtVOS.Series[0].Points.Add(new double[] { arrayVOSDiff[k] });
+								this.chtVOS.Series[0].Points.Add(new double[] { 0, arrayVOSDiff[k] });
 							}
 						}
 					}
 				}
 				else
 				{
-					this.chtVOS.Series[0].Points.Add(new double[] { arrayVOSDiff[k] });
+					this.chtVOS.Series[0].Points.Add(new double[] { 0, arrayVOSDiff[k] });
 				}
 
                 chtVOS.ChartAreas[0].RecalculateAxesScale();

@@ -51,6 +51,9 @@ namespace AlroLix
             // Slot one behind CurrentDataIndex; adding 2400 before the modulo keeps it
             // non-negative, so an index of 0 gives 2399 and an index of 5 gives 4.
             var CurPointer = ((int)myMainScreen3G.CurrentDataIndex - 1 + 2400) % 2400;
+            // The walk's result starts at the newest slot, so a target later than every record
+            // plots the newest records.
+            tempIndex = CurPointer;
             var i = 0;
             var tempValueDouble = Convert.ToDouble(CalcCurDoubleTimeString(CurPointer, multipliers, 0));
             var LatestValueDouble = tempValueDouble;
@@ -82,7 +85,7 @@ namespace AlroLix
 
             // Ends at the first slot whose time is at or before the target, at a slot whose time
             // is not above zero, or after all 2400 slots are read. tempIndex then holds the last
-            // slot read and tempIntValue how many were read.
+            // slot read (the newest slot when none is read) and tempIntValue how many were read.
             while  ( (tempIntValue < 2400) && (timeNow > 0) && (timeNow > dateTime) )
             { 
                 tempIndex = tempSpan % 2400;
@@ -150,11 +153,11 @@ namespace AlroLix
                 StartIntValueString = 0;
                 tempString = "";
                 tempIntValue = 0;
-                tempIndex = 0;
                 tempSpan = 0;
                 // Same wraparound as the live block over the 7200-slot minute log; an index of 0
                 // gives 7199.
                 CurPointer = (myMainScreen3G.CurrentMinuteLogIndex - 1 + 7200) % 7200;
+                tempIndex = CurPointer;
                 i = 0;
                 tempValueDouble = Convert.ToDouble(CalcMinDoubleTimeString(CurPointer, multipliers, 0));
                 LatestValueDouble = tempValueDouble;
@@ -240,11 +243,11 @@ namespace AlroLix
                     StartIntValueString = 0;
                     tempString = "";
                     tempIntValue = 0;
-                    tempIndex = 0;
                     tempSpan = 0;
                     // 10000-slot hourly log; with CurrentHourlyLogIndex 3 the newest slot is 2,
                     // and with 0 it is 9999.
                     CurPointer = (myMainScreen3G.CurrentHourlyLogIndex - 1+10000) % 10000;
+                    tempIndex = CurPointer;
                     i = 0;
                     tempValueDouble = Convert.ToDouble(CalcHourDoubleTimeString(CurPointer , multipliers, 0 ));
                     LatestValueDouble = tempValueDouble;
@@ -335,10 +338,10 @@ namespace AlroLix
                         StartIntValueString = 0;
                         tempString = "";
                         tempIntValue = 0;
-                        tempIndex = 0;
                         tempSpan = 0;
                         // 4000-slot daily log; an index of 0 gives 3999.
                         CurPointer = (myMainScreen3G.CurrentDailyLogIndex - 1+4000) % 4000;
+                        tempIndex = CurPointer;
                         i = 0;
                         tempValueDouble = Convert.ToDouble(CalcDayDoubleTimeString(CurPointer, multipliers, 0));
                         LatestValueDouble = tempValueDouble;

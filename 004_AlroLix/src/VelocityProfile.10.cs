@@ -802,6 +802,8 @@ namespace AlroLix
             this.chtSwirl.BackColor = System.Drawing.Color.White;
             chartArea3.AxisX.MajorGrid.LineColor = System.Drawing.Color.LightGray;
             chartArea3.AxisY.MajorGrid.LineColor = System.Drawing.Color.LightGray;
+            chartArea3.AxisY.Maximum = 1;
+            chartArea3.AxisY.Minimum = -1;
             chartArea3.BackColor = System.Drawing.Color.Transparent;
             chartArea3.InnerPlotPosition.Auto = false;
             chartArea3.InnerPlotPosition.Height = 85F;

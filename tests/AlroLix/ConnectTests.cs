@@ -36,7 +36,7 @@ namespace Tests.AlroLix
                 Assert.Equal("LINK NORMAL", main.SystemLinkStatusLabel.Text);
                 Assert.False(main.lblNoConnection.Visible);
                 Assert.Equal((ushort)8, main.ReadPointByCBMNameMETER_NUMBER_OF_PATHS);
-                Assert.True(App.Pump(() => main.MeterData.METER_FLOW == 42.5f));
+                Assert.True(App.Pump(() => main.MeterData.METER_FLOW == 42.5f && main.MeterData.PATH_VOS_PATH_1_TO_8[7] != 0));   // a live poll
                 Assert.Equal(1400f, main.MeterData.METER_VOS_AVERAGE);
                 Assert.Equal(new[] { 1401f, 1402f, 1403f, 1404f, 1405f, 1406f, 1407f, 1408f }, main.MeterData.PATH_VOS_PATH_1_TO_8);   // per path
 
@@ -69,6 +69,9 @@ namespace Tests.AlroLix
                 }
                 var snr = (System.Windows.Forms.DataVisualization.Charting.Chart)main.ChartsAndGraphs1.Controls.Find("chtSNR", true)[0];
                 Assert.Equal(new double[] { 48, 47, 46, 45, 44, 43, 42, 41 }, snr.Series[0].Points.Select(p => p.YValues[0]));   // SNR up, paths 8 .. 1
+                var vos = (System.Windows.Forms.DataVisualization.Charting.Chart)main.ChartsAndGraphs1.Controls.Find("chtVOS", true)[0];
+                Assert.Equal(Enumerable.Range(1, 8).Reverse().Select(p => Math.Round((p - 4.5) / 1404.5 * 100, 3)),
+                    vos.Series[0].Points.Select(p => Math.Round(p.YValues[1], 3)));   // each path's VOS against the paths' mean, paths 8 .. 1
 
                 // events and configuration
                 Assert.True(Count(main.EventLogG3FetchDir, "EventLog*.bin") >= 1);

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using AlroLix;
@@ -94,7 +95,9 @@ namespace Tests.AlroLix
                 Click(du, "HomeButton");
                 Click(main, "btnReference");
                 Calibration cal = main.Calibration1;
-                Assert.Single(Find<ComboBox>(cal, "comboBox2").Items);
+                string name = Path.GetFileName(Directory.GetFiles(folder, "Calibration CBMDataLog*.txt")[0]);
+                Assert.Equal(Regex.Replace(name, @"Calibration CBMDataLog(\d{4})_(\d\d)_(\d\d)_(\d\d)_(\d\d)_(\d\d)\.txt", "$1/$2/$3 $4:$5:$6"),
+                    Assert.Single(Find<ComboBox>(cal, "comboBox2").Items));
                 Assert.Equal("after the reset", Find<ComboBox>(cal, "comboBox4").Items[0]);
             }
             finally

@@ -54,6 +54,13 @@ namespace Tests.AlroLix
                 // Search: a time between the two minute records (older than every live record, which are seconds
                 // apart) finds the minute record at or before it and freezes the chart on it.
                 mode.SelectedIndex = 0;
+                // An END later than every record plots the newest live record as the last point.
+                DateTime later = DateTime.Now.AddDays(1);
+                Find<MonthCalendar>(trend, "monthCalendar2").SetDate(later.Date);
+                Find<DateTimePicker>(trend, "dateTimePicker1").Value = later;
+                Click(trend, "button1");
+                Assert.Equal(11, Y(chart, 0, 100));
+                Click(trend, "button2");
                 int newestMinute = (main.CurrentMinuteLogIndex + 7199) % 7200;
                 Func<int, DateTime> minute = i => { global::AlroLix.Reports.RegisterData d = main.MeterDataArrayMinuteAverageHistoric[i].MeterDataArrayHistoricAvg;
                     return new DateTime(d.METER_YEAR, d.METER_MONTH, d.METER_DAY, d.METER_HOUR, d.METER_MINUTE, d.METER_SECOND); };
@@ -96,6 +103,7 @@ namespace Tests.AlroLix
                     Tick(profile, "ClockTimer_Tick");
                 }
                 Assert.Single(Find<Chart>(profile, "chtSwirl").Series[0].Points);   // swirl limits ±10 (outside ±1): one live point per redraw
+                Assert.Equal(new[] { "-0.5", "0", "0.5" }, new[] { 1, 2, 3 }.Select(n => Find<Label>(profile, "lblChartFlatnessValue" + n).Text));   // the designed -1 .. 1
                 Assert.Equal(new double[] { 1.04, 1.02, 1.0, 0.98 }, vnorm.Series[0].Points.Select(p => Math.Round(p.YValues[0], 3)));   // paths 4+8 .. 1+5
                 Assert.Equal("1.04", Find<Label>(profile, "lblVNormValue1").Text);
                 Assert.Equal(new double[] { 1.00f, 0.98f, 0.96f, 0.94f }, axial.Series[0].Points.Select(p => p.XValue));
