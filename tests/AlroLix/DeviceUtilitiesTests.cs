@@ -89,13 +89,12 @@ namespace Tests.AlroLix
                 Find<TextBox>(du, "txtComments").Text = "after the reset";
                 Click(du, "btnExecute");
                 string folder = Path.Combine(main.AlroLixRootDir, main.AlroLixCalibrationDir, App.Meter + "-" + App.MeterName);
-                Assert.Single(Directory.GetFiles(folder, "Calibration CBMDataLog*.txt"));
+                string name = Path.GetFileName(Assert.Single(Directory.GetFiles(folder, "Calibration CBMDataLog*.txt")));
 
                 // The Reference screen lists it (and reads it back).
                 Click(du, "HomeButton");
                 Click(main, "btnReference");
                 Calibration cal = main.Calibration1;
-                string name = Path.GetFileName(Directory.GetFiles(folder, "Calibration CBMDataLog*.txt")[0]);
                 Assert.Equal(Regex.Replace(name, @"Calibration CBMDataLog(\d{4})_(\d\d)_(\d\d)_(\d\d)_(\d\d)_(\d\d)\.txt", "$1/$2/$3 $4:$5:$6"),
                     Assert.Single(Find<ComboBox>(cal, "comboBox2").Items));
                 Assert.Equal("after the reset", Find<ComboBox>(cal, "comboBox4").Items[0]);
