@@ -309,7 +309,7 @@ namespace CBMReport
             // Compute Run Time
             ReportTime = Convert.ToDateTime(liveData.Rows[liveData.Rows.Count - 1]["TIMESTAMP"])
                 - Convert.ToDateTime(liveData.Rows[0]["TIMESTAMP"]);
-            StartTime = DateTime.Now;
+            StartTime = Convert.ToDateTime(liveData.Rows[0]["TIMESTAMP"]);
 
             // Define starting offsets
             double xOff = 100, yOff = 10;
