@@ -537,10 +537,13 @@ namespace CBMReport
                     chart.DataBind();
                     MemoryStream ms = new MemoryStream();
                     chart.SaveImage(ms, ChartImageFormat.Png);
+                    chart.Dispose();
+                    ms.Position = 0;
                     return PdfSharp.Drawing.XImage.FromStream(ms);
 
             }
 
+            chart.Dispose();
             return null;
         }
         private static Series createSeries(string seriesName, Color seriesColor,
