@@ -270,6 +270,7 @@ namespace GarlaTec
                                             plan -= _serialPort.Read(recv_buf, recv_buf_len, one_plan);
                                             recv_buf_len += one_plan;
                                         }
+                                        recv_buf_len--;
                                         break;
                                     }
                                     else
@@ -348,7 +349,7 @@ namespace GarlaTec
                 switch (Params[3])
                 {
                     case "0":
-                        _serialPort.StopBits = StopBits.None;
+                        _serialPort.StopBits = StopBits.One;
                         break;
                     case "1":
                         _serialPort.StopBits = StopBits.One;
@@ -365,7 +366,6 @@ namespace GarlaTec
                 _serialPort.Handshake = Handshake.None;
                 _serialPort.ReadTimeout = 3000;
                 _serialPort.ReadBufferSize = 4096;
-                _serialPort.StopBits = StopBits.One;
                 _serialPort.WriteBufferSize = 4096;
                 _serialPort.WriteTimeout = 3000;
             }
