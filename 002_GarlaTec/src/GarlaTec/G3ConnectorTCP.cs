@@ -74,10 +74,15 @@ namespace GarlaTec
                 if (!sender.Connected)
                 {
                     Console.WriteLine("SendAndReceive: reconnecting socket");
+                    sender.Close();
                     sender = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                     sender.ReceiveTimeout = 3000;
                     seq_num = 0;
-                    Open(myAddress);
+                    if (!Open(myAddress))
+                    {
+                        LastError = String.Format("G3Connector.SendAndReceive: reconnect failed");
+                        return null;
+                    }
                 }
 
                 //increment our sequence number to ensure our transactions keep in sync
@@ -116,7 +121,10 @@ namespace GarlaTec
                 //
                 int binary_start = -1;
                 bool found_cr = false;
-                for (int i = 0; i < bytesRec; i++)
+                int scan_start = 0;
+                while (true)
+                {
+                for (int i = scan_start; i < bytesRec; i++)
                 {
                     if (bytes[i] == 0x0d)
                     {
@@ -131,6 +139,18 @@ namespace GarlaTec
                     
                     found_cr = false;
 
+                }
+                    if (binary_start != -1 || bytesRec >= bytes.Length)
+                    {
+                        break;
+                    }
+                    scan_start = bytesRec;
+                    int more_rec = sender.Receive(bytes, bytesRec, bytes.Length - bytesRec, SocketFlags.None);
+                    if (more_rec < 1)
+                    {
+                        break;
+                    }
+                    bytesRec += more_rec;
                 }
 
                 //make sure we found a boundary
@@ -222,7 +242,8 @@ namespace GarlaTec
                 }
 
                 //now check if we got all the data
-                if (binary_start < bytesRec)
+                int announced_len;
+                if (binary_start < bytesRec || (int.TryParse(response.p4, out announced_len) && announced_len > 0))
                 {
                     //some binary data in this reply
                     MemoryStream binary_buff = new MemoryStream();
@@ -275,7 +296,9 @@ namespace GarlaTec
             catch (SocketException )
             {
                 Console.WriteLine("SendAndReceive: socket error occurred - closing socket");
+                LastError = String.Format("G3Connector.SendAndReceive: socket error occurred");
                 Close();
+                response = null;
             }
             catch (Exception e)
             {
