@@ -286,6 +286,15 @@ namespace GarlaTec
             return (cnt);
         }
 
+        private int WriteZeroItem(string dtype, MemoryStream ms, String point_desc)
+        {
+            if (dtype == "FLOAT" || dtype == "SHORT" || dtype == "USHORT" || dtype == "INT32" || dtype == "UINT32")
+            {
+                return (WriteDataItem(ConvertDataType((float)0, dtype), ms, point_desc));
+            }
+            return (0);
+        }
+
         private string OverridePath(string default_path, string override_path)
         {
             string s = default_path;
@@ -556,7 +565,7 @@ namespace GarlaTec
             if ( (sb.MySampleType == SampleTypes.EventData) ||
                 (sb.MySampleType == SampleTypes.ConfigData))   {
                 // write contents out right away
-                using (BinaryWriter bw = new BinaryWriter(File.Open(named_path, FileMode.OpenOrCreate)))
+                using (BinaryWriter bw = new BinaryWriter(File.Open(named_path, FileMode.Create)))
                 {
                     bw.Write(sb.original_buf);
 
@@ -913,6 +922,7 @@ namespace GarlaTec
 
                         if (ifield == null)
                         {
+                            if (sw != null) sw.Close();
                             throw new Exception(string.Format("GenerateCBMBinary: {0} not found in stats log data from G3", cbm_point.G3Tag));
                         }
 
@@ -960,7 +970,7 @@ namespace GarlaTec
 
             try
             {
-                using (BinaryWriter bw = new BinaryWriter(File.Open(named_path, FileMode.OpenOrCreate)))
+                using (BinaryWriter bw = new BinaryWriter(File.Open(named_path, FileMode.Create)))
                 {
                     bw.Write(val_array);
                     bw.Write(crc);
@@ -1074,7 +1084,7 @@ namespace GarlaTec
 
             try
             {
-                using (BinaryWriter bw = new BinaryWriter(File.Open(named_path, FileMode.OpenOrCreate)))
+                using (BinaryWriter bw = new BinaryWriter(File.Open(named_path, FileMode.Create)))
                 {
                     bw.Write(val_array);
                     bw.Write(crc);
@@ -1215,9 +1225,11 @@ namespace GarlaTec
                     if (ifield == null)
                     {
                         Console.WriteLine(string.Format("GenerateCBMResultBinary: tag {0} not found in G3 data", ff.Name));
+                        array_ptr += WriteZeroItem(cbm_point.FtpDataType, ms, cbm_point.G3Tag + "/.val");
                     }
                     else if(ifield.Field.InResultLog == false){
                         Console.WriteLine(string.Format("GenerateCBMResultBinary: tag {0} not mapped into results in G3 data", ff.Name));
+                        array_ptr += WriteZeroItem(cbm_point.FtpDataType, ms, cbm_point.G3Tag + "/.val");
                     }
                     else { // This is the typical case
                         array_ptr += WriteDataItem(ifield.val, ms, ifield.TagName + "/.val");
@@ -1250,7 +1262,7 @@ namespace GarlaTec
 
             try
             {
-                using (BinaryWriter bw = new BinaryWriter(File.Open(named_path, FileMode.OpenOrCreate)))
+                using (BinaryWriter bw = new BinaryWriter(File.Open(named_path, FileMode.Create)))
                 {
                     bw.Write(val_array);
                     bw.Write(crc);
