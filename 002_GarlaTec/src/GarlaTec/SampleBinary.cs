@@ -210,6 +210,10 @@ namespace GarlaTec
                     string err = string.Format("ReadStatisticsLog: error reading field {0} index={1} buffer length={2}\r\n{3}",
                         i.Name, start, b.Length, ex.Message);
                     System.Console.WriteLine(err);
+                    if (myParent.Verbose)
+                    {
+                        sw.Dispose();
+                    }
                     throw new Exception(err);
                 }
                 if (myParent.Verbose)
@@ -372,12 +376,12 @@ namespace GarlaTec
                     else if (i.DataType == "SHORT")
                     {
                         val = swap.Swap(BitConverter.ToInt16(b, (word_indx * 4)));
-                        read_indx += sizeof(Int16);
+                        read_indx += 4;
                     }
                     else if (i.DataType == "USHORT")
                     {
                         val = swap.Swap(BitConverter.ToUInt16(b, (word_indx * 4)));
-                        read_indx += sizeof(UInt16);
+                        read_indx += 4;
                     }
                 }
                 catch (Exception ex)
