@@ -213,6 +213,10 @@ namespace GarlaTec
                 p.Close();
                 throw new Exception("Download Setup File: Error Occurred");
             }
+            finally
+            {
+                p.Dispose();
+            }
         }
     }
 }
