@@ -83,7 +83,13 @@ namespace ModbusLibrary
 
         public bool ReadHoldingRegisters(ushort startAddr, ushort num, byte[] data, int startIndex)
         {
-            return ReadRegisters(0x03, startAddr, num, ref data, startIndex);
+            byte[] received = null;
+            bool result = ReadRegisters(0x03, startAddr, num, ref received, 0);
+            if (result)
+            {
+                Array.Copy(received, 0, data, startIndex, received.Length);
+            }
+            return result;
         }
 
         public bool ReadInputRegister(ushort modbusid, ushort startAddr, ushort num, ref byte[] values)
@@ -94,7 +100,13 @@ namespace ModbusLibrary
 
         public bool ReadInputRegister(ushort startAddr, ushort num, byte[] values, int startIndex)
         {
-            return ReadRegisters(0x04, startAddr, num, ref values, startIndex);
+            byte[] received = null;
+            bool result = ReadRegisters(0x04, startAddr, num, ref received, 0);
+            if (result)
+            {
+                Array.Copy(received, 0, values, startIndex, received.Length);
+            }
+            return result;
         }
 
         private bool ReadRegisters(byte func, ushort startAddr, ushort num, ref byte[] values, int startIndex)
@@ -125,6 +137,7 @@ namespace ModbusLibrary
         private bool SendAndWait(byte[] message, int offset, int length)
         {
             bool result = false;
+            _serialPort.DataReceived -= new SerialDataReceivedEventHandler(OnReceivedDataEvent);
             _serialPort.DataReceived += new SerialDataReceivedEventHandler(OnReceivedDataEvent);
 
             try
@@ -141,6 +154,7 @@ namespace ModbusLibrary
             }
             catch (Exception)
             {
+                _serialPort.DataReceived -= new SerialDataReceivedEventHandler(OnReceivedDataEvent);
                 if (_serialPort.IsOpen)
                 {
                     _serialPort.Close();
