@@ -43,6 +43,8 @@ namespace G3Simulator
 
         public ResponseData responses = new ResponseData();
 
+        private System.Random perturbGen = new System.Random();
+
         public CBMSocket()
         {
             WireDataIn = new byte[1];
@@ -68,9 +70,10 @@ namespace G3Simulator
                         Console.WriteLine("Listening for CBM Connection @ {1}:{2} Calls: {0}",eventcounter,ipaddr,port);
                         this.Status = "LISTENING";
                         Socket handlerr = listener.Accept();
-                        int bytesRec = handlerr.Receive(bytes);
+                        int bytesRec = 0;
                         try
                         {
+                            bytesRec = handlerr.Receive(bytes);
                             while (bytesRec > 0 & this.StopListener != true)
                             {
                                 Byte[] packetReceived = new byte[bytesRec];
@@ -94,11 +97,11 @@ namespace G3Simulator
                         }
                         catch
                         {
-                            handlerr.Shutdown(SocketShutdown.Both);
+                            try { handlerr.Shutdown(SocketShutdown.Both); } catch (SocketException) { }
                             handlerr.Close();
                         }
                       }
-                listener.Shutdown(SocketShutdown.Both);
+                try { listener.Shutdown(SocketShutdown.Both); } catch (SocketException) { }
                 listener.Close();
                 listener.Dispose();
             }
@@ -823,7 +826,7 @@ namespace G3Simulator
                                             floatBin = Convert.ToSingle(field);
                                             if (((dataname.Contains("Flow") | (dataname.Contains("Temp") | (dataname.Contains("Press")))))&randomize)    
                                             {
-                                                System.Random gen = new System.Random();
+                                                System.Random gen = perturbGen;
 
                                                 double pert = gen.NextDouble();
                                                 floatBin = Convert.ToSingle(field) * (float)pert;
@@ -950,7 +953,7 @@ namespace G3Simulator
                                         floatBin = Convert.ToSingle(field);
                                         if (((dataname.Contains("Flow") | (dataname.Contains("Temp") | (dataname.Contains("Pres")))))&randomize)
                                         {
-                                            System.Random gen = new System.Random();
+                                            System.Random gen = perturbGen;
                                             double pert = gen.NextDouble();
                                             floatBin = Convert.ToSingle(field) * (float)pert;
                                         }
@@ -1049,7 +1052,7 @@ namespace G3Simulator
 
                     if (hexBytes.Length > 0)
                     {
-                        System.Buffer.BlockCopy(hexBytes, 0, responses.Config.Data[0], 0, hexBytes.Length);
+                        System.Buffer.BlockCopy(hexBytes, 0, responses.Config.Data[responses.Config.Entries-1], 0, hexBytes.Length);
                     }
 
                     Console.WriteLine("1 Config Log Generated, {1} Total Bytes", linecount, responses.Config.BytesPerEntry);
