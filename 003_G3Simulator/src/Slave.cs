@@ -120,17 +120,26 @@ namespace G3Simulator
                     Status = "LISTENING";
 
                     Socket handler = listener.Accept();
-                    int bytesReceived = handler.Receive(bytes);    //blocking function
+                    int bytesReceived = 0;
                     bool handlerClosed = false;
+                    byte[] pending = new byte[0];
                     try
                     {
+                        bytesReceived = handler.Receive(bytes);    //blocking function
                         while (bytesReceived > 0 & !StopListener)
                         {
-                            packets++;
-                            byte[] data = new byte[bytesReceived];
-                            for (int i = 0; i < bytesReceived; i++)
+                            byte[] joined = new byte[pending.Length + bytesReceived];
+                            Array.Copy(pending, joined, pending.Length);
+                            Array.Copy(bytes, 0, joined, pending.Length, bytesReceived);
+                            pending = joined;
+                            int frameLen;
+                            while (pending.Length >= 6 && pending.Length >= (frameLen = 6 + ((pending[4] << 8) | pending[5])))
                             {
-                                data[i] = bytes[i];   //build a data array from bytes whether bytesReceived > 1
+                            packets++;
+                            byte[] data = new byte[frameLen];
+                            for (int i = 0; i < frameLen; i++)
+                            {
+                                data[i] = pending[i];   //build a data array from the buffered bytes of one frame
                             }
 
                             WireDataIn = new byte[data.Length];
@@ -142,12 +151,23 @@ namespace G3Simulator
                             WireDataOut = new byte[response.Length];
                             WireDataOut = response;
                             TotalBytesSent += response.Length;
+                            byte[] rest = new byte[pending.Length - frameLen];
+                            Array.Copy(pending, frameLen, rest, 0, rest.Length);
+                            pending = rest;
+                            }
                             bytesReceived = handler.Receive(bytes);
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
-                        handler.Shutdown(SocketShutdown.Both);
+                        Console.WriteLine(ex.ToString());
+                        try
+                        {
+                            handler.Shutdown(SocketShutdown.Both);
+                        }
+                        catch (SocketException)
+                        {
+                        }
                         handler.Close();
                         handlerClosed = true;
                     }
@@ -157,7 +177,13 @@ namespace G3Simulator
                         handler.Close();
                     }
                 }
-                listener.Shutdown(SocketShutdown.Both);
+                try
+                {
+                    listener.Shutdown(SocketShutdown.Both);
+                }
+                catch (SocketException)
+                {
+                }
                 listener.Close();
                 listener.Dispose();
             }
@@ -165,6 +191,7 @@ namespace G3Simulator
             {
                 Console.WriteLine(e.ToString());
                 Status = "ERROR";
+                listener.Close();
             }
         } //end of StartListening
 
@@ -327,7 +354,19 @@ namespace G3Simulator
                     Console.WriteLine("FNC16 Response Bytes: {0}", BitConverter.ToString(Response));
                     return Response;  //this is the response
                 case 5:  //fnc5 - write coils  - dunno if we'll ever need this
-                    break;
+                    return request;  //echo is the normal reply
+                default:  //unsupported function code - exception reply
+                    Response = new byte[9];
+                    Response[0] = trid[0];
+                    Response[1] = trid[1];
+                    Response[2] = procid[0];
+                    Response[3] = procid[1];
+                    Response[4] = 0;
+                    Response[5] = 3;
+                    Response[6] = sid[0];
+                    Response[7] = (byte)(func[0] | 0x80);
+                    Response[8] = 1;  //illegal function
+                    return Response;
             }
 
             return Response;
@@ -448,8 +487,8 @@ namespace G3Simulator
             initial4bytes = BitConverter.GetBytes(val);
 
             //S7 only:  take this word and turn it into LS/MS order
-            swapped4bytes[0] = initial4bytes[3];
-            swapped4bytes[1] = initial4bytes[2];
+            swapped4bytes[0] = initial4bytes[2];
+            swapped4bytes[1] = initial4bytes[3];
             swapped4bytes[2] = initial4bytes[0];
             swapped4bytes[3] = initial4bytes[1];
 
