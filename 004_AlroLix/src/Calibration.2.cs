@@ -17,7 +17,7 @@ namespace AlroLix
         private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
             txtComments.Text = Comments[comboBox2.SelectedIndex];
-            comboBox4.Text = Comments[comboBox2.SelectedIndex];
+            comboBox4.SelectedIndex = comboBox2.SelectedIndex;
 
             ImportData();
             UpdateCharts();
