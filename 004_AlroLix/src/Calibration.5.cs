@@ -243,6 +243,7 @@ namespace AlroLix
             btnLeftArrow.Top = btnAGA10.Top;
             btnLeftArrow.Visible = true;
             ButtonSelected = 7;
+            myMainScreen3G.Calibration1.Close();
             if (myMainScreen3G.AGA10Screen1 == null)
             {
                 myMainScreen3G.AGA10Screen1 = new AGA10Screen(
