@@ -18,12 +18,15 @@ namespace AlroLix
 				string ReadData = "";
 				while ((ReadData != "0" & ReadData != "1" & ReadData != "2" & ReadData != "3" & ReadData != "4" & ReadData != "5" & ReadData != "6" & ReadData != "7" & ReadData != "8" & ReadData != "9" & ReadData != "-" & ReadData != ".") & ReadLine != null) {
 					if (ReadLine != null) {
-						ReadData = ReadLine.Substring(0, 1);
+						ReadData = ReadLine.Length > 0 ? ReadLine.Substring(0, 1) : "";
 						if (ReadData != "0" & ReadData != "1" & ReadData != "2" & ReadData != "3" & ReadData != "4" & ReadData != "5" & ReadData != "6" & ReadData != "7" & ReadData != "8" & ReadData != "9" & ReadData != "-" & ReadData != ".") {
 							ReadLine = objReader.ReadLine();
 						}
 					}
 				}
+			}
+			if (ReadLine == null) {
+				return;
 			}
 			string[] WordArray = new string[40];
 			int CoolNumber = 1;
