@@ -275,6 +275,7 @@ namespace AlroLix
 			else
 			{
                 chtPlaneRatio.Visible = true;
+                lblPlaneRatio.Visible = true;
                 chtTransverseFlow.Visible = true;
                 label1.Visible = true;
                 lblSwirlPercent.Visible = true;
