@@ -107,6 +107,8 @@ namespace AlroLix
             }
 
             pnlPathLabel.BackgroundImage = new Bitmap(bitmap);
+            g.Dispose();
+            bitmap.Dispose();
             pnlPathLabel.Refresh();
 
         ////////////////////////////////////////
@@ -278,6 +280,8 @@ namespace AlroLix
             }
 
             pnlPathLabel2.BackgroundImage = new Bitmap(bitmap2);
+            g2.Dispose();
+            bitmap2.Dispose();
             pnlPathLabel2.Refresh();
             
         }
