@@ -21,6 +21,7 @@ namespace AlroLix
 
             this.MinimumSize = new System.Drawing.Size(1032, 772);
             this.MaximumSize = new System.Drawing.Size(1032, 772);
+            base.OnResize(e);
 
 
 
