@@ -32,6 +32,7 @@ namespace AlroLix
                     btnLeftArrow.Visible = false;
                     btnRightArrow.Visible = true;
                     CollapseDelayTimer.Enabled = false;
+                    CollapseTimer.Enabled = false;
                 }
                 else
                 {
@@ -443,6 +444,10 @@ namespace AlroLix
             for (int i = 0; i < CalendarInfo[MonthSelected].NumberOfDaysInMonth; i++)
             {
                 btnCalendarButtons[i + CalendarInfo[MonthSelected].FirstDayOfMonthDayOfWeek].Text = Convert.ToString(i + 1);
+            }
+            if ((PreviousDay != "") && (Convert.ToUInt16(PreviousDay) > CalendarInfo[MonthSelected].NumberOfDaysInMonth))
+            {
+                PreviousDay = Convert.ToString(CalendarInfo[MonthSelected].NumberOfDaysInMonth);
             }
 
             for (int i = 0; i < 42; i++)
