@@ -276,8 +276,11 @@ namespace AlroLix
         {
             var list = Directory.GetFiles(myMainScreen3G.AlroLixRootDir + "\\" +myMainScreen3G.CommunicationsParameters.IPAddress.ToString() + "-" + myMainScreen3G.MeterData.METER_SERIAL_NUMBER.ToString() + "\\" + myMainScreen3G.AlroLixEventLogDir + "\\", "EventLog*.bin").OrderByDescending(file => file);
             TxtFileArray = list.ToArray();
+            if (TxtFileArray.Length == 0)
+                return;
             string[] ReadinBinFilesStringList = GetAndTranslateBinFileEventString(TxtFileArray[0]);
-            textBox1.Text = ReadinBinFilesStringList[4];
+            if (ReadinBinFilesStringList.Length > 4)
+                textBox1.Text = ReadinBinFilesStringList[4];
             
         }
 
@@ -597,6 +600,7 @@ namespace AlroLix
             catch (Exception ex)
             {
                 InWriteEventFileThread = false;
+                MessageBox.Show("Error writing event log file: " + ex.Message, "Log", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             btnExport.Enabled = true;
         }
