@@ -571,6 +571,13 @@ namespace AlroLix
 
 
                 }
+                else
+                {
+                    lblFlowUnits.Text = myMainScreen3G.lblFlowUnits.Text;
+                    lblTemperatureUnits.Text = myMainScreen3G.lblTemperatureUnits.Text;
+                    lblPressureUnits.Text = myMainScreen3G.lblPressureUnits.Text;
+                    lblVOSUnits.Text = myMainScreen3G.SOSUnitsText;
+                }
 
             }
             else
