@@ -576,7 +576,7 @@ namespace AlroLix
                         CurrentHeader = CurrentHeader + tab + myMainScreen3G.BinaryDataExport.Member[i].ParameterName;
                         CurrentMA = CurrentMA + tab + FlowText;
                     }
-                    else if (myMainScreen3G.BinaryDataExport.Member[i].ParameterName == "APPRESID_NORMALPROC_PERF" || myMainScreen3G.BinaryData.Member[i].ParameterName == "METER1_APPRESID_NORMALPROC_PERF")
+                    else if (myMainScreen3G.BinaryDataExport.Member[i].ParameterName == "APPRESID_NORMALPROC_PERF" || myMainScreen3G.BinaryDataExport.Member[i].ParameterName == "METER1_APPRESID_NORMALPROC_PERF")
                     {
                         // Written from the APPRESID_NORMALPROC_PERF field with an empty units
                         // cell.
@@ -592,7 +592,7 @@ namespace AlroLix
                         CurrentHeader = CurrentHeader + tab + myMainScreen3G.BinaryDataExport.Member[i].ParameterName;
                         CurrentMA = CurrentMA + tab + FlowText;
                     }
-                    else if (myMainScreen3G.BinaryData.Member[i].ParameterName == "METER2_APPRESID_NORMALPROC_PERF")
+                    else if (myMainScreen3G.BinaryDataExport.Member[i].ParameterName == "METER2_APPRESID_NORMALPROC_PERF")
                     {
                         CurrentData = CurrentData + tab + Convert.ToString(LogRecords[(int)Index].METER2_APPRESID_NORMALPROC_PERF);
                         CurrentHeader = CurrentHeader + tab + myMainScreen3G.BinaryDataExport.Member[i].ParameterName;
