@@ -43,8 +43,8 @@ namespace AlroLix
             // later column out of line with its header.
             string text2 = "";
             // Separator written in front of each field. The loop sets it per register-map member,
-            // and it keeps its last value after the loop, so the unit columns appended at the end
-            // use whatever it last held.
+            // and it is set back to a tab after the loop, so the unit columns appended at the end
+            // are always tab-separated.
             char tabStr = '\t';
             int num = 1;
             // Checked context: int arithmetic in this block throws OverflowException rather than
@@ -59,14 +59,13 @@ namespace AlroLix
                 for (int i = 0; i < this.myMainScreen3G.NumberOfDataElements; i++)
                 {
                     tabStr = '\t';
-                    // The first map member gets the null character as its separator, and every
-                    // later member gets a tab. Because Strings.Mid later drops the first character
-                    // of the data row, this leading separator does not remain in the logged
-                    // values. For example, a row that begins with the null character followed by
+                    // Every map member gets a tab as its separator. Because Strings.Mid later drops
+                    // the first character of the data row, the leading separator does not remain
+                    // in the logged values. For example, a row that begins with a tab followed by
                     // 12.000000 ends up beginning with 12.000000.
                     if (i == 0)
                     {
-                        tabStr = '\0';
+                        tabStr = '\t';
                     }
                     else
                     {
@@ -1553,6 +1552,7 @@ namespace AlroLix
                         }
                     }
                 }
+                tabStr = '\t';
                 // After the map, seven columns are always appended, whatever the map holds. A map
                 // that already lists any of these names therefore yields a duplicate column.
                 text = text + tabStr.ToString() + Convert.ToString(this.myMainScreen3G.MeterDataArrayCurrent[Index].METER_FLOW_UNITS);
@@ -1576,10 +1576,11 @@ namespace AlroLix
                 text = text + tabStr.ToString() + Conversions.ToString('\t');
                 text2 = text2 + tabStr.ToString() + Conversions.ToString('\t');
                 // Strings.Mid is 1-based and returns the text from position 2 onward, which drops
-                // the leading separator. For example, "\0" followed by "12.000000" becomes
+                // the leading separator. For example, "\t" followed by "12.000000" becomes
                 // "12.000000". With an empty map, the dropped character is the tab before the flow
                 // unit code.
                 text = Strings.Mid(text, 2);
+                text2 = Strings.Mid(text2, 2);
                 // The header starts with a Time column to match the timestamp that starts the data
                 // row.
                 StringToLog[0] = "Time" + Conversions.ToString('\t') + text2;
