@@ -55,6 +55,7 @@ namespace AlroLix
             }
             while (!this.myMainScreen3G.ConfigDone && (DateTime.Now <= now.AddSeconds(100.0)))
             {
+                Application.DoEvents();
                 Thread.Sleep(100);
             }
             string path = this.myMainScreen3G.AlroLixRootDir + @"\" + this.myMainScreen3G.AlroLixConfigurationDir + @"\" + this.myMainScreen3G.CommunicationsParameters.IPAddress + "-" + myMainScreen3G.MeterName.Text;
