@@ -290,7 +290,7 @@ namespace AlroLix
                             CurrentConfigLogFile[LCV0] = str;
                             LCV0++;
                             // for configuration update date and time
-                            if (!ConfigurationDateTimeLineHasBeenRead)
+                            if (!ConfigurationDateTimeLineHasBeenRead && str.Length >= 12)
                             {
                                 {
                                     // get configuration date and time
@@ -598,7 +598,7 @@ namespace AlroLix
                             OtherConfigLogFile[lcv01] = str;
                             lcv01++;
                             // for configuration update date and time
-                            if (!ConfigurationDateTimeLineHasBeenReadOld)
+                            if (!ConfigurationDateTimeLineHasBeenReadOld && str.Length >= 12)
                             {
                                 {
                                     // get configuration date and time
@@ -1034,10 +1034,11 @@ namespace AlroLix
             }
             if (CreatePDF && (saveFileDialog1.FilterIndex == 3))
             {
+                StreamReader reader1 = null;
                 try
                 {
                     string str1 = null;
-                    StreamReader reader1 = new StreamReader(saveFileDialog1.FileName);
+                    reader1 = new StreamReader(saveFileDialog1.FileName);
                     int lineCount = 0;
                     PdfSharp.Pdf.PdfDocument document = new PdfSharp.Pdf.PdfDocument();
                     document.Info.Title = "TXT to PDF";
@@ -1083,8 +1084,14 @@ namespace AlroLix
                            MessageBoxButtons.OK, MessageBoxIcon.None);
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Unable to create the PDF file: " + ex.Message, "Log",
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                finally
+                {
+                    if (reader1 != null) reader1.Close();
                 }
             }
 
