@@ -39,11 +39,14 @@ namespace AlroLix
                     {
                         if (WorkString != null)
                         {
-                            test = WorkString.Substring(0, 1);
+                            test = WorkString.Length > 0 ? WorkString.Substring(0, 1) : "";
                             if ((test != "0") && (test != "1") && (test != "2") && (test != "3") && (test != "4") && (test != "5") && (test != "6") && (test != "7") && (test != "8") && (test != "9") && (test != "-") && (test != "."))
                                 WorkString = lf.ReadLine();
                         }
                     }
+
+                    if (WorkString == null)
+                        return;
 
                     //Now we're at the first line that's part of the ModBus file
                     {
