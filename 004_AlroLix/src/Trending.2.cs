@@ -127,7 +127,6 @@ namespace AlroLix
 
             if (myMainScreen3G.ReadPointByCBMNameNUM_METERS == 2)
             {
-                if (myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS == 4)
                 {
 
                     if (comboChartSelection.SelectedIndex == 0 || comboChartSelection.SelectedIndex == 1)
