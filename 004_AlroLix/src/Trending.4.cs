@@ -250,7 +250,7 @@ namespace AlroLix
 					{
 						int sampleIndex = ((startIndex + sample + 7200) % 7200);
 						int pathIndex = 0;
-						lastPath = this.myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS - 1;
+						lastPath = (this.myMainScreen3G.ReadPointByCBMNameNUM_METERS == 2 && this.myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS == 4) ? 7 : this.myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS - 1;
 						for (int path = 0; path <= lastPath; path++)
 						{
 							if (this.myMainScreen3G.MeterDataArrayMinuteAverageHistoric[sampleIndex].MeterDataArrayHistoricAvg.PATH_VOS_PATH_1_TO_8[pathIndex] > maxValue)
@@ -309,7 +309,7 @@ namespace AlroLix
 					{
 						int sampleIndex = ((startIndex + sample + 7200) % 7200);
 						int pathIndex = 0;
-						lastPath = this.myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS - 1;
+						lastPath = (this.myMainScreen3G.ReadPointByCBMNameNUM_METERS == 2 && this.myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS == 4) ? 7 : this.myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS - 1;
 						for (int path = 0; path <= lastPath; path++)
 						{
 							if (this.myMainScreen3G.MeterDataArrayMinuteAverageHistoric[sampleIndex].MeterDataArrayHistoricAvg.PATH_GAIN_UP_PATH_1_TO_8[pathIndex] > maxValue)
@@ -340,7 +340,7 @@ namespace AlroLix
 					{
 						int sampleIndex = ((startIndex + sample + 7200) % 7200);
 						int pathIndex = 0;
-						lastPath = this.myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS - 1;
+						lastPath = (this.myMainScreen3G.ReadPointByCBMNameNUM_METERS == 2 && this.myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS == 4) ? 7 : this.myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS - 1;
 						for (int path = 0; path <= lastPath; path++)
 						{
 							if (this.myMainScreen3G.MeterDataArrayMinuteAverageHistoric[sampleIndex].MeterDataArrayHistoricAvg.PATH_GAIN_DOWN_PATH_1_TO_8[pathIndex] > maxValue)
@@ -371,7 +371,7 @@ namespace AlroLix
 					{
 						int sampleIndex = ((startIndex + sample + 7200) % 7200);
 						int pathIndex = 0;
-						lastPath = this.myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS - 1;
+						lastPath = (this.myMainScreen3G.ReadPointByCBMNameNUM_METERS == 2 && this.myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS == 4) ? 7 : this.myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS - 1;
 						for (int path = 0; path <= lastPath; path++)
 						{
 							if (this.myMainScreen3G.MeterDataArrayMinuteAverageHistoric[sampleIndex].MeterDataArrayHistoricAvg.PATH_SNR_UP_PATH_1_TO_8[pathIndex] > maxValue)
@@ -402,7 +402,7 @@ namespace AlroLix
 					{
 						int sampleIndex = ((startIndex + sample + 7200) % 7200);
 						int pathIndex = 0;
-						lastPath = this.myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS - 1;
+						lastPath = (this.myMainScreen3G.ReadPointByCBMNameNUM_METERS == 2 && this.myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS == 4) ? 7 : this.myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS - 1;
 						for (int path = 0; path <= lastPath; path++)
 						{
 							if (this.myMainScreen3G.MeterDataArrayMinuteAverageHistoric[sampleIndex].MeterDataArrayHistoricAvg.PATH_SNR_DOWN_PATH_1_TO_8[pathIndex] > maxValue)
