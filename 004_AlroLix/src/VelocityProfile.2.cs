@@ -79,10 +79,10 @@ namespace AlroLix
                 myTAB = '\t';
                 if (i == 0)
                 {
-                    // Every value the first entry appends is preceded by a NUL character instead
-                    // of a tab. The Remove after the loop deletes only the single leading
+                    // Every value the first entry appends is preceded by a tab, like any other
+                    // entry. The Remove after the loop deletes only the single leading
                     // character of the record.
-                    myTAB = '\0';
+                    myTAB = '\t';
                 }
                 else
                 {
@@ -1303,8 +1303,8 @@ namespace AlroLix
 
             // Insert a Tab at the end
             mydatafield = mydatafield + '\t';
-            // Drops the first character, which is the separator in front of the first value: a NUL
-            // if entry 0 produced it, otherwise a tab. With nothing appended the string is just
+            // Drops the first character, which is the tab separator in front of the first value.
+            // With nothing appended the string is just
             // the trailing tab, and removing it leaves an empty record. Every non-empty record
             // keeps one trailing tab.
             mydatafield = mydatafield.Remove(0, 1);
