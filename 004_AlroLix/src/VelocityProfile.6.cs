@@ -89,6 +89,12 @@ namespace AlroLix
                     this.chtPlaneRatio.ChartAreas[0].AxisY.Maximum = (double)1.8;
                     this.chtPlaneRatio.ChartAreas[0].AxisY.Minimum = myMainScreen3G.MeterData.METER_PLANE_BALANCE_RATIO;
                 }
+                else
+                {
+                    this.chtPlaneRatio.ChartAreas[0].BackColor = Color.White;
+                    this.chtPlaneRatio.ChartAreas[0].AxisY.Maximum = Math.Max((double)1.8, myMainScreen3G.ReadPointByCBMNamePLANEBALANCEMAX);
+                    this.chtPlaneRatio.ChartAreas[0].AxisY.Minimum = Math.Min((double)0.2, myMainScreen3G.ReadPointByCBMNamePLANEBALANCEMIN);
+                }
                 // Fallback labels are computed from whatever range the axis now holds: the
                 // midpoint, then the midpoints of each half. Example: ratio 2.2 gives a range of
                 // 0.2–2.2, so the midpoint is 1.2, the upper value 1.7 and the lower value 0.7.
@@ -143,6 +149,12 @@ namespace AlroLix
                     this.chtPlaneRatio.ChartAreas[0].BackColor = Color.White;
                     this.chtPlaneRatio.ChartAreas[0].AxisX.Maximum = (double)1.8;
                     this.chtPlaneRatio.ChartAreas[0].AxisX.Minimum = myMainScreen3G.MeterData.METER_ASYMMETRY_RATIO_SKEW;
+                }
+                else
+                {
+                    this.chtPlaneRatio.ChartAreas[0].BackColor = Color.White;
+                    this.chtPlaneRatio.ChartAreas[0].AxisX.Maximum = Math.Max((double)1.8, myMainScreen3G.ReadPointByCBMNameASYMMETRYRATIOMAX);
+                    this.chtPlaneRatio.ChartAreas[0].AxisX.Minimum = Math.Min((double)0.2, myMainScreen3G.ReadPointByCBMNameASYMMETRYRATIOMIN);
                 }
                 // Same quarter-point arithmetic as on Y. For example, skew 0.1 gives a range of
                 // 0.1–1.8, so the labels are about 0.525, 0.95 and 1.375.
