@@ -77,10 +77,10 @@ namespace AlroLix
             }
             else
             {
-                // Reached when no band fits. Only a live ratio at or beyond 1.8 or 0.2 stretches
-                // the axis to include it. If the live value is inside but another value is not,
-                // neither bound is changed here, and the labels below are computed from whatever
-                // bounds the axis already has.
+                // Reached when no band fits. A live ratio at or beyond 1.8 or 0.2 stretches the
+                // axis to include it. If the live value is inside but another value is not, the
+                // axis spans 0.2 to 1.8, widened to include the calibration ratio, and the labels
+                // below are computed from those bounds.
                 if (myMainScreen3G.MeterData.METER_PLANE_BALANCE_RATIO >= 1.8)
                 {
                     chtPlaneRatio.ChartAreas[0].BackColor = Color.White;
@@ -94,6 +94,12 @@ namespace AlroLix
                     chtPlaneRatio.ChartAreas[0].BackColor = Color.White;
                     chtPlaneRatio.ChartAreas[0].AxisY.Maximum = 1.8;
                     chtPlaneRatio.ChartAreas[0].AxisY.Minimum = Convert.ToDouble(myMainScreen3G.MeterData.METER_PLANE_BALANCE_RATIO);
+                }
+                else
+                {
+                    chtPlaneRatio.ChartAreas[0].BackColor = Color.White;
+                    chtPlaneRatio.ChartAreas[0].AxisY.Maximum = Math.Max(1.8, Convert.ToDouble(CalibrationMeterData.METER_PLANE_BALANCE_RATIO));
+                    chtPlaneRatio.ChartAreas[0].AxisY.Minimum = Math.Min(0.2, Convert.ToDouble(CalibrationMeterData.METER_PLANE_BALANCE_RATIO));
                 }
                 // Labels are derived from the bounds: Value1 is the midpoint, Value3 the midpoint
                 // of the upper half and Value2 that of the lower half. Example: bounds 0.2 and 2.2
@@ -146,8 +152,8 @@ namespace AlroLix
             }
             else
             {
-                // Same fallback as for the Y axis: the X axis is stretched only when the live
-                // asymmetry ratio itself is outside the widest band.
+                // Same fallback as for the Y axis, applied to the live and calibration asymmetry
+                // ratios.
                 if (myMainScreen3G.MeterData.METER_ASYMMETRY_RATIO_SKEW >= 1.8)
                 {
                     chtPlaneRatio.ChartAreas[0].BackColor = Color.White;
@@ -159,6 +165,12 @@ namespace AlroLix
                     chtPlaneRatio.ChartAreas[0].BackColor = Color.White;
                     chtPlaneRatio.ChartAreas[0].AxisX.Maximum = 1.8;
                     chtPlaneRatio.ChartAreas[0].AxisX.Minimum = Convert.ToDouble(myMainScreen3G.MeterData.METER_ASYMMETRY_RATIO_SKEW);
+                }
+                else
+                {
+                    chtPlaneRatio.ChartAreas[0].BackColor = Color.White;
+                    chtPlaneRatio.ChartAreas[0].AxisX.Maximum = Math.Max(1.8, Convert.ToDouble(CalibrationMeterData.METER_ASYMMETRY_RATIO_SKEW));
+                    chtPlaneRatio.ChartAreas[0].AxisX.Minimum = Math.Min(0.2, Convert.ToDouble(CalibrationMeterData.METER_ASYMMETRY_RATIO_SKEW));
                 }
                 Single Value1 = Convert.ToSingle((chtPlaneRatio.ChartAreas[0].AxisX.Maximum + chtPlaneRatio.ChartAreas[0].AxisX.Minimum) / 2);
                 Single Value3 = Convert.ToSingle((chtPlaneRatio.ChartAreas[0].AxisX.Maximum + Value1) / 2);
@@ -257,11 +269,12 @@ namespace AlroLix
                 // to evaluate. Its result is read as one horizontal position per row, so Item1
                 // must have at least 61 entries.
                 float[] Item1 = SplineFit.FitAndEval(arrayY, arrayX, xs, float.NaN, float.NaN, false);
+                using (System.Drawing.Font dotFont = new System.Drawing.Font("Calibri", 16))
                 for (int i = 0; i < iNumberInterpolatedPoints; i++)
                 {
                     // Each interpolated point is drawn as a period character at its (x, row)
                     // position, which leaves a dotted trace.
-                    g.DrawString(".", new System.Drawing.Font("Calibri", 16), mybluebrush, new PointF(Item1[i], xs[i]));
+                    g.DrawString(".", dotFont, mybluebrush, new PointF(Item1[i], xs[i]));
                 }
 
                 // Second trace: its rows are the first set shifted 4 pixels down, its values come
@@ -285,15 +298,17 @@ namespace AlroLix
                     xs[i] = arrayY[0] + i * xitem;
                 }
                 Item1 = SplineFit.FitAndEval(arrayY, arrayX, xs, float.NaN, float.NaN, false);
+                using (System.Drawing.Font dotFont = new System.Drawing.Font("Calibri", 18))
                 for (int i = 0; i < iNumberInterpolatedPoints; i++)
                 {
-                    g.DrawString(".", new System.Drawing.Font("Calibri", 18), mygreenbrush, new PointF(Item1[i], xs[i]));
+                    g.DrawString(".", dotFont, mygreenbrush, new PointF(Item1[i], xs[i]));
                 }
 
                 // Scales the finished bitmap into the computed pixel rectangle on the chart's own
                 // graphics. The bitmap size is the truncated rectangle size, so the scale is close
                 // to 1:1.
                 e.ChartGraphics.Graphics.DrawImage(bitmap, ScaleArea);
+                g.Dispose();
             }
         }
 
