@@ -337,8 +337,9 @@ namespace AlroLix
                     btnLeftArrow.Visible = false;
                     btnRightArrow.Visible = true;
 
-                    // In this branch CollapseDelayTimer is turned off, not CollapseTimer itself.
+                    // In this branch CollapseDelayTimer and CollapseTimer itself are both turned off.
                     this.CollapseDelayTimer.Enabled = false;
+                    this.CollapseTimer.Enabled = false;
                 }
                 else
                 {
@@ -758,23 +759,23 @@ namespace AlroLix
             btnReference.Top = btnConfigurationWizard.Top + btnConfigurationWizard.Height;
             btnVelocityProfile.Top = btnReference.Top + btnReference.Height;
 
-            // Every button except btnTrending is lined up with btnHealthOverview at
+            // The large buttons are lined up with btnHealthOverview at
             // XMLFileFirstLargeButton_X.
             btnHealthOverview.Left = XMLFileFirstLargeButton_X;
             btnChartsandGraphs.Left = btnHealthOverview.Left;
             btnReports.Left = btnHealthOverview.Left;
             btnEventsandDatabase.Left = btnHealthOverview.Left;
-            // btnTrending alone is placed at XMLFileFirstSmallButton_X. btnWaveform and the
-            // buttons below it use the large-button Left.
+            // btnTrending is placed at XMLFileFirstSmallButton_X. btnWaveform and the
+            // buttons below it use its Left.
             btnTrending.Left = XMLFileFirstSmallButton_X;
-            btnWaveform.Left = btnHealthOverview.Left;
-            btnAGA10.Left = btnHealthOverview.Left;
-            btnDiagnostics2.Left = btnHealthOverview.Left;
-            btnConfigurationAudit.Left = btnHealthOverview.Left;
-            btnDeviceUtilities.Left = btnHealthOverview.Left;
-            btnConfigurationWizard.Left = btnHealthOverview.Left;
-            btnReference.Left = btnHealthOverview.Left;
-            btnVelocityProfile.Left = btnHealthOverview.Left;
+            btnWaveform.Left = btnTrending.Left;
+            btnAGA10.Left = btnTrending.Left;
+            btnDiagnostics2.Left = btnTrending.Left;
+            btnConfigurationAudit.Left = btnTrending.Left;
+            btnDeviceUtilities.Left = btnTrending.Left;
+            btnConfigurationWizard.Left = btnTrending.Left;
+            btnReference.Left = btnTrending.Left;
+            btnVelocityProfile.Left = btnTrending.Left;
         }
 
         /// <summary>
