@@ -102,6 +102,10 @@ namespace AlroLix
 					label8.Text = "0.8";
 					label7.Text = "1.15";
 				}
+				else
+				{
+					FitFlatnessAxis(flatness, calFlatness);
+				}
 				lblChartFlatnessValue1.Text = "-0.05";
 				lblChartFlatnessValue2.Text = "0";
 				lblChartFlatnessValue3.Text = "+0.05";
@@ -136,6 +140,10 @@ namespace AlroLix
 					label9.Text = "0.45";
 					label8.Text = "0.8";
 					label7.Text = "1.15";
+				}
+				else
+				{
+					FitFlatnessAxis(flatness, calFlatness);
 				}
 				lblChartFlatnessValue1.Text = "-0.10";
 				lblChartFlatnessValue2.Text = "0";
@@ -172,6 +180,10 @@ namespace AlroLix
 					label8.Text = "0.8";
 					label7.Text = "1.15";
 				}
+				else
+				{
+					FitFlatnessAxis(flatness, calFlatness);
+				}
 				lblChartFlatnessValue1.Text = "-0.25";
 				lblChartFlatnessValue2.Text = "0";
 				lblChartFlatnessValue3.Text = "+0.25";
@@ -207,6 +219,10 @@ namespace AlroLix
 					label8.Text = "0.8";
 					label7.Text = "1.15";
 				}
+				else
+				{
+					FitFlatnessAxis(flatness, calFlatness);
+				}
 				lblChartFlatnessValue1.Text = "-0.50";
 				lblChartFlatnessValue2.Text = "0";
 				lblChartFlatnessValue3.Text = "+0.50";
@@ -216,34 +232,36 @@ namespace AlroLix
 				chtSwirl.Series[0].Points.Clear();
 				chtSwirl.Series[1].Points.Clear();
 				float swirlLimit = 0f;
-				if (myMainScreen3G.MeterData.METER_VSWIRL >= CalibrationMeterData.METER_VSWIRL && myMainScreen3G.MeterData.METER_VSWIRL >= 1.0)
+				if (swirl >= calSwirl && swirl >= 1.0)
 				{
-					swirlLimit = myMainScreen3G.MeterData.METER_VSWIRL;
+					swirlLimit = swirl;
 				}
-				else if (CalibrationMeterData.METER_VSWIRL >= myMainScreen3G.MeterData.METER_VSWIRL && CalibrationMeterData.METER_VSWIRL >= 1.0)
+				else if (calSwirl >= swirl && calSwirl >= 1.0)
 				{
-					swirlLimit = CalibrationMeterData.METER_VSWIRL;
+					swirlLimit = calSwirl;
 				}
-				else if (myMainScreen3G.MeterData.METER_VSWIRL <= CalibrationMeterData.METER_VSWIRL && myMainScreen3G.MeterData.METER_VSWIRL <= -1.0)
+				else if (swirl <= calSwirl && swirl <= -1.0)
 				{
-					swirlLimit = myMainScreen3G.MeterData.METER_VSWIRL;
+					swirlLimit = swirl;
 				}
-				else if (CalibrationMeterData.METER_VSWIRL <= myMainScreen3G.MeterData.METER_VSWIRL && CalibrationMeterData.METER_VSWIRL <= -1.0)
+				else if (calSwirl <= swirl && calSwirl <= -1.0)
 				{
-					swirlLimit = CalibrationMeterData.METER_VSWIRL;
+					swirlLimit = calSwirl;
 				}
 				if ((double)swirlLimit >= 1.0)
 				{
 					chtSwirl.Series[0].Points.Clear();
+					chtSwirl.Series[1].Points.Clear();
 					chtSwirl.ChartAreas[0].BackColor = Color.White;
 					chtSwirl.ChartAreas[0].AxisY.Maximum = swirlLimit;
-					chtSwirl.ChartAreas[0].AxisY.Minimum = -1.0;
+					chtSwirl.ChartAreas[0].AxisY.Minimum = Math.Min(-1.0, (double)Math.Min(swirl, calSwirl));
 				}
 				else if ((double)swirlLimit <= -1.0)
 				{
 					chtSwirl.Series[0].Points.Clear();
+					chtSwirl.Series[1].Points.Clear();
 					chtSwirl.ChartAreas[0].BackColor = Color.White;
-					chtSwirl.ChartAreas[0].AxisY.Maximum = 1.0;
+					chtSwirl.ChartAreas[0].AxisY.Maximum = Math.Max(1.0, (double)Math.Max(swirl, calSwirl));
 					chtSwirl.ChartAreas[0].AxisY.Minimum = swirlLimit;
 				}
 				float yMiddle = (float)((chtSwirl.ChartAreas[0].AxisY.Maximum + chtSwirl.ChartAreas[0].AxisY.Minimum) / 2.0);
@@ -252,7 +270,7 @@ namespace AlroLix
 				lblChartFlatnessValue1.Text = Convert.ToString(yLower);
 				lblChartFlatnessValue2.Text = Convert.ToString(yMiddle);
 				lblChartFlatnessValue3.Text = Convert.ToString(yUpper);
-				if ((double)flatness < 1.1 && (double)flatness > 0.7 && myMainScreen3G.ReadPointByCBMNameFLATNESSRATIOMIN > 0.7 && myMainScreen3G.ReadPointByCBMNameFLATNESSRATIOMAX < 1.1)
+				if ((double)flatness < 1.1 && (double)flatness > 0.7 && (double)calFlatness < 1.1 && (double)calFlatness > 0.7 && myMainScreen3G.ReadPointByCBMNameFLATNESSRATIOMIN > 0.7 && myMainScreen3G.ReadPointByCBMNameFLATNESSRATIOMAX < 1.1)
 				{
 					chtSwirl.ChartAreas[0].AxisX.Maximum = 1.1;
 					chtSwirl.ChartAreas[0].AxisX.Minimum = 0.7;
@@ -260,7 +278,7 @@ namespace AlroLix
 					label8.Text = "0.9";
 					label7.Text = "1.0";
 				}
-				else if ((double)flatness < 1.2 && (double)flatness > 0.4 && myMainScreen3G.ReadPointByCBMNameFLATNESSRATIOMIN > 0.4 && myMainScreen3G.ReadPointByCBMNameFLATNESSRATIOMAX < 1.2)
+				else if ((double)flatness < 1.2 && (double)flatness > 0.4 && (double)calFlatness < 1.2 && (double)calFlatness > 0.4 && myMainScreen3G.ReadPointByCBMNameFLATNESSRATIOMIN > 0.4 && myMainScreen3G.ReadPointByCBMNameFLATNESSRATIOMAX < 1.2)
 				{
 					chtSwirl.ChartAreas[0].AxisX.Maximum = 1.2;
 					chtSwirl.ChartAreas[0].AxisX.Minimum = 0.4;
@@ -268,7 +286,7 @@ namespace AlroLix
 					label8.Text = "0.8";
 					label7.Text = "1.0";
 				}
-				else if ((double)flatness < 1.5 && (double)flatness > 0.1 && myMainScreen3G.ReadPointByCBMNameFLATNESSRATIOMIN > 0.1 && myMainScreen3G.ReadPointByCBMNameFLATNESSRATIOMAX < 1.5)
+				else if ((double)flatness < 1.5 && (double)flatness > 0.1 && (double)calFlatness < 1.5 && (double)calFlatness > 0.1 && myMainScreen3G.ReadPointByCBMNameFLATNESSRATIOMIN > 0.1 && myMainScreen3G.ReadPointByCBMNameFLATNESSRATIOMAX < 1.5)
 				{
 					chtSwirl.ChartAreas[0].AxisX.Maximum = 1.5;
 					chtSwirl.ChartAreas[0].AxisX.Minimum = 0.1;
@@ -279,21 +297,21 @@ namespace AlroLix
 				else
 				{
 					float flatnessLimit = 0f;
-					if (myMainScreen3G.MeterData.METER_FLATNESS_RATIO >= CalibrationMeterData.METER_FLATNESS_RATIO && myMainScreen3G.MeterData.METER_FLATNESS_RATIO >= 1.5)
+					if (flatness >= calFlatness && flatness >= 1.5)
 					{
-						flatnessLimit = myMainScreen3G.MeterData.METER_FLATNESS_RATIO;
+						flatnessLimit = flatness;
 					}
-					else if (CalibrationMeterData.METER_FLATNESS_RATIO >= myMainScreen3G.MeterData.METER_FLATNESS_RATIO && CalibrationMeterData.METER_FLATNESS_RATIO >= 1.5)
+					else if (calFlatness >= flatness && calFlatness >= 1.5)
 					{
-						flatnessLimit = CalibrationMeterData.METER_FLATNESS_RATIO;
+						flatnessLimit = calFlatness;
 					}
-					else if (myMainScreen3G.MeterData.METER_FLATNESS_RATIO <= CalibrationMeterData.METER_FLATNESS_RATIO && myMainScreen3G.MeterData.METER_FLATNESS_RATIO <= 0.1)
+					else if (flatness <= calFlatness && flatness <= 0.1)
 					{
-						flatnessLimit = myMainScreen3G.MeterData.METER_FLATNESS_RATIO;
+						flatnessLimit = flatness;
 					}
-					else if (CalibrationMeterData.METER_FLATNESS_RATIO <= myMainScreen3G.MeterData.METER_FLATNESS_RATIO && CalibrationMeterData.METER_FLATNESS_RATIO <= 0.1)
+					else if (calFlatness <= flatness && calFlatness <= 0.1)
 					{
-						flatnessLimit = CalibrationMeterData.METER_FLATNESS_RATIO;
+						flatnessLimit = calFlatness;
 					}
 					if ((double)flatnessLimit >= 1.5)
 					{
@@ -329,6 +347,18 @@ namespace AlroLix
 			chtSwirl.Series[0].Points.AddXY(flatness, swirl);
 			chtSwirl.Series[1].Points.AddXY(calFlatness, calSwirl);
 			chtSwirl.ChartAreas[0].RecalculateAxesScale();
+		}
+
+		private void FitFlatnessAxis(float flatness, float calFlatness)
+		{
+			chtSwirl.ChartAreas[0].AxisX.Maximum = Math.Max(1.5, (double)Math.Max(flatness, calFlatness));
+			chtSwirl.ChartAreas[0].AxisX.Minimum = Math.Min(0.1, (double)Math.Min(flatness, calFlatness));
+			float xMiddle = (float)((chtSwirl.ChartAreas[0].AxisX.Maximum + chtSwirl.ChartAreas[0].AxisX.Minimum) / 2.0);
+			float xUpper = (float)((chtSwirl.ChartAreas[0].AxisX.Maximum + (double)xMiddle) / 2.0);
+			float xLower = (float)(((double)xMiddle + chtSwirl.ChartAreas[0].AxisX.Minimum) / 2.0);
+			label9.Text = Convert.ToString(xLower);
+			label8.Text = Convert.ToString(xMiddle);
+			label7.Text = Convert.ToString(xUpper);
 		}
 	}
 }
