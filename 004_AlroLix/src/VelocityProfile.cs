@@ -49,7 +49,7 @@ namespace AlroLix
 					if (ReadLine != null)
 					{
 						// Check if first character is not a number
-						TestFirstCharacter = ReadLine.Substring(0, 1);
+						TestFirstCharacter = ReadLine.Length > 0 ? ReadLine.Substring(0, 1) : "";
 						// The single & operators here are non-short-circuit, so all twelve
 						// comparisons run, but on bool operands the result equals that of &&. Only
 						// the first character is tested, so a line such as '1 note' is accepted as
@@ -62,6 +62,11 @@ namespace AlroLix
 					}
 				}
 				while (!(TestFirstCharacter == "0" | TestFirstCharacter == "1" | TestFirstCharacter == "2" | TestFirstCharacter == "3" | TestFirstCharacter == "4" | TestFirstCharacter == "5" | TestFirstCharacter == "6" | TestFirstCharacter == "7" | TestFirstCharacter == "8" | TestFirstCharacter == "9" | TestFirstCharacter == "-" | TestFirstCharacter == "." | ReadLine == null));
+			}
+			// No data row was found, so there is nothing to parse.
+			if (ReadLine == null)
+			{
+				return;
 			}
 			{
 				// The reader is already closed at this point, and all further work uses only the
