@@ -143,7 +143,7 @@ namespace SystemLinkReport {
         /// <param name="list">Destination list for the sub strings.</param>
         private void ParseLine(string s, List<String> list) {
             string words;
-            s.Trim(' '); // Trim the start of the line if empty space
+            s = s.Trim(' '); // Trim the start of the line if empty space
             words = System.Text.RegularExpressions.Regex.Replace(s, @" {2,}", "&"); //Replace the in-between spacing that > 2 with '&'
             string[] array = words.Split('&');
             foreach (var item in array) {
