@@ -85,7 +85,7 @@ namespace SystemLinkReport
             {
                 MeterName = MeterName + entry + " ";
             }
-            MeterName.TrimEnd(' ');
+            MeterName = MeterName.TrimEnd(' ');
 
             CurrentTime = Convert.ToDateTime(inputLines[1][1] + " " + inputLines[1][2]);
             foreach (string entry in inputLines[2])
@@ -93,7 +93,7 @@ namespace SystemLinkReport
                 if (entry != "Comment:")
                     CurrentComment += entry + " ";
             }
-            CurrentComment.TrimEnd(' ');
+            CurrentComment = CurrentComment.TrimEnd(' ');
 
             ReferenceTime = Convert.ToDateTime(inputLines[5][1] + " " + inputLines[5][2]);
             foreach (string entry in inputLines[6])
@@ -101,7 +101,7 @@ namespace SystemLinkReport
                 if (entry != "Comment:")
                     ReferenceComment += entry + " ";
             }
-            ReferenceComment.TrimEnd(' ');
+            ReferenceComment = ReferenceComment.TrimEnd(' ');
 
             foreach (string entry in inputLines[9])
             {
@@ -961,9 +961,11 @@ namespace SystemLinkReport
                 foreach (DataRow row in PathValuesCurrent.Rows)
                 {
                     pathsRecorded++;
-                    double snrAverage = (Convert.ToDouble(row["Average SNR Up"]) + Convert.ToDouble(row["Average SNR Down"])) / 2;
                     if (!(skipMeter && pathsRecorded > 4))
+                    {
+                        double snrAverage = (Convert.ToDouble(row["Average SNR Up"]) + Convert.ToDouble(row["Average SNR Down"])) / 2;
                         xg.DrawString(snrAverage.ToString("F1"), normalFont, XBrushes.Black, xr, format);
+                    }
                     xr.Offset(45, 0);
                 }
 
@@ -1154,9 +1156,11 @@ namespace SystemLinkReport
                 foreach (DataRow row in PathValuesReference.Rows)
                 {
                     pathsRecorded++;
-                    double snrAverage = (Convert.ToDouble(row["Average SNR Up"]) + Convert.ToDouble(row["Average SNR Down"])) / 2;
                     if (!(skipMeter && pathsRecorded > 4))
+                    {
+                        double snrAverage = (Convert.ToDouble(row["Average SNR Up"]) + Convert.ToDouble(row["Average SNR Down"])) / 2;
                         xg.DrawString(snrAverage.ToString("F1"), normalFont, XBrushes.Black, xr, format);
+                    }
                     xr.Offset(45, 0);
                 }
 
