@@ -372,14 +372,14 @@ namespace AlroLix
             btnReports.Left = btnHealthOverview.Left;
             btnEventsandDatabase.Left = btnHealthOverview.Left;
             btnTrending.Left = XMLFileFirstSmallButton_X;
-            btnWaveform.Left = btnHealthOverview.Left;
-            btnAGA10.Left = btnHealthOverview.Left;
-            btnDiagnostics2.Left = btnHealthOverview.Left;
-            btnConfigurationAudit.Left = btnHealthOverview.Left;
-            btnDeviceUtilities.Left = btnHealthOverview.Left;
-            btnConfigurationWizard.Left = btnHealthOverview.Left;
-            btnReference.Left = btnHealthOverview.Left;
-            btnVelocityProfile.Left = btnHealthOverview.Left;
+            btnWaveform.Left = btnTrending.Left;
+            btnAGA10.Left = btnTrending.Left;
+            btnDiagnostics2.Left = btnTrending.Left;
+            btnConfigurationAudit.Left = btnTrending.Left;
+            btnDeviceUtilities.Left = btnTrending.Left;
+            btnConfigurationWizard.Left = btnTrending.Left;
+            btnReference.Left = btnTrending.Left;
+            btnVelocityProfile.Left = btnTrending.Left;
         }
 
         private void btnRightArrow_MouseHover(object sender, EventArgs e)
