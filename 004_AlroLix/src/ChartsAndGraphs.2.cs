@@ -256,6 +256,7 @@ public partial class ChartsAndGraphs : Form {
                     btnLeftArrow.Visible = false;
                     btnRightArrow.Visible = true;
                     CollapseDelayTimer.Enabled = false;
+                    CollapseTimer.Enabled = false;
                 }
                 else
                 {

@@ -413,6 +413,7 @@ namespace AlroLix
                     btnLeftArrow.Visible = false;
                     btnRightArrow.Visible = true;
                     CollapseDelayTimer.Enabled = false;
+                    CollapseTimer.Enabled = false;
                 }
                 else
                 {
