@@ -171,6 +171,12 @@ namespace AlroLix
                     chtPlaneRatio.ChartAreas[0].AxisY.Maximum = 1.8;
                     chtPlaneRatio.ChartAreas[0].AxisY.Minimum = myMainScreen3G.MeterData.METER_PLANE_BALANCE_RATIO;
                 }
+				else
+				{
+                    chtPlaneRatio.ChartAreas[0].BackColor = Color.White;
+                    chtPlaneRatio.ChartAreas[0].AxisY.Maximum = Math.Max(1.8, myMainScreen3G.ReadPointByCBMNamePLANEBALANCEMAX);
+                    chtPlaneRatio.ChartAreas[0].AxisY.Minimum = Math.Min(0.2, myMainScreen3G.ReadPointByCBMNamePLANEBALANCEMIN);
+                }
 				DmData = (float)(chtPlaneRatio.ChartAreas[0].AxisY.Maximum + chtPlaneRatio.ChartAreas[0].AxisY.Minimum)/2;
 				DisplayTwoStart = (float)(chtPlaneRatio.ChartAreas[0].AxisY.Maximum + DmData)/2;
 				DisplayTwoEnd = (float)(DmData + chtPlaneRatio.ChartAreas[0].AxisY.Minimum)/2;
@@ -235,6 +241,12 @@ namespace AlroLix
                     chtPlaneRatio.ChartAreas[0].BackColor = Color.White;
                     chtPlaneRatio.ChartAreas[0].AxisX.Maximum = 1.8;
                     chtPlaneRatio.ChartAreas[0].AxisX.Minimum = myMainScreen3G.MeterData.METER_ASYMMETRY_RATIO_SKEW;
+                }
+				else
+				{
+                    chtPlaneRatio.ChartAreas[0].BackColor = Color.White;
+                    chtPlaneRatio.ChartAreas[0].AxisX.Maximum = Math.Max(1.8, myMainScreen3G.ReadPointByCBMNameASYMMETRYRATIOMAX);
+                    chtPlaneRatio.ChartAreas[0].AxisX.Minimum = Math.Min(0.2, myMainScreen3G.ReadPointByCBMNameASYMMETRYRATIOMIN);
                 }
 				DmData = (float)(chtPlaneRatio.ChartAreas[0].AxisX.Maximum + chtPlaneRatio.ChartAreas[0].AxisX.Minimum)/2;
 				DisplayTwoStart = (float)(chtPlaneRatio.ChartAreas[0].AxisX.Maximum + DmData)/2;
