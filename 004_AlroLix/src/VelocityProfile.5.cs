@@ -4,8 +4,9 @@
  * meters are present. It redraws the alarm-limit rectangle from four two-point series. It then
  * picks axis ranges from cascades that widen until both the live value and the alarm limits fit,
  * and sets three labels per axis to the quarter points of the chosen range. Grid intervals and
- * scale views are derived from the final range, the live point is replotted last, and whenever no
- * range case matches, the axis state left by the previous call carries over.
+ * scale views are derived from the final range, and the live point is replotted last. A flatness
+ * outside every band under a small swirl stretches the X axis to take it in; where no other range
+ * case matches, the axis state left by the previous call carries over.
  */
 using System;
 using G3FetchDLL;
@@ -116,6 +117,10 @@ namespace AlroLix
           this.label8.Text = "0.8";
           this.label7.Text = "1.15";
         }
+        else
+        {
+          this.FitFlatnessAxis(_FLATNESS_RATIO, _FLATNESS_RATIO);
+        }
         // Despite their names, these three labels mark the Y (swirl) axis at its quarter points:
         // ±0.1 gives -0.05, 0 and +0.05.
         this.lblChartFlatnessValue1.Text = "-0.05";
@@ -153,6 +158,10 @@ namespace AlroLix
           this.label8.Text = "0.8";
           this.label7.Text = "1.15";
         }
+        else
+        {
+          this.FitFlatnessAxis(_FLATNESS_RATIO, _FLATNESS_RATIO);
+        }
         // For ±0.2 the quarter step is 0.1, giving labels of -0.10, 0 and +0.10.
         this.lblChartFlatnessValue1.Text = "-0.10";
         this.lblChartFlatnessValue2.Text = "0";
@@ -189,6 +198,10 @@ namespace AlroLix
           this.label8.Text = "0.8";
           this.label7.Text = "1.15";
         }
+        else
+        {
+          this.FitFlatnessAxis(_FLATNESS_RATIO, _FLATNESS_RATIO);
+        }
         // For ±0.5 the quarter step is 0.25.
         this.lblChartFlatnessValue1.Text = "-0.25";
         this.lblChartFlatnessValue2.Text = "0";
@@ -224,6 +237,10 @@ namespace AlroLix
           this.label9.Text = "0.45";
           this.label8.Text = "0.8";
           this.label7.Text = "1.15";
+        }
+        else
+        {
+          this.FitFlatnessAxis(_FLATNESS_RATIO, _FLATNESS_RATIO);
         }
         // For ±1.0 the quarter step is 0.5.
         this.lblChartFlatnessValue1.Text = "-0.50";
