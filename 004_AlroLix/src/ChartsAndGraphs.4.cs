@@ -387,6 +387,10 @@ namespace AlroLix
 					lblChartFlatnessValue2.Text = "0.8";
 					lblChartFlatnessValue3.Text = "1.15";
 				}
+				else
+				{
+					FitFlatnessAxis(flatnessRatio);
+				}
 
                 lblChartSwirlValue1.Text = "-0.05";
 				lblChartSwirlValue3.Text = "+0.05";
@@ -425,6 +429,10 @@ namespace AlroLix
 					lblChartFlatnessValue1.Text = "0.45";
 					lblChartFlatnessValue2.Text = "0.8";
 					lblChartFlatnessValue3.Text = "1.15";
+				}
+				else
+				{
+					FitFlatnessAxis(flatnessRatio);
 				}
 
                 lblChartSwirlValue1.Text = "-0.10";
@@ -465,6 +473,10 @@ namespace AlroLix
 					lblChartFlatnessValue2.Text = "0.8";
 					lblChartFlatnessValue3.Text = "1.15";
 				}
+				else
+				{
+					FitFlatnessAxis(flatnessRatio);
+				}
 
                 lblChartSwirlValue1.Text = "-0.25";
 				lblChartSwirlValue3.Text = "+0.25";
@@ -503,6 +515,10 @@ namespace AlroLix
 					lblChartFlatnessValue1.Text = "0.45";
 					lblChartFlatnessValue2.Text = "0.8";
 					lblChartFlatnessValue3.Text = "1.15";
+				}
+				else
+				{
+					FitFlatnessAxis(flatnessRatio);
 				}
 
                 lblChartSwirlValue1.Text = "-0.50";
@@ -1353,6 +1369,16 @@ namespace AlroLix
 			}
 			UpdateDisplays();
 		 }
+
+		private void FitFlatnessAxis(float flatnessRatio)
+		{
+            chtSwirlFlatness.ChartAreas[0].AxisX.Maximum = Math.Max(1.5, flatnessRatio);
+            chtSwirlFlatness.ChartAreas[0].AxisX.Minimum = Math.Min(0.1, flatnessRatio);
+			float DmData = (float)(chtSwirlFlatness.ChartAreas[0].AxisX.Maximum + chtSwirlFlatness.ChartAreas[0].AxisX.Minimum)/2;
+			lblChartFlatnessValue1.Text = Convert.ToString((float)(DmData + chtSwirlFlatness.ChartAreas[0].AxisX.Minimum)/2);
+			lblChartFlatnessValue2.Text = Convert.ToString(DmData);
+			lblChartFlatnessValue3.Text = Convert.ToString((float)(chtSwirlFlatness.ChartAreas[0].AxisX.Maximum + DmData)/2);
+		}
 
     }
 }
