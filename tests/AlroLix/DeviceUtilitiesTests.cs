@@ -98,6 +98,15 @@ namespace Tests.AlroLix
                 Assert.Equal(Regex.Replace(name, @"Calibration CBMDataLog(\d{4})_(\d\d)_(\d\d)_(\d\d)_(\d\d)_(\d\d)\.txt", "$1/$2/$3 $4:$5:$6"),
                     Assert.Single(Find<ComboBox>(cal, "comboBox2").Items));
                 Assert.Equal("after the reset", Find<ComboBox>(cal, "comboBox4").Items[0]);
+
+                // An older record with the same comment: picking it by its time keeps it picked.
+                cal.Close();
+                File.Copy(Path.Combine(folder, name), Path.Combine(folder, "Calibration CBMDataLog2001_01_01_00_00_00.txt"));
+                Click(main, "btnReference");
+                cal = main.Calibration1;
+                Find<ComboBox>(cal, "comboBox2").SelectedIndex = 1;
+                Assert.Equal(1, Find<ComboBox>(cal, "comboBox2").SelectedIndex);
+                Assert.Equal(1, Find<ComboBox>(cal, "comboBox4").SelectedIndex);
             }
             finally
             {

@@ -43,7 +43,9 @@ namespace Tests.Simulator
         static byte[] Read(Stream s, int n)
         {
             byte[] b = new byte[n];
-            for (int got = 0; got < n; got += s.Read(b, got, n - got)) { }
+            for (int got = 0, r; got < n; got += r)
+                if ((r = s.Read(b, got, n - got)) == 0)
+                    throw new EndOfStreamException();
             return b;
         }
 
@@ -66,6 +68,19 @@ namespace Tests.Simulator
                 Modbus(s, 16, 40001, 0x4229, 0x1234);
                 byte[] back = Modbus(s, 3, 40000, 3);
                 Assert.Equal(new[] { 1234, 0x4229, 0x1234 }, new[] { Word(back, 0), Word(back, 1), Word(back, 2) });
+
+                // A request split over two writes, then two requests in one write: each is answered.
+                byte[] req = { 0, 2, 0, 0, 0, 6, 1, 3, 10013 >> 8, 10013 & 0xFF, 0, 1 };
+                s.Write(req, 0, 5);
+                System.Threading.Thread.Sleep(200);
+                s.Write(req, 5, req.Length - 5);
+                Assert.Equal(2, Word(Read(s, Read(s, 6)[5]), 0));
+                byte[] two = new byte[2 * req.Length];
+                req.CopyTo(two, 0);
+                req.CopyTo(two, req.Length);
+                s.Write(two, 0, two.Length);
+                Assert.Equal(2, Word(Read(s, Read(s, 6)[5]), 0));
+                Assert.Equal(2, Word(Read(s, Read(s, 6)[5]), 0));
             }
         }
 
