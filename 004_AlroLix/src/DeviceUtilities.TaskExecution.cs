@@ -1,7 +1,7 @@
 /*
  * The Execute button of DeviceUtilities (runs the ticked task on the connected meter through the
  * main screen's Fetcher), the toggles of four of the tasks, and the
- * averaging behind Save Calibration Point. The other toggles are in DeviceUtilities.2.cs/.3.cs.
+ * averaging behind Save Calibration Point. The other toggles are in DeviceUtilities.TaskToggles.cs/.ClearingTasks.cs.
  */
 using System;
 using System.Reflection;

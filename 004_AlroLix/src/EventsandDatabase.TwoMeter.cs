@@ -1,4 +1,4 @@
-// EventsandDatabase's two-meter read-outs (as UpdateDisplays in EventsandDatabase.3.cs, from the METER1_/METER2_
+// EventsandDatabase's two-meter read-outs (as UpdateDisplays in EventsandDatabase.CalendarSearch.cs, from the METER1_/METER2_
 // values) and its Export button, which runs the Write*EventFileThread export of the shown list.
 using System;
 using System.Threading;

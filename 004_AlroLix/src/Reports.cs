@@ -223,7 +223,7 @@ namespace AlroLix
         private DateTimePicker dateTimePicker1;
         private CheckBox checkBox2;
 
-#if false // second ObjectParameters; the one built is the struct in Reports.10.cs (the bodies use .Left/.Top/.Width/.Height)
+#if false // second ObjectParameters; the one built is the struct in Reports.Types.cs (the bodies use .Left/.Top/.Width/.Height)
         //Define Object Properties Class
         public class ObjectParameters
         {

@@ -1,6 +1,6 @@
 // Trending's chart modes, read-outs and search times: the chart-mode numbers of comboChartSelection,
 // the flow/temperature/pressure/VOS and status read-outs (as Reports.UpdateDisplays) and the time values the
-// search in Trending.9.cs compares (same form as dateTimePicker1_ValueChanged builds in label4).
+// search in Trending.Search.cs compares (same form as dateTimePicker1_ValueChanged builds in label4).
 using System;
 
 namespace AlroLix

@@ -61,7 +61,7 @@ namespace AlroLix
 		private VelocityProfile myVelocityProfile1;
 		private Thresholds myThresholds1;
 
-#if false // second ObjectParameters; the one built is in Trending.10.cs (the bodies use .Left/.Top/.Width/.Height)
+#if false // second ObjectParameters; the one built is in Trending.Types.cs (the bodies use .Left/.Top/.Width/.Height)
 		public struct ObjectParameters
 		{
 			public int WIDTH;
