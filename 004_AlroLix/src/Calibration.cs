@@ -29,7 +29,7 @@ namespace AlroLix
 				return;
 			}
 			string[] WordArray = new string[40];
-			int CoolNumber = 1;
+			int NextDataPosition = 1;
 			CalibrationMeterData.METER_NUMBER_OF_PATHS = myMainScreen3G.ReadPointByCBMNameMETER_NUMBER_OF_PATHS;
 			for (int ArrayWordCounter = 0; ArrayWordCounter < myMainScreen3G.NumberOfDataElements; ArrayWordCounter++) {
 				char TabChar = '\t';
@@ -38,9 +38,9 @@ namespace AlroLix
 				ReadLine = ReadLine.Remove(0, ArrayPosition + 1);
 				if (myMainScreen3G.BinaryData.Member[ArrayWordCounter].DataType == 0) {
 					int ReadWords = 0;
-					if (CoolNumber == myMainScreen3G.BinaryData.Member[ArrayWordCounter].DataPosition) {
+					if (NextDataPosition == myMainScreen3G.BinaryData.Member[ArrayWordCounter].DataPosition) {
 						ReadWords = myMainScreen3G.BinaryData.Member[ArrayWordCounter].Registers;
-						CoolNumber = CoolNumber + ReadWords;
+						NextDataPosition = NextDataPosition + ReadWords;
 					}
 					if (myMainScreen3G.BinaryData.Member[ArrayWordCounter].ParameterName == "METER_POSITIVE_VOLUME_TOTALIZER_MSW" | myMainScreen3G.BinaryData.Member[ArrayWordCounter].ParameterName == "METER1_POSITIVE_VOLUME_TOTALIZER_MSW") {
 						CalibrationMeterData.METER_POSITIVE_VOLUME_TOTALIZER_MSW = (ushort)Convert.ToInt32(Convert.ToDouble(ReadData));
@@ -232,9 +232,9 @@ namespace AlroLix
 					}
 				} else if (myMainScreen3G.BinaryData.Member[ArrayWordCounter].DataType == 4) {
 					int ReadWords = 0;
-					if (CoolNumber == myMainScreen3G.BinaryData.Member[ArrayWordCounter].DataPosition) {
+					if (NextDataPosition == myMainScreen3G.BinaryData.Member[ArrayWordCounter].DataPosition) {
 						ReadWords = myMainScreen3G.BinaryData.Member[ArrayWordCounter].FTPRegisters / 2;
-						CoolNumber = CoolNumber + ReadWords;
+						NextDataPosition = NextDataPosition + ReadWords;
 					}
 					if (myMainScreen3G.BinaryData.Member[ArrayWordCounter].ParameterName == "METER_POSITIVE_VOLUME_TOTALIZER_MSW" | myMainScreen3G.BinaryData.Member[ArrayWordCounter].ParameterName == "METER1_POSITIVE_VOLUME_TOTALIZER_MSW") {
 						CalibrationMeterData.METER_POSITIVE_VOLUME_TOTALIZER_MSW32 = Convert.ToInt32(Convert.ToDouble(ReadData));
@@ -258,9 +258,9 @@ namespace AlroLix
 					}
 				} else if (myMainScreen3G.BinaryData.Member[ArrayWordCounter].DataType == 5) {
 					int ReadWords = 0;
-					if (CoolNumber == myMainScreen3G.BinaryData.Member[ArrayWordCounter].DataPosition) {
+					if (NextDataPosition == myMainScreen3G.BinaryData.Member[ArrayWordCounter].DataPosition) {
 						ReadWords = myMainScreen3G.BinaryData.Member[ArrayWordCounter].FTPRegisters / 2;
-						CoolNumber = CoolNumber + ReadWords;
+						NextDataPosition = NextDataPosition + ReadWords;
 					}
 					if (myMainScreen3G.BinaryData.Member[ArrayWordCounter].ParameterName == "APPRESID_MINUTE_PERF_LOG_1" | myMainScreen3G.BinaryData.Member[ArrayWordCounter].ParameterName == "METER_APPRESID_MINUTE_PERF_LOG_1") {
 						CalibrationMeterData.APPRESID_MINUTE_PERF_LOG_1 = Convert.ToUInt32(Convert.ToDouble(ReadData));
@@ -283,9 +283,9 @@ namespace AlroLix
 					//Read floats
 					if (myMainScreen3G.BinaryData.Member[ArrayWordCounter].DataType == 2) {
 						int ReadWords = 0;
-						if (CoolNumber == myMainScreen3G.BinaryData.Member[ArrayWordCounter].DataPosition) {
+						if (NextDataPosition == myMainScreen3G.BinaryData.Member[ArrayWordCounter].DataPosition) {
 							ReadWords = myMainScreen3G.BinaryData.Member[ArrayWordCounter].Registers / 2;
-							CoolNumber = CoolNumber + ReadWords;
+							NextDataPosition = NextDataPosition + ReadWords;
 						}
 						if (myMainScreen3G.BinaryData.Member[ArrayWordCounter].ParameterName == "METER_FLOW" | myMainScreen3G.BinaryData.Member[ArrayWordCounter].ParameterName == "METER1_FLOW") {
 							CalibrationMeterData.METER_FLOW = Convert.ToSingle(ReadData);
@@ -690,9 +690,9 @@ namespace AlroLix
 						//Read Ints
 					} else if (myMainScreen3G.BinaryData.Member[ArrayWordCounter].DataType == 3) {
 						int ReadWords = 0;
-						if (CoolNumber == myMainScreen3G.BinaryData.Member[ArrayWordCounter].DataPosition) {
+						if (NextDataPosition == myMainScreen3G.BinaryData.Member[ArrayWordCounter].DataPosition) {
 							ReadWords = myMainScreen3G.BinaryData.Member[ArrayWordCounter].Registers;
-							CoolNumber = CoolNumber + ReadWords;
+							NextDataPosition = NextDataPosition + ReadWords;
 						}
 						if (myMainScreen3G.BinaryData.Member[ArrayWordCounter].ParameterName == "METER_TAG_NUMBER_ASCII_TEXT") {
 							CalibrationMeterData.METER_TAG_NUMBER_ASCII_TEXT[0] = (ushort)Convert.ToInt32(Convert.ToDouble(ReadData));
