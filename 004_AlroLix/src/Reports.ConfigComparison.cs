@@ -204,9 +204,9 @@ namespace AlroLix
                                 if (!ConfigurationDateTimeLineHasBeenRead)
                                 {
                                     {
-                                        string xxxx = str.Substring(3, 9);
+                                        string cfgLabel = str.Substring(3, 9);
                                         string CfgDay = "", CfgMon = "", CfgTim = "", CfgYer = "";
-                                        if (xxxx.ToUpper() == "CFG DATE:")
+                                        if (cfgLabel.ToUpper() == "CFG DATE:")
                                         {
                                             char iSpace = ' ';
                                             string temp = str;
@@ -273,14 +273,14 @@ namespace AlroLix
                                             string strCfgDate = CfgYer + "/" + CfgMon + "/" + String.Format("{0:00}", Convert.ToInt16(CfgDay));
 
                                         } // if cfg:date:
-                                        else if (xxxx.ToUpper() == "CFG TIME:")
+                                        else if (cfgLabel.ToUpper() == "CFG TIME:")
                                         {
                                             CfgTim = str.Substring(13, 8);
                                             // there must be configuration update date and time line. Then use the
                                             // changes between the original and the current files
                                             ConfigurationDateTimeLineHasBeenRead = true;
                                         } // if cfg:time:
-                                    } // end of xxxx added
+                                    } // end of cfgLabel added
                                 } // if(ConfigurationDateTimeLineHasBeenRead == false)
                             } // comment line
                         } // tab found
@@ -294,9 +294,9 @@ namespace AlroLix
                             {
                                 {
                                     // get configuration date and time
-                                    string xxxx = str.Substring(3, 9);
+                                    string cfgLabel = str.Substring(3, 9);
                                     string CfgDay = "", CfgMon = "", CfgTim = "", CfgYer = "";
-                                    if (xxxx.ToUpper() == "CFG DATE:")
+                                    if (cfgLabel.ToUpper() == "CFG DATE:")
                                     {
                                         char iSpace = ' ';
                                         string temp = str;
@@ -362,13 +362,13 @@ namespace AlroLix
                                         string strCfgDateOld = CfgYer + "/" + CfgMon + "/" + String.Format("{0:00}", Convert.ToInt16(CfgDay));
 
                                     } // if cfg:date:
-                                    else if (xxxx.ToUpper() == "CFG TIME:")
+                                    else if (cfgLabel.ToUpper() == "CFG TIME:")
                                     {
                                         CfgTim = str.Substring(13, 8);
                                         ConfigurationDateTimeLineHasBeenRead = true;
 
                                     } // if cfg:time:
-                                } // end of xxxx added
+                                } // end of cfgLabel added
                             } // if(ConfigurationDateTimeLineHasBeenRead == false)
                         } // line without a tab
                     }
@@ -511,9 +511,9 @@ namespace AlroLix
                                 {
                                     {
                                         // get configuration date and time
-                                        string xxxx = str.Substring(3, 9);
+                                        string cfgLabel = str.Substring(3, 9);
                                         string CfgDay = "", CfgMon = "", CfgTim = "", CfgYer = "";
-                                        if (xxxx.ToUpper() == "CFG DATE:")
+                                        if (cfgLabel.ToUpper() == "CFG DATE:")
                                         {
                                             char iSpace = ' ';
                                             string temp = str;
@@ -580,7 +580,7 @@ namespace AlroLix
                                             UpdateDateOldOld = CfgYer + "/" + CfgMon + "/" + String.Format("{0:00}", Convert.ToInt16(CfgDay));
 
                                         } // if cfg:date:
-                                        else if (xxxx.ToUpper() == "CFG TIME:")
+                                        else if (cfgLabel.ToUpper() == "CFG TIME:")
                                         {
                                             CfgTim = str.Substring(13, 8);
 
@@ -588,7 +588,7 @@ namespace AlroLix
                                             ConfigurationDateTimeLineHasBeenReadOld = true;
 
                                         } // if cfg:time:
-                                    } // end of xxxx added
+                                    } // end of cfgLabel added
                                 } // if(ConfigurationDateTimeLineHasBeenReadOld == false)
                             } // comment line
                         } // tab found
@@ -602,9 +602,9 @@ namespace AlroLix
                             {
                                 {
                                     // get configuration date and time
-                                    string xxxx = str.Substring(3, 9);
+                                    string cfgLabel = str.Substring(3, 9);
                                     string CfgDay = "", CfgMon = "", CfgTim = "", CfgYer = "";
-                                    if (xxxx.ToUpper() == "CFG DATE:")
+                                    if (cfgLabel.ToUpper() == "CFG DATE:")
                                     {
                                         char iSpace = ' ';
                                         string temp = str;
@@ -671,7 +671,7 @@ namespace AlroLix
                                         UpdateDateOldOld = CfgYer + "/" + CfgMon + "/" + String.Format("{0:00}", Convert.ToInt16(CfgDay));
 
                                     } // if cfg:date:
-                                    else if (xxxx.ToUpper() == "CFG TIME:")
+                                    else if (cfgLabel.ToUpper() == "CFG TIME:")
                                     {
                                         CfgTim = str.Substring(13, 8);
 
@@ -679,7 +679,7 @@ namespace AlroLix
                                         ConfigurationDateTimeLineHasBeenReadOld = true;
 
                                     } // if cfg:time:
-                                } // end of xxxx added
+                                } // end of cfgLabel added
                             } // if(ConfigurationDateTimeLineHasBeenReadOld == false)
                         } // line without a tab
                     }
