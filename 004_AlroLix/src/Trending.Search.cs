@@ -42,7 +42,7 @@ namespace AlroLix
             // in dateTimePicker1_ValueChanged; the same array is passed to every
             // Calc...DoubleTimeString call.
             long[] multipliers = new long[] {31, 1, 372};
-            var StertNameString = "";
+            var StartNameString = "";
             var StartIntValueString = 0;
             var tempString = "";
             var tempIntValue = 0;
@@ -97,9 +97,9 @@ namespace AlroLix
                 timeNow = Convert.ToDouble(tempString);
                 // label3 and label7 are rewritten for every slot read, so after the loop they show
                 // the time value and hour:minute:second of the slot that ended the walk;
-                // StertNameString is empty, so label7 starts with a space.
+                // StartNameString is empty, so label7 starts with a space.
                 label3.Text = tempString;
-                label7.Text = StertNameString +" "
+                label7.Text = StartNameString +" "
                     + myMainScreen3G.MeterDataArrayCurrent[tempIndex].METER_HOUR.ToString() + ":"+ 
                         myMainScreen3G.MeterDataArrayCurrent[tempIndex].METER_MINUTE.ToString()+":"+ 
                             myMainScreen3G.MeterDataArrayCurrent[tempIndex].METER_SECOND.ToString();
@@ -149,7 +149,7 @@ namespace AlroLix
             {
                 #region Minute Data
                 multipliers = new long[] { 31, 1, 372 };
-                StertNameString = "";
+                StartNameString = "";
                 StartIntValueString = 0;
                 tempString = "";
                 tempIntValue = 0;
@@ -191,7 +191,7 @@ namespace AlroLix
                     tempString = CalcMinDoubleTimeString(tempIndex, multipliers, StartIntValueString);
                     timeNow = Convert.ToDouble(tempString);
                     label3.Text = tempString;
-                    label7.Text = StertNameString +" "
+                    label7.Text = StartNameString +" "
                         + myMainScreen3G.MeterDataArrayMinuteAverageHistoric[tempIndex].MeterDataArrayHistoricAvg.METER_HOUR.ToString() + ":" +
                             myMainScreen3G.MeterDataArrayMinuteAverageHistoric[tempIndex].MeterDataArrayHistoricAvg.METER_MINUTE.ToString() + ":" +
                                 myMainScreen3G.MeterDataArrayMinuteAverageHistoric[tempIndex].MeterDataArrayHistoricAvg.METER_SECOND.ToString();
@@ -239,7 +239,7 @@ namespace AlroLix
                 {
                     #region Hourly Data
                     multipliers = new long[] { 31, 1, 372 };
-                    StertNameString = "";
+                    StartNameString = "";
                     StartIntValueString = 0;
                     tempString = "";
                     tempIntValue = 0;
@@ -283,7 +283,7 @@ namespace AlroLix
                         tempString = CalcHourDoubleTimeString(tempIndex, multipliers, StartIntValueString);
                         timeNow = Convert.ToDouble(tempString);
                         label3.Text = tempString;
-                        label7.Text = StertNameString +" "
+                        label7.Text = StartNameString +" "
                             + myMainScreen3G.MeterDataArrayHourlyAverageHistoric[tempIndex].MeterDataArrayHistoricAvg.METER_HOUR.ToString() + ":" +
                                 myMainScreen3G.MeterDataArrayHourlyAverageHistoric[tempIndex].MeterDataArrayHistoricAvg.METER_MINUTE.ToString() + ":" +
                                     myMainScreen3G.MeterDataArrayHourlyAverageHistoric[tempIndex].MeterDataArrayHistoricAvg.METER_SECOND.ToString();
@@ -334,7 +334,7 @@ namespace AlroLix
                         // Last fallback; it keeps no found flag because no log follows it, and it
                         // joins the count, year and slot checks into one condition.
                         multipliers = new long[] { 31, 1, 372 };
-                        StertNameString = "";
+                        StartNameString = "";
                         StartIntValueString = 0;
                         tempString = "";
                         tempIntValue = 0;
@@ -372,7 +372,7 @@ namespace AlroLix
                             tempString = CalcDayDoubleTimeString(tempIndex, multipliers, StartIntValueString);
                             timeNow = Convert.ToDouble(tempString);
                             label3.Text = tempString;
-                            label7.Text = StertNameString  +" "+ 
+                            label7.Text = StartNameString  +" "+ 
                                 myMainScreen3G.MeterDataArrayDailyAverageHistoric[tempIndex].MeterDataArrayHistoricAvg.METER_HOUR.ToString() +":"+
                                     myMainScreen3G.MeterDataArrayDailyAverageHistoric[tempIndex].MeterDataArrayHistoricAvg.METER_MINUTE.ToString()+":"+
                                         myMainScreen3G.MeterDataArrayDailyAverageHistoric[tempIndex].MeterDataArrayHistoricAvg.METER_SECOND.ToString();
