@@ -98,15 +98,15 @@ namespace AlroLix
                 // Fallback labels are computed from whatever range the axis now holds: the
                 // midpoint, then the midpoints of each half. Example: ratio 2.2 gives a range of
                 // 0.2–2.2, so the midpoint is 1.2, the upper value 1.7 and the lower value 0.7.
-                float upper_Max_YAxis = (float)(this.chtPlaneRatio.ChartAreas[0].AxisY.Maximum + this.chtPlaneRatio.ChartAreas[0].AxisY.Minimum) / 2.0f;
-                float upper_MaxYAxis = (float)(this.chtPlaneRatio.ChartAreas[0].AxisY.Maximum + upper_Max_YAxis) / 2.0f;
-                float lower_Max_YAxis = (float)(upper_Max_YAxis + this.chtPlaneRatio.ChartAreas[0].AxisY.Minimum) / 2.0f;
+                float middleYAxis = (float)(this.chtPlaneRatio.ChartAreas[0].AxisY.Maximum + this.chtPlaneRatio.ChartAreas[0].AxisY.Minimum) / 2.0f;
+                float upperYAxis = (float)(this.chtPlaneRatio.ChartAreas[0].AxisY.Maximum + middleYAxis) / 2.0f;
+                float lowerYAxis = (float)(middleYAxis + this.chtPlaneRatio.ChartAreas[0].AxisY.Minimum) / 2.0f;
                 // Value1 gets the lower quarter, Value2 the midpoint and Value3 the upper quarter,
                 // matching the order of the fixed labels. Convert.ToString prints these floats
                 // with culture formatting and no fixed number of decimals.
-                lblChartPlaneRatioValue1.Text = Convert.ToString(lower_Max_YAxis);
-                lblChartPlaneRatioValue2.Text = Convert.ToString(upper_Max_YAxis);
-                lblChartPlaneRatioValue3.Text = Convert.ToString(upper_MaxYAxis);
+                lblChartPlaneRatioValue1.Text = Convert.ToString(lowerYAxis);
+                lblChartPlaneRatioValue2.Text = Convert.ToString(middleYAxis);
+                lblChartPlaneRatioValue3.Text = Convert.ToString(upperYAxis);
             }
 
             //X Axis
@@ -158,12 +158,12 @@ namespace AlroLix
                 }
                 // Same quarter-point arithmetic as on Y. For example, skew 0.1 gives a range of
                 // 0.1–1.8, so the labels are about 0.525, 0.95 and 1.375.
-                float upper_Max_XAxis = (float)(this.chtPlaneRatio.ChartAreas[0].AxisX.Maximum + this.chtPlaneRatio.ChartAreas[0].AxisX.Minimum) / 2.0f;
-                float upper_MaxXAxis = (float)(this.chtPlaneRatio.ChartAreas[0].AxisX.Maximum + upper_Max_XAxis) / 2.0f;
-                float lower_Max_XAxis = (float)(upper_Max_XAxis + this.chtPlaneRatio.ChartAreas[0].AxisX.Minimum) / 2.0f;
-                lblChartAsymmetryRatioValue1.Text = Convert.ToString(lower_Max_XAxis);
-                lblChartAsymmetryRatioValue2.Text = Convert.ToString(upper_Max_XAxis);
-                lblChartAsymmetryRatioValue3.Text = Convert.ToString(upper_MaxXAxis);
+                float middleXAxis = (float)(this.chtPlaneRatio.ChartAreas[0].AxisX.Maximum + this.chtPlaneRatio.ChartAreas[0].AxisX.Minimum) / 2.0f;
+                float upperXAxis = (float)(this.chtPlaneRatio.ChartAreas[0].AxisX.Maximum + middleXAxis) / 2.0f;
+                float lowerXAxis = (float)(middleXAxis + this.chtPlaneRatio.ChartAreas[0].AxisX.Minimum) / 2.0f;
+                lblChartAsymmetryRatioValue1.Text = Convert.ToString(lowerXAxis);
+                lblChartAsymmetryRatioValue2.Text = Convert.ToString(middleXAxis);
+                lblChartAsymmetryRatioValue3.Text = Convert.ToString(upperXAxis);
             }
 
             // The interval is a quarter of the span, which is the spacing of the three labels. For
