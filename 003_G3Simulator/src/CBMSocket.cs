@@ -78,7 +78,6 @@ namespace G3Simulator
                             {
                                 Byte[] packetReceived = new byte[bytesRec];
                                 for (int i = 0; i < bytesRec; i++) { packetReceived[i] = bytes[i]; }
-                                this.WireDataIn = new byte[packetReceived.Length];
                                 this.WireDataIn = packetReceived;
                                 this.TotalBytesRecd = this.TotalBytesRecd + packetReceived.Length;
                                 Byte[] sendBackBytes = ProcessRequest(packetReceived);   
@@ -87,7 +86,6 @@ namespace G3Simulator
                                 System.Threading.Thread.Sleep(this.cbm_delay);
 
                                 handlerr.Send(sendBackBytes);
-                                this.WireDataOut = new byte[sendBackBytes.Length];
                                 this.WireDataOut = sendBackBytes;		//Updating ASCII Display
                                 this.TotalBytesSent = this.TotalBytesSent + sendBackBytes.Length;
                                 bytesRec = handlerr.Receive(bytes);

@@ -142,13 +142,11 @@ namespace G3Simulator
                                 data[i] = pending[i];   //build a data array from the buffered bytes of one frame
                             }
 
-                            WireDataIn = new byte[data.Length];
                             WireDataIn = data;
                             TotalBytesRecd += data.Length;
                             Byte[] response = ProcessRequest(data);
                             System.Threading.Thread.Sleep((int)mb_delay);
                             handler.Send(response);
-                            WireDataOut = new byte[response.Length];
                             WireDataOut = response;
                             TotalBytesSent += response.Length;
                             byte[] rest = new byte[pending.Length - frameLen];
@@ -452,9 +450,6 @@ namespace G3Simulator
 
         private UInt16[] FloatToWord(float val, bool byteswap, bool wordswap)
         {
-            Byte[] initial4bytes = new Byte[3];
-            Byte[] swapped4bytes = new Byte[2];
-
             //We need to convert this float to bytes and then group those into 2 16 bits words
             //IMPORTANT: BitConvertor first producesbytes in Intel CPU format which puts least
             //significant byte (LSB) before the MSB, while in a PLC the CPU reads the first byte as
@@ -463,7 +458,7 @@ namespace G3Simulator
 
             UInt16[] uintarray = new UInt16[2];
 
-            initial4bytes = BitConverter.GetBytes(val);
+            Byte[] initial4bytes = BitConverter.GetBytes(val);
 
             //S7 only:
             //take this float word (the float has already been converted to a word which is ½ the numregs to read) and turn it into LS/MS order
@@ -474,7 +469,6 @@ namespace G3Simulator
 
         private UInt16[] Int32ToWord(uint val, bool byteswap, bool wordswap)
         {
-            Byte[] initial4bytes = new Byte[3];
             Byte[] swapped4bytes = new Byte[4];
             //We need to convert this value to bytes and then group those into 2 16 bits words
             //IMPORTANT: BitConvertor first producesbytes in Intel CPU format which puts least
@@ -484,7 +478,7 @@ namespace G3Simulator
 
             UInt16[] uintarray = new UInt16[2];
 
-            initial4bytes = BitConverter.GetBytes(val);
+            Byte[] initial4bytes = BitConverter.GetBytes(val);
 
             //S7 only:  take this word and turn it into LS/MS order
             swapped4bytes[0] = initial4bytes[2];
