@@ -312,95 +312,95 @@ namespace CBMReport
             StartTime = Convert.ToDateTime(liveData.Rows[0]["TIMESTAMP"]);
 
             // Define starting offsets
-            double xOff = 100, yOff = 10;
+            double xOff = CBMPageLayout.xMargin, yOff = CBMPageLayout.yMargin;
 
             // First Page
             // define XRects where contents will be positioned
             // Page Header Rect
-            XRect r_pageheader = new XRect(xOff, yOff, 412, 75);
+            XRect r_pageheader = new XRect(xOff, yOff, CBMPageLayout.xBlockLarge, CBMPageLayout.yBlockSmall);
 
             // Config Audit Rect
             yOff += 80;
-            XRect r_configaudit = new XRect(xOff, yOff, 412, 75);
+            XRect r_configaudit = new XRect(xOff, yOff, CBMPageLayout.xBlockLarge, CBMPageLayout.yBlockSmall);
 
             // Hydraulic Conditions Rect
             yOff += 80;
-            XRect r_hydraulicconditions = new XRect(xOff, yOff, 412, 100);
+            XRect r_hydraulicconditions = new XRect(xOff, yOff, CBMPageLayout.xBlockLarge, CBMPageLayout.yBlockMedium);
 
             // Path Values Rect
             yOff += 105;
-            XRect r_pathvaluesblock = new XRect(xOff, yOff, 412, 140);
+            XRect r_pathvaluesblock = new XRect(xOff, yOff, CBMPageLayout.xBlockLarge, CBMPageLayout.yBlockLarge);
 
             // Gain By Path Graph Rect
             yOff += 145;
-            XRect r_gainbypath = new XRect(xOff, yOff, 200, 75);
+            XRect r_gainbypath = new XRect(xOff, yOff, CBMPageLayout.xBlockSmall, CBMPageLayout.yBlockSmall);
 
             // SNR By Path Graph Rect
             xOff += 212;
-            XRect r_snrbypath = new XRect(xOff, yOff, 200, 75);
+            XRect r_snrbypath = new XRect(xOff, yOff, CBMPageLayout.xBlockSmall, CBMPageLayout.yBlockSmall);
 
             // Normalized Velocity vs Path Location Graph Rect
             xOff = 100;
             yOff += 80;
-            XRect r_normvelocity = new XRect(xOff, yOff, 200, 140);
+            XRect r_normvelocity = new XRect(xOff, yOff, CBMPageLayout.xBlockSmall, CBMPageLayout.yBlockLarge);
 
             // Traverse Flow Velocity Graph Rect
             xOff += 212;
-            XRect r_tfv = new XRect(xOff, yOff, 200, 140);
+            XRect r_tfv = new XRect(xOff, yOff, CBMPageLayout.xBlockSmall, CBMPageLayout.yBlockLarge);
 
             // NV by Path Graph Rect
             xOff = 100;
             yOff += 145;
-            XRect r_nvbypath = new XRect(xOff, yOff, 200, 140);
+            XRect r_nvbypath = new XRect(xOff, yOff, CBMPageLayout.xBlockSmall, CBMPageLayout.yBlockLarge);
 
             // Asymmetry vs. Profile Factor
             xOff += 212;
-            XRect r_asymmetryvsprofile = new XRect(xOff, yOff, 200, 140);
+            XRect r_asymmetryvsprofile = new XRect(xOff, yOff, CBMPageLayout.xBlockSmall, CBMPageLayout.yBlockLarge);
 
             // Second page
             xOff = 100;
             yOff = 100;
-            XRect r_percentgoodvstime = new XRect(xOff, yOff, 200, 100);
+            XRect r_percentgoodvstime = new XRect(xOff, yOff, CBMPageLayout.xBlockSmall, CBMPageLayout.yBlockMedium);
 
             // VoS vs. Time
             xOff += 212;
-            XRect r_vosvstime = new XRect(xOff, yOff, 200, 100);
+            XRect r_vosvstime = new XRect(xOff, yOff, CBMPageLayout.xBlockSmall, CBMPageLayout.yBlockMedium);
 
             // Gain vs Time
             xOff = 100;
             yOff += 105;
-            XRect r_gainvstime = new XRect(xOff, yOff, 200, 100);
+            XRect r_gainvstime = new XRect(xOff, yOff, CBMPageLayout.xBlockSmall, CBMPageLayout.yBlockMedium);
 
             // NV vs Time
             xOff += 212;
-            XRect r_nvvstime = new XRect(xOff, yOff, 200, 100);
+            XRect r_nvvstime = new XRect(xOff, yOff, CBMPageLayout.xBlockSmall, CBMPageLayout.yBlockMedium);
 
             // SNR vs Time
             xOff = 100;
             yOff += 105;
-            XRect r_snrvstime = new XRect(xOff, yOff, 200, 100);
+            XRect r_snrvstime = new XRect(xOff, yOff, CBMPageLayout.xBlockSmall, CBMPageLayout.yBlockMedium);
 
             // StDev vs Time
             xOff += 212;
-            XRect r_stdevvstime = new XRect(xOff, yOff, 200, 100);
+            XRect r_stdevvstime = new XRect(xOff, yOff, CBMPageLayout.xBlockSmall, CBMPageLayout.yBlockMedium);
 
             // Flow vs Time
             xOff = 100;
             yOff += 105;
-            XRect r_flowvstime = new XRect(xOff, yOff, 200, 100);
+            XRect r_flowvstime = new XRect(xOff, yOff, CBMPageLayout.xBlockSmall, CBMPageLayout.yBlockMedium);
 
             // Temperature vs Time
             xOff += 212;
-            XRect r_tempvstime = new XRect(xOff, yOff, 200, 100);
+            XRect r_tempvstime = new XRect(xOff, yOff, CBMPageLayout.xBlockSmall, CBMPageLayout.yBlockMedium);
 
             // Flatness Ratio vs Time
             xOff = 100;
             yOff += 105;
-            XRect r_fratiovstime = new XRect(xOff, yOff, 200, 100);
+            XRect r_fratiovstime = new XRect(xOff, yOff, CBMPageLayout.xBlockSmall, CBMPageLayout.yBlockMedium);
 
             // Swirl vs Time
             xOff += 212;
-            XRect r_swirlvstime = new XRect(xOff, yOff, 200, 100);
+            XRect r_swirlvstime = new XRect(xOff, yOff, CBMPageLayout.xBlockSmall, CBMPageLayout.yBlockMedium);
 
             // CreatePDF Document
             PdfDocument cbmInspectionDoc = new PdfDocument();

@@ -163,17 +163,17 @@ namespace SystemLinkReport {
             string name = DateTime.Now.ToString();
 
             // report x and y coordinates
-            double x = 100;
-            double y = 10;
+            double x = SLRPageLayout.xMargin;
+            double y = SLRPageLayout.yMargin;
 
             // create each section of the report 
-            XRect headerSection = new XRect(x, y, 412, 75);
+            XRect headerSection = new XRect(x, y, SLRPageLayout.xBlockLarge, SLRPageLayout.yBlockSmall);
             y = y + 85;
-            XRect configSection = new XRect(x, y, 412, 75);
+            XRect configSection = new XRect(x, y, SLRPageLayout.xBlockLarge, SLRPageLayout.yBlockSmall);
             y = y + 105;
-            XRect hydSection = new XRect(x, y, 412, 100);
+            XRect hydSection = new XRect(x, y, SLRPageLayout.xBlockLarge, SLRPageLayout.yBlockMedium);
             y = y + 110;
-            XRect aga10Section = new XRect(x, y, 412, 100);
+            XRect aga10Section = new XRect(x, y, SLRPageLayout.xBlockLarge, SLRPageLayout.yBlockMedium);
 
             PdfDocument document = new PdfDocument();
             document.Info.Title = "AGA10 Report Prototype";

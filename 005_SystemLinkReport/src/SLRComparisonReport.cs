@@ -447,53 +447,53 @@ namespace SystemLinkReport
         {
             #region Coordinates
             //PDF Coords - x increases right, y increases down.
-            double xCoord = 100;
-            double yCoord = 10;
+            double xCoord = SLRPageLayout.xMargin;
+            double yCoord = SLRPageLayout.yMargin;
 
-            XRect headerCoords = new XRect(xCoord, yCoord, 412, 100);
+            XRect headerCoords = new XRect(xCoord, yCoord, SLRPageLayout.xBlockLarge, SLRPageLayout.yBlockMedium);
             yCoord = yCoord + 110;
 
-            XRect configCoords = new XRect(xCoord, yCoord, 412, 75);
+            XRect configCoords = new XRect(xCoord, yCoord, SLRPageLayout.xBlockLarge, SLRPageLayout.yBlockSmall);
             yCoord = yCoord + 80;
 
-            XRect hydroCoords1 = new XRect(xCoord, yCoord, 412, 75);
+            XRect hydroCoords1 = new XRect(xCoord, yCoord, SLRPageLayout.xBlockLarge, SLRPageLayout.yBlockSmall);
             XRect hydroCoords2 = new XRect();
             if (SLRUtilities.meterType == SLRUtilities.MeterType.Dual4Path)
             {
                 yCoord = yCoord + 80;
-                hydroCoords2 = new XRect(xCoord, yCoord, 412, 75);
+                hydroCoords2 = new XRect(xCoord, yCoord, SLRPageLayout.xBlockLarge, SLRPageLayout.yBlockSmall);
             }
 
             yCoord = yCoord + 80;
-            XRect pathCoords = new XRect(xCoord, yCoord, 412, 100);
+            XRect pathCoords = new XRect(xCoord, yCoord, SLRPageLayout.xBlockLarge, SLRPageLayout.yBlockMedium);
 
             xCoord = 100;
             yCoord = 120;
-            XRect imageCoords1 = new XRect(xCoord, yCoord, 200, 100);
+            XRect imageCoords1 = new XRect(xCoord, yCoord, SLRPageLayout.xBlockSmall, SLRPageLayout.yBlockMedium);
 
             xCoord = xCoord + 212;
-            XRect imageCoords2 = new XRect(xCoord, yCoord, 200, 100);
+            XRect imageCoords2 = new XRect(xCoord, yCoord, SLRPageLayout.xBlockSmall, SLRPageLayout.yBlockMedium);
 
             xCoord = 100;
             yCoord = yCoord + 145;
-            XRect imageCoords3 = new XRect(xCoord, yCoord, 200, 100);
+            XRect imageCoords3 = new XRect(xCoord, yCoord, SLRPageLayout.xBlockSmall, SLRPageLayout.yBlockMedium);
 
             xCoord = xCoord + 212;
-            XRect imageCoords4 = new XRect(xCoord, yCoord, 200, 100);
+            XRect imageCoords4 = new XRect(xCoord, yCoord, SLRPageLayout.xBlockSmall, SLRPageLayout.yBlockMedium);
 
             xCoord = 100;
             yCoord = yCoord + 145;
-            XRect imageCoords5 = new XRect(xCoord, yCoord, 200, 100);
+            XRect imageCoords5 = new XRect(xCoord, yCoord, SLRPageLayout.xBlockSmall, SLRPageLayout.yBlockMedium);
 
             xCoord = xCoord + 212;
-            XRect imageCoords6 = new XRect(xCoord, yCoord, 200, 100);
+            XRect imageCoords6 = new XRect(xCoord, yCoord, SLRPageLayout.xBlockSmall, SLRPageLayout.yBlockMedium);
 
             xCoord = 100;
             yCoord = yCoord + 145;
-            XRect imageCoords7 = new XRect(xCoord, yCoord, 200, 100);
+            XRect imageCoords7 = new XRect(xCoord, yCoord, SLRPageLayout.xBlockSmall, SLRPageLayout.yBlockMedium);
 
             xCoord = xCoord + 212;
-            XRect imageCoords8 = new XRect(xCoord, yCoord, 200, 100);
+            XRect imageCoords8 = new XRect(xCoord, yCoord, SLRPageLayout.xBlockSmall, SLRPageLayout.yBlockMedium);
 
             #endregion
 
