@@ -127,105 +127,102 @@ namespace AlroLix
 
             if (myMainScreen3G.ReadPointByCBMNameNUM_METERS == 2)
             {
+                if (comboChartSelection.SelectedIndex == 0 || comboChartSelection.SelectedIndex == 1)
                 {
+                    chtTrending.Series["Series1"].Enabled = true;
+                    chtTrending.Series["Series2"].Enabled = false;
+                    chtTrending.Series["Series3"].Enabled = false;
+                    chtTrending.Series["Series4"].Enabled = false;
+                    chtTrending.Series["Series5"].Enabled = false;
+                    chtTrending.Series["Series6"].Enabled = false;
+                    chtTrending.Series["Series7"].Enabled = false;
+                    chtTrending.Series["Series8"].Enabled = false;
+                    chtTrending.Series["Series9"].Enabled = false;
 
-                    if (comboChartSelection.SelectedIndex == 0 || comboChartSelection.SelectedIndex == 1)
-                    {
-                        chtTrending.Series["Series1"].Enabled = true;
-                        chtTrending.Series["Series2"].Enabled = false;
-                        chtTrending.Series["Series3"].Enabled = false;
-                        chtTrending.Series["Series4"].Enabled = false;
-                        chtTrending.Series["Series5"].Enabled = false;
-                        chtTrending.Series["Series6"].Enabled = false;
-                        chtTrending.Series["Series7"].Enabled = false;
-                        chtTrending.Series["Series8"].Enabled = false;
-                        chtTrending.Series["Series9"].Enabled = false;
-
-                        graphPointCount = chtTrending.Series["Series1"].Points.Count;
-
-                        for (int x = 0; x < graphPointCount - 1; x++)
-                        {
-                            chtTrending.Series["Series1"].Points.RemoveAt(graphPointCount - x - 1);
-                        }
-                    }
-                    else if (comboChartSelection.SelectedIndex >= 2 && comboChartSelection.SelectedIndex <= 19)
-                    {
-                        switch (comboChartSelection.SelectedIndex)
-                        {
-                            case 2:
-                            case 5:
-                            case 8:
-                            case 11:
-                            case 14:
-                            case 17:
-                                chtTrending.Series["Series1"].Enabled = false;
-                                chtTrending.Series["Series2"].Enabled = true;
-                                chtTrending.Series["Series3"].Enabled = true;
-                                chtTrending.Series["Series4"].Enabled = true;
-                                chtTrending.Series["Series5"].Enabled = true;
-                                chtTrending.Series["Series6"].Enabled = true;
-                                chtTrending.Series["Series7"].Enabled = true;
-                                chtTrending.Series["Series8"].Enabled = true;
-                                chtTrending.Series["Series9"].Enabled = true;
-                                break;
-
-                            case 3:
-                            case 6:
-                            case 9:
-                            case 12:
-                            case 15:
-                            case 18:
-                                chtTrending.Series["Series1"].Enabled = false;
-                                chtTrending.Series["Series2"].Enabled = true;
-                                chtTrending.Series["Series3"].Enabled = true;
-                                chtTrending.Series["Series4"].Enabled = true;
-                                chtTrending.Series["Series5"].Enabled = true;
-                                chtTrending.Series["Series6"].Enabled = false;
-                                chtTrending.Series["Series7"].Enabled = false;
-                                chtTrending.Series["Series8"].Enabled = false;
-                                chtTrending.Series["Series9"].Enabled = false;
-                                break;
-
-                            case 4:
-                            case 7:
-                            case 10:
-                            case 13:
-                            case 16:
-                            case 19:
-                            default:
-                                chtTrending.Series["Series1"].Enabled = false;
-                                chtTrending.Series["Series2"].Enabled = false;
-                                chtTrending.Series["Series3"].Enabled = false;
-                                chtTrending.Series["Series4"].Enabled = false;
-                                chtTrending.Series["Series5"].Enabled = false;
-                                chtTrending.Series["Series6"].Enabled = true;
-                                chtTrending.Series["Series7"].Enabled = true;
-                                chtTrending.Series["Series8"].Enabled = true;
-                                chtTrending.Series["Series9"].Enabled = true;
-                                break;
-                        }
-                    }
-
-                    graphPointCount = chtTrending.Series["Series2"].Points.Count;
-                    graphPointCount = chtTrending.Series["Series3"].Points.Count;
-                    graphPointCount = chtTrending.Series["Series4"].Points.Count;
-                    graphPointCount = chtTrending.Series["Series5"].Points.Count;
-                    graphPointCount = chtTrending.Series["Series6"].Points.Count;
-                    graphPointCount = chtTrending.Series["Series7"].Points.Count;
-                    graphPointCount = chtTrending.Series["Series8"].Points.Count;
-                    graphPointCount = chtTrending.Series["Series9"].Points.Count;
+                    graphPointCount = chtTrending.Series["Series1"].Points.Count;
 
                     for (int x = 0; x < graphPointCount - 1; x++)
                     {
-                        chtTrending.Series["Series2"].Points.RemoveAt(graphPointCount - x - 1);
-                        chtTrending.Series["Series3"].Points.RemoveAt(graphPointCount - x - 1);
-                        chtTrending.Series["Series4"].Points.RemoveAt(graphPointCount - x - 1);
-                        chtTrending.Series["Series5"].Points.RemoveAt(graphPointCount - x - 1);
-                        chtTrending.Series["Series6"].Points.RemoveAt(graphPointCount - x - 1);
-                        chtTrending.Series["Series7"].Points.RemoveAt(graphPointCount - x - 1);
-                        chtTrending.Series["Series8"].Points.RemoveAt(graphPointCount - x - 1);
-                        chtTrending.Series["Series9"].Points.RemoveAt(graphPointCount - x - 1);
+                        chtTrending.Series["Series1"].Points.RemoveAt(graphPointCount - x - 1);
                     }
+                }
+                else if (comboChartSelection.SelectedIndex >= 2 && comboChartSelection.SelectedIndex <= 19)
+                {
+                    switch (comboChartSelection.SelectedIndex)
+                    {
+                        case 2:
+                        case 5:
+                        case 8:
+                        case 11:
+                        case 14:
+                        case 17:
+                            chtTrending.Series["Series1"].Enabled = false;
+                            chtTrending.Series["Series2"].Enabled = true;
+                            chtTrending.Series["Series3"].Enabled = true;
+                            chtTrending.Series["Series4"].Enabled = true;
+                            chtTrending.Series["Series5"].Enabled = true;
+                            chtTrending.Series["Series6"].Enabled = true;
+                            chtTrending.Series["Series7"].Enabled = true;
+                            chtTrending.Series["Series8"].Enabled = true;
+                            chtTrending.Series["Series9"].Enabled = true;
+                            break;
+
+                        case 3:
+                        case 6:
+                        case 9:
+                        case 12:
+                        case 15:
+                        case 18:
+                            chtTrending.Series["Series1"].Enabled = false;
+                            chtTrending.Series["Series2"].Enabled = true;
+                            chtTrending.Series["Series3"].Enabled = true;
+                            chtTrending.Series["Series4"].Enabled = true;
+                            chtTrending.Series["Series5"].Enabled = true;
+                            chtTrending.Series["Series6"].Enabled = false;
+                            chtTrending.Series["Series7"].Enabled = false;
+                            chtTrending.Series["Series8"].Enabled = false;
+                            chtTrending.Series["Series9"].Enabled = false;
+                            break;
+
+                        case 4:
+                        case 7:
+                        case 10:
+                        case 13:
+                        case 16:
+                        case 19:
+                        default:
+                            chtTrending.Series["Series1"].Enabled = false;
+                            chtTrending.Series["Series2"].Enabled = false;
+                            chtTrending.Series["Series3"].Enabled = false;
+                            chtTrending.Series["Series4"].Enabled = false;
+                            chtTrending.Series["Series5"].Enabled = false;
+                            chtTrending.Series["Series6"].Enabled = true;
+                            chtTrending.Series["Series7"].Enabled = true;
+                            chtTrending.Series["Series8"].Enabled = true;
+                            chtTrending.Series["Series9"].Enabled = true;
+                            break;
+                    }
+                }
+
+                graphPointCount = chtTrending.Series["Series2"].Points.Count;
+                graphPointCount = chtTrending.Series["Series3"].Points.Count;
+                graphPointCount = chtTrending.Series["Series4"].Points.Count;
+                graphPointCount = chtTrending.Series["Series5"].Points.Count;
+                graphPointCount = chtTrending.Series["Series6"].Points.Count;
+                graphPointCount = chtTrending.Series["Series7"].Points.Count;
+                graphPointCount = chtTrending.Series["Series8"].Points.Count;
+                graphPointCount = chtTrending.Series["Series9"].Points.Count;
+
+                for (int x = 0; x < graphPointCount - 1; x++)
+                {
+                    chtTrending.Series["Series2"].Points.RemoveAt(graphPointCount - x - 1);
+                    chtTrending.Series["Series3"].Points.RemoveAt(graphPointCount - x - 1);
+                    chtTrending.Series["Series4"].Points.RemoveAt(graphPointCount - x - 1);
+                    chtTrending.Series["Series5"].Points.RemoveAt(graphPointCount - x - 1);
+                    chtTrending.Series["Series6"].Points.RemoveAt(graphPointCount - x - 1);
+                    chtTrending.Series["Series7"].Points.RemoveAt(graphPointCount - x - 1);
+                    chtTrending.Series["Series8"].Points.RemoveAt(graphPointCount - x - 1);
+                    chtTrending.Series["Series9"].Points.RemoveAt(graphPointCount - x - 1);
                 }
             }
 
