@@ -42,9 +42,8 @@ namespace AlroLix
             // change that adds a value without its name, or a name without its value, shifts every
             // later column out of line with its header.
             string text2 = "";
-            // Separator written in front of each field. The loop sets it per register-map member,
-            // and it is set back to a tab after the loop, so the unit columns appended at the end
-            // are always tab-separated.
+            // Separator written in front of each field: a tab, for every register-map member and
+            // for the unit columns appended at the end.
             char tabStr = '\t';
             int num = 1;
             // Checked context: int arithmetic in this block throws OverflowException rather than
@@ -63,14 +62,6 @@ namespace AlroLix
                     // the first character of the data row, the leading separator does not remain
                     // in the logged values. For example, a row that begins with a tab followed by
                     // 12.000000 ends up beginning with 12.000000.
-                    if (i == 0)
-                    {
-                        tabStr = '\t';
-                    }
-                    else
-                    {
-                        tabStr = '\t';
-                    }
                     // DataType 0 members are written with Convert.ToString and no fixed pattern,
                     // so they appear in their default text form. Their register count comes
                     // straight from Registers. For the array-valued parameters in this group, that
@@ -1552,7 +1543,6 @@ namespace AlroLix
                         }
                     }
                 }
-                tabStr = '\t';
                 // After the map, seven columns are always appended, whatever the map holds. A map
                 // that already lists any of these names therefore yields a duplicate column.
                 text = text + tabStr.ToString() + Convert.ToString(this.myMainScreen3G.MeterDataArrayCurrent[Index].METER_FLOW_UNITS);

@@ -74,23 +74,9 @@ namespace AlroLix
             // index order, so reordering the configuration reorders the file's columns.
             for (i = 0; i < myMainScreen3G.NumberOfDataElements; i++)
             {
-                // The separator is decided again for every entry, so the choice depends only on
-                // the entry index and not on whether earlier entries printed anything.
+                // Every value an entry appends is preceded by a tab, whichever entry prints first.
+                // The Remove after the loop deletes only the single leading tab of the record.
                 myTAB = '\t';
-                if (i == 0)
-                {
-                    // Every value the first entry appends is preceded by a tab, like any other
-                    // entry. The Remove after the loop deletes only the single leading
-                    // character of the record.
-                    myTAB = '\t';
-                }
-                else
-                {
-                    // A later entry is preceded by a tab even when it is the first entry to print
-                    // anything. In that case the leading tab is the character the final Remove
-                    // drops.
-                    myTAB = '\t';
-                }
                 int iLengthBefore = mydatafield.Length;
               
                 // Type 0 entries are integer registers printed with Convert.ToString. The if
