@@ -543,8 +543,6 @@ namespace AlroLix
             XMLFileFirstLargeButton_Y = this.myMainScreen3G.XMLFileFirstLargeButton_Y;
             XMLFileFirstSmallButton_X = this.myMainScreen3G.XMLFileFirstSmallButton_X;
             XMLFileFirstSmallButton_Y = this.myMainScreen3G.XMLFileFirstSmallButton_Y;
-            OutputLanguage = OutputLanguage;
-            InputLanguage = InputLanguage;
             // change unit label names based on what meter is displayed on mainscreen
             if (myMainScreen3G.ReadPointByCBMNameNUM_METERS == 2)
             {

@@ -105,8 +105,6 @@ namespace AlroLix
 			XMLFileFirstLargeButton_Y = myMainScreen3G.XMLFileFirstLargeButton_Y;
 			XMLFileFirstSmallButton_X = myMainScreen3G.XMLFileFirstSmallButton_X;
 			XMLFileFirstSmallButton_Y = myMainScreen3G.XMLFileFirstSmallButton_Y;
-			OutputLanguage = OutputLanguage;
-			InputLanguage = InputLanguage;
 
 
 			CalibrationMeterData.METER_YEAR_MONTH_DAY_HOUR_MINUTE_SECOND = new ushort[6];

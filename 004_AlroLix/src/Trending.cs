@@ -344,8 +344,6 @@ namespace AlroLix
 			XMLFileFirstLargeButton_Y = this.myMainScreen3G.XMLFileFirstLargeButton_Y;
 			XMLFileFirstSmallButton_X = this.myMainScreen3G.XMLFileFirstSmallButton_X;
 			XMLFileFirstSmallButton_Y = this.myMainScreen3G.XMLFileFirstSmallButton_Y;
-			OutputLanguage = OutputLanguage;
-			InputLanguage = InputLanguage;
 			if (myMainScreen3G.ReadPointByCBMNameNUM_METERS == 2)
 			{
 				if (myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS == 4)
