@@ -1016,10 +1016,7 @@ namespace G3Simulator
                     responses.Events.Entries++;
                     responses.Events.BytesPerEntry = hexBytes.Length; 
              
-                    if (hexBytes.Length > 0)
-                    {
-                        System.Buffer.BlockCopy(hexBytes, 0, responses.Events.Data[responses.Events.Entries-1], 0, hexBytes.Length);
-                    }
+                    responses.Events.Data[responses.Events.Entries-1] = hexBytes;
 
                   Console.WriteLine("Event Log Generated: {0} Lines, {1} Total Bytes", linecount, responses.Events.BytesPerEntry);
     
@@ -1048,10 +1045,7 @@ namespace G3Simulator
                     responses.Config.Entries++;
                     responses.Config.BytesPerEntry = hexBytes.Length;
 
-                    if (hexBytes.Length > 0)
-                    {
-                        System.Buffer.BlockCopy(hexBytes, 0, responses.Config.Data[responses.Config.Entries-1], 0, hexBytes.Length);
-                    }
+                    responses.Config.Data[responses.Config.Entries-1] = hexBytes;
 
                     Console.WriteLine("1 Config Log Generated, {1} Total Bytes", linecount, responses.Config.BytesPerEntry);
 

@@ -21,8 +21,6 @@ namespace G3Simulator
                 this.min.Data[cc] = new byte[12000];
                 this.hour.Data[cc] = new byte[12000];
                 this.day.Data[cc] = new byte[12000];
-                this.Events.Data[cc] = new byte[256000];
-                this.Config.Data[cc] = new byte[256000];
             }
             this.res.Entries = 0;
             this.min.Entries = 0;
