@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace AlroLix
@@ -35,10 +36,10 @@ namespace AlroLix
                         DayStampStr = String.Format("{0:00}", (ushort)t0.Month);
                         DateStampStr = String.Format("{0:00}", (ushort)t0.Day);
                         monthCalendar1.AddBoldedDate(
-                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
+                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
                         monthCalendar1.UpdateBoldedDates();
                         monthCalendar2.AddBoldedDate(
-                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
+                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
                         monthCalendar2.UpdateBoldedDates();
                     }
                     BoldUpdated[0] = true;
@@ -56,10 +57,10 @@ namespace AlroLix
                         DayStampStr = String.Format("{0:00}", (ushort)t0.Month);
                         DateStampStr = String.Format("{0:00}", (ushort)t0.Day);
                         monthCalendar1.AddBoldedDate(
-                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
+                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
                         monthCalendar1.UpdateBoldedDates();
                         monthCalendar2.AddBoldedDate(
-                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
+                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
                         monthCalendar2.UpdateBoldedDates();
                     }
                     BoldUpdated[1] = true;
@@ -74,10 +75,10 @@ namespace AlroLix
                         DayStampStr = String.Format("{0:00}", (ushort)t0.Month);
                         DateStampStr = String.Format("{0:00}", (ushort)t0.Day);
                         monthCalendar1.AddBoldedDate(
-                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
+                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
                         monthCalendar1.UpdateBoldedDates();
                         monthCalendar2.AddBoldedDate(
-                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
+                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
                         monthCalendar2.UpdateBoldedDates();
                     }
                     BoldUpdated[2] = true;
@@ -92,10 +93,10 @@ namespace AlroLix
                         DayStampStr = String.Format("{0:00}", (ushort)t0.Month);
                         DateStampStr = String.Format("{0:00}", (ushort)t0.Day);
                         monthCalendar1.AddBoldedDate(
-                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
+                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
                         monthCalendar1.UpdateBoldedDates();
                         monthCalendar2.AddBoldedDate(
-                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
+                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
                         monthCalendar2.UpdateBoldedDates();
                     }
                     BoldUpdated[3] = true;
@@ -110,10 +111,10 @@ namespace AlroLix
                         DayStampStr = String.Format("{0:00}", (ushort)t0.Month);
                         DateStampStr = String.Format("{0:00}", (ushort)t0.Day);
                         monthCalendar1.AddBoldedDate(
-                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
+                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
                         monthCalendar1.UpdateBoldedDates();
                         monthCalendar2.AddBoldedDate(
-                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
+                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
                         monthCalendar2.UpdateBoldedDates();
                     }
                     BoldUpdated[4] = true;
@@ -128,10 +129,10 @@ namespace AlroLix
                         DayStampStr = String.Format("{0:00}", (ushort)t0.Month);
                         DateStampStr = String.Format("{0:00}", (ushort)t0.Day);
                         monthCalendar1.AddBoldedDate(
-                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
+                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
                         monthCalendar1.UpdateBoldedDates();
                         monthCalendar2.AddBoldedDate(
-                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
+                            DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
                         monthCalendar2.UpdateBoldedDates();
                     }
                     BoldUpdated[5] = true;
@@ -164,8 +165,8 @@ namespace AlroLix
                                 curMonth = monthCalendar1.SelectionStart.Month;
                                 curYear = monthCalendar1.SelectionStart.Year;
 
-                                monthCalendar1.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
-                                monthCalendar2.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
+                                monthCalendar1.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
+                                monthCalendar2.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
 
 
                                 if ((Convert.ToInt32(DayStampStr) == curMonth) && (Convert.ToInt32(MonthStampStr) == curYear))
@@ -194,8 +195,8 @@ namespace AlroLix
                                 curMonth = monthCalendar1.SelectionStart.Month;
                                 curYear = monthCalendar1.SelectionStart.Year;
 
-                                monthCalendar1.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
-                                monthCalendar2.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
+                                monthCalendar1.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
+                                monthCalendar2.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
 
                                 if ((Convert.ToInt32(DayStampStr) == curMonth) && (Convert.ToInt32(MonthStampStr) == curYear))
                                 {
@@ -221,8 +222,8 @@ namespace AlroLix
                                     curMonth = monthCalendar1.SelectionStart.Month;
                                     curYear = monthCalendar1.SelectionStart.Year;
 
-                                    monthCalendar1.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
-                                    monthCalendar2.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
+                                    monthCalendar1.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
+                                    monthCalendar2.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
 
                                     if ((Convert.ToInt32(DayStampStr) == curMonth) && (Convert.ToInt32(MonthStampStr) == curYear))
                                     {
@@ -294,8 +295,8 @@ namespace AlroLix
                                 curMonth = monthCalendar1.SelectionStart.Month;
                                 curYear = monthCalendar1.SelectionStart.Year;
 
-                                monthCalendar1.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
-                                monthCalendar2.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
+                                monthCalendar1.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
+                                monthCalendar2.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
 
 
                                 if ((Convert.ToInt32(DayStampStr) == curMonth) && (Convert.ToInt32(MonthStampStr) == curYear))
@@ -323,8 +324,8 @@ namespace AlroLix
                                 curMonth = monthCalendar1.SelectionStart.Month;
                                 curYear = monthCalendar1.SelectionStart.Year;
 
-                                monthCalendar1.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
-                                monthCalendar2.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr));
+                                monthCalendar1.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
+                                monthCalendar2.AddBoldedDate(DateTime.Parse(DayStampStr + "/" + DateStampStr + "/" + MonthStampStr, CultureInfo.InvariantCulture));
 
                                 if ((Convert.ToInt32(DayStampStr) == curMonth) && (Convert.ToInt32(MonthStampStr) == curYear))
                                 {

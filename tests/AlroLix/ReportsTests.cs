@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using AlroLix;
 using Xunit;
@@ -94,8 +95,18 @@ namespace Tests.AlroLix
                 App.Accepting(() => Find<Button>(reports, "btnDownload").PerformClick());
                 Assert.Empty(Downloaded(main, "MinuteLog*.txt", 0));
                 Assert.Contains("METER_FLOW", File.ReadAllLines(Saved(main, "MinuteLog*.txt"))[0]);
+
+                // A minute log that covers today: the calendars bold today, whatever the regional date order.
+                for (int i = 0; i < main.MinuteLongTimesArray.Length; i++) main.MinuteLongTimesArray[i] = main.GetTimeOfNow();
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+                reports.GetType().GetMethod("ClockTimer_Tick", Any).Invoke(reports, new object[] { null, EventArgs.Empty });
+                Assert.Contains(DateTime.Today, Find<MonthCalendar>(reports, "monthCalendar1").BoldedDates);
             }
-            finally { App.Close(main); }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+                App.Close(main);
+            }
         }
 
         [Fact]
