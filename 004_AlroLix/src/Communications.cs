@@ -312,21 +312,21 @@ namespace AlroLix
         /// Commits the dialog. It validates the fields, copies them into CommunicationsParameters
         /// and the fetch folders, and updates the recent-meter list. It then resets the download
         /// state, turns the chosen scheme and transport into request counts and serial flags, and
-        /// hides the form. Every step after the validated block runs even when validation fails.
+        /// hides the form. A failed validation returns before any of this.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
             bool skipSetup = false;
             // Only Modbus/TCP is validated: the IP address must be non-empty and the meter name
-            // must be set and not "Undefined". A failure shows a message and skips the copy and
-            // meter-list block. The scheduling flags further down still apply, and the dialog
-            // still hides.
+            // must be set and not "Undefined". A failure shows a message and leaves the dialog
+            // open, with nothing committed, so the fields can be corrected.
             if(comboBox1.Text == "Modbus/TCP")
             {
                 if (txtIPAddress.Text == "" || txtMeterName.Text == "" || txtMeterName.Text == "Undefined")
                 {
                     MessageBox.Show("Some fields need to be filled in.", "Error", MessageBoxButtons.OK, MessageBoxIcon.None);
                     skipSetup = true;
+                    return;
                 }
             }
 
@@ -536,7 +536,7 @@ namespace AlroLix
                 myMainScreen3G.TempEventLogsDownloaded = 0;
             }
 
-            // Cleared on every click, including when validation failed.
+            // Cleared on every committed click.
             myMainScreen3G.TheFirstConnection = false;
 
             // Disables all 16 meter selector buttons.
@@ -667,8 +667,7 @@ namespace AlroLix
                 myMainScreen3G.SerialConnected = false;
             }
 
-            // Hides the form again. This also covers the path where validation failed and the
-            // earlier Visible = false was skipped.
+            // Hides the form again, after the earlier Visible = false.
             timer1.Enabled = false;
             Visible = false;
         }     

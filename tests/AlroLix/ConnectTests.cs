@@ -131,6 +131,11 @@ namespace Tests.AlroLix
             MainScreen3G main = App.Start();
             try
             {
+                // No meter name: the error is shown, and the dialog stays open with nothing committed.
+                App.Accepting(() => App.Commit(main, "127.0.0.9", ""));
+                Assert.True(main.Communications1.Visible);
+                Assert.True(main.btnMeterSelectArray[0].Enabled);
+
                 App.Commit(main, "127.0.0.9");
                 Assert.True(App.Pump(() => main.DemoMode, 30));
                 Assert.Null(main.myFetch);
