@@ -162,7 +162,10 @@ namespace Tests.GarlaTec
 
             WaitUntil(() => Files("CBMWaveformsPath").Length == 8, 30);
             Assert.All(Files("CBMWaveformsPath"), f => Assert.Equal(1302, new FileInfo(f).Length));
-            Thread.Sleep(1500);   // the pass ends by unlocking the meter
+            Thread.Sleep(3000);   // the pass ends by unlocking the meter and closing its link
+
+            fetcher.WritePointByHr(700, (ushort)6, true);   // a write after that opens a new one
+            Assert.Equal((ushort)6, HR(700, (ushort)0));
         }
 
         [Fact]

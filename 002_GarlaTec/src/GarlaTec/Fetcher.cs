@@ -557,6 +557,7 @@ namespace GarlaTec
             if (modbus_client == null)
             {
                 modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
             }
 
 			// Although it would seem that if you call for path paths that
@@ -595,6 +596,7 @@ namespace GarlaTec
             if (modbus_client == null)
             {
                 modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
             }
 
 			return(setup.UploadSetupFile(fetch_local_path, modbus_client, g));
@@ -608,6 +610,7 @@ namespace GarlaTec
             if (modbus_client == null)
             {
                 modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
             }
 
             modbus_client.WriteSingleRegister(Utils.ModbusTID(), LOCK_REGISTER, BitConverter.GetBytes(swap.Swap(ushort_0)), ref iresult);
@@ -625,6 +628,7 @@ namespace GarlaTec
             if (modbus_client == null)
             {
                 modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
             }
 
             modbus_client.WriteSingleRegister(Utils.ModbusTID(), LOCK_REGISTER, BitConverter.GetBytes(swap.Swap(ushort_0)), ref iresult);
@@ -643,6 +647,7 @@ namespace GarlaTec
             if (modbus_client == null)
             {
                 modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
             }
 
             modbus_client.ReadInputRegister(Utils.ModbusTID(), ACCESS_LEVEL_REGISTER, (ushort)1, ref iresult);
@@ -701,6 +706,7 @@ namespace GarlaTec
                 if (modbus_client == null)
                 {
                     modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                    modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
                 }
 
                 ModbusError = false;
@@ -739,6 +745,7 @@ namespace GarlaTec
                 if (modbus_client == null)
                 {
                     modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                    modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
                 }
                 modbus_client.WriteSingleRegister(Utils.ModbusTID(), IOPDAC2OVERRIDE_REGISTER, BitConverter.GetBytes(swap.Swap(ushort_0)), ref iresult);
                 System.Threading.Thread.Sleep(1000);
@@ -773,6 +780,7 @@ namespace GarlaTec
                 if (modbus_client == null)
                 {
                     modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                    modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
                 }
 
                 ModbusError = false;
@@ -811,6 +819,7 @@ namespace GarlaTec
                 if (modbus_client == null)
                 {
                     modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                    modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
                 }
 
                 ModbusError = false;
@@ -849,6 +858,7 @@ namespace GarlaTec
                 if (modbus_client == null)
                 {
                     modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                    modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
                 }
 
                 ModbusError = false;
@@ -888,6 +898,7 @@ namespace GarlaTec
             if (modbus_client == null)
             {
                 modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
             }
 
             Encoding.ASCII.GetBytes(fetch_username).CopyTo(asciiusername, 0);
@@ -941,6 +952,7 @@ namespace GarlaTec
             if (modbus_client == null)
             {
                 modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
             }
 
             ushort_0 = 0;
@@ -964,6 +976,7 @@ namespace GarlaTec
             if (modbus_client == null)
             {
                 modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
             }
 
             ModbusError = false;
@@ -1023,6 +1036,7 @@ namespace GarlaTec
             if (modbus_client == null)
             {
                 modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
             }
 
             ushort_0 = 0;
@@ -1043,6 +1057,7 @@ namespace GarlaTec
                 if (modbus_client == null)
                 {
                     modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                    modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
                 }
 
                 ModbusError = false;
@@ -1079,6 +1094,7 @@ namespace GarlaTec
                 if (modbus_client == null)
                 {
                     modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                    modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
                 }
 
                 ModbusError = false;
@@ -1158,6 +1174,7 @@ namespace GarlaTec
 				if (modbus_client == null)
 				{
 					modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+					modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
 				}
 
 				ModbusError = false;
@@ -1549,6 +1566,7 @@ namespace GarlaTec
 					if (modbus_client == null)
 					{
 						modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+						modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
 					}
 
 					setup.DownloadSetupFile(fname, modbus_client, this);
@@ -1613,6 +1631,7 @@ namespace GarlaTec
             if (modbus_client == null)
             {
                 modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
             }
             ushort_0 = -1;
             modbus_client.WriteSingleRegister(Utils.ModbusTID(), XPORT_REGISTER, BitConverter.GetBytes(ushort_0), ref iresult);
@@ -1643,6 +1662,7 @@ namespace GarlaTec
             if (modbus_client == null)
             {
                 modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
             }
 
             Console.WriteLine("Writing {0} to select path", path);
@@ -1716,6 +1736,7 @@ namespace GarlaTec
                 if (modbus_client == null)
                 {
                     modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                    modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
                 }
 
 				DateTime dt2;
@@ -1863,6 +1884,11 @@ namespace GarlaTec
 
             int mbbtr = ( (fld.ModbusAddress_Holding != 0xFFFF) ? fld.ModbusAddress_Holding : fld.ModbusAddress_Input);
 
+            if (modbus_client == null)
+            {
+                modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+                modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
+            }
 			ModbusError = false;
             byte[] iresult = new byte[1];
 
@@ -1921,6 +1947,11 @@ namespace GarlaTec
 				throw new Exception(String.Format("WritePointByHr: could not determine data type.  Supported types are UInt16, Int16, Single, Int32 and UInt32.", new object[0]));
 			}
 
+			if (modbus_client == null)
+			{
+				modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+				modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
+			}
 			ModbusError = false;
 			byte[] iresult = new byte[1];
 
@@ -2005,6 +2036,7 @@ namespace GarlaTec
 			if (modbus_client == null)
 			{
 				modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+				modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
 			}
 
 			if((tmp_obj is float) || (tmp_obj is int) || (tmp_obj is uint))
@@ -2093,6 +2125,7 @@ namespace GarlaTec
 			if (modbus_client == null)
 			{
 				modbus_client = new ModbusLibrary.Master(fetch_remote_host, 502);
+				modbus_client.OnException += new ModbusLibrary.Master.ExceptionData(modbus_client_OnException);
 			}
 			byte[] thebytes;
 			ushort npts;
@@ -2561,7 +2594,7 @@ namespace GarlaTec
 						m_ir.register	 = f.ModbusAddress_Input;
 						m_ir.count = NumRegistersFromType(f.DataType);
 					}
-					else if((m_ir.register + m_ir.count) != f.ModbusAddress_Input) // can group?
+					else if(((m_ir.register + m_ir.count) != f.ModbusAddress_Input) || ((m_ir.count + NumRegistersFromType(f.DataType)) >= Fetcher.MAX_MODBUS_BLOCK_SIZE)) // can group, below the max size?
 					{
 						ir_blocks.Add(m_ir);
 						m_ir = new ModGroup();
