@@ -148,7 +148,14 @@ namespace AlroLix
                         for (int ref12 = 0; ref12 < myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS; ref12++)
                         {
                             CalibrationarrayVOS[7 - ref12] = CalibrationMeterData.PATH_VOS_PATH_1_TO_8[ref12];
-                            CalibrationarrayVOSDiff[7 - ref12] = (CalibrationarrayVOS[7 - ref12] - CalibrationVOSmeanSum) / CalibrationVOSmeanSum * 100;
+                            if (CalibrationVOSmeanSum <= 0)
+                            {
+                                CalibrationarrayVOSDiff[7 - ref12] = 0;
+                            }
+                            else
+                            {
+                                CalibrationarrayVOSDiff[7 - ref12] = (CalibrationarrayVOS[7 - ref12] - CalibrationVOSmeanSum) / CalibrationVOSmeanSum * 100;
+                            }
                             if (Math.Abs(CalibrationarrayVOSDiff[7 - ref12]) > CalibrationMaxVOS) { CalibrationMaxVOS = Math.Abs(CalibrationarrayVOSDiff[7 - ref12]); }
                         }
                     }
@@ -167,7 +174,14 @@ namespace AlroLix
                         for (int ref15 = CalibrationMeterData.METER_NUMBER_OF_PATHS; ref15 < 8; ref15++)
                         {
                             CalibrationarrayVOS[7 - ref15] = CalibrationMeterData.PATH_VOS_PATH_1_TO_8[ref15];
-                            CalibrationarrayVOSDiff[7 - ref15] = (CalibrationarrayVOS[7 - ref15] - CalibrationVOSmeanSum) / CalibrationVOSmeanSum * 100;
+                            if (CalibrationVOSmeanSum <= 0)
+                            {
+                                CalibrationarrayVOSDiff[7 - ref15] = 0;
+                            }
+                            else
+                            {
+                                CalibrationarrayVOSDiff[7 - ref15] = (CalibrationarrayVOS[7 - ref15] - CalibrationVOSmeanSum) / CalibrationVOSmeanSum * 100;
+                            }
                             if (Math.Abs(CalibrationarrayVOSDiff[7 - ref15]) > CalibrationMaxVOS) { CalibrationMaxVOS = Math.Abs(CalibrationarrayVOSDiff[7 - ref15]); }
                         }
                     }
@@ -188,7 +202,14 @@ namespace AlroLix
                 for (int ref18 = 0; ref18 < myMainScreen3G.MeterData.METER_NUMBER_OF_PATHS; ref18++)
                 {
                     CalibrationarrayVOS[7 - ref18] = CalibrationMeterData.PATH_VOS_PATH_1_TO_8[ref18];
-                    CalibrationarrayVOSDiff[7 - ref18] = (CalibrationarrayVOS[7 - ref18] - CalibrationVOSmeanSum) / CalibrationVOSmeanSum * 100;
+                    if (CalibrationVOSmeanSum <= 0)
+                    {
+                        CalibrationarrayVOSDiff[7 - ref18] = 0;
+                    }
+                    else
+                    {
+                        CalibrationarrayVOSDiff[7 - ref18] = (CalibrationarrayVOS[7 - ref18] - CalibrationVOSmeanSum) / CalibrationVOSmeanSum * 100;
+                    }
                     if (Math.Abs(CalibrationarrayVOSDiff[7 - ref18]) > CalibrationMaxVOS) { CalibrationMaxVOS = Math.Abs(CalibrationarrayVOSDiff[7 - ref18]); }
                 }
             }
@@ -261,6 +282,11 @@ namespace AlroLix
                 {
                     chtVOS.ChartAreas[0].AxisY.Maximum = (int)(Math.Abs(MaxVOS) * 2);
                     chtVOS.ChartAreas[0].AxisY.Minimum = -chtVOS.ChartAreas[0].AxisY.Maximum;
+                    chtVOS.ChartAreas[1].AxisY.Maximum = chtVOS.ChartAreas[0].AxisY.Maximum;
+                    chtVOS.ChartAreas[1].AxisY.Minimum = chtVOS.ChartAreas[0].AxisY.Minimum;
+
+                    pnlVOSAlarmBar1.Left = (int)((0.5 + 0.075 / chtVOS.ChartAreas[0].AxisY.Maximum) * chtVOS.Size.Width - 2);
+                    pnlVOSAlarmBar9.Left = (int)((0.5 - 0.075 / chtVOS.ChartAreas[0].AxisY.Maximum) * chtVOS.Size.Width - 2);
                     lblGraphValue1.Text = string.Format("{0:0.0}", -(chtVOS.ChartAreas[0].AxisY.Maximum / 2.0));
                     lblGraphValue3.Text = string.Format("{0:0.0}", (chtVOS.ChartAreas[0].AxisY.Maximum / 2.0));
                 }
