@@ -89,8 +89,8 @@ namespace AlroLix
         this.chtSwirl.ChartAreas[0].AxisY.Maximum = 0.1;
         this.chtSwirl.ChartAreas[0].AxisY.Minimum = -0.1;
         // Flatness cascade: X becomes 0.7–1.1, 0.4–1.2 or 0.1–1.5, the first that strictly holds
-        // the live ratio and both flatness limits. If none fits, the X axis and its labels keep
-        // their values from the previous call.
+        // the live ratio and both flatness limits. If none fits, FitFlatnessAxis widens 0.1–1.5
+        // to hold the live ratio.
         if ((double)_FLATNESS_RATIO < 1.1 && (double)_FLATNESS_RATIO > 0.7 && (double)myMainScreen3G.ReadPointByCBMNameFLATNESSRATIOMIN > 0.7 && (double)myMainScreen3G.ReadPointByCBMNameFLATNESSRATIOMAX < 1.1)
         {
           this.chtSwirl.ChartAreas[0].AxisX.Maximum = 1.1;
